@@ -18,9 +18,9 @@ namespace BellaLix.Framework.Enums
     /// One member for each database the program can connect to. The member names are used as they
     /// stand.
     /// </summary>
-    public enum DatabaseName { BellaLix, BellaLixAA, BellaLixFT, BellaLixGA, BellaLixBSF, BellaLixPE, BellaLixSC }
+    public enum DatabaseName { BellaLix, BellaLixAA, BellaLixFT, BellaLixGA, BellaLixBSF, BellaLixPE, BellaLixSC, ObleNix, ALBETIX, CalvevoSarees }
 
-    public enum Customer { ObnovoApparels, MelrotroApparels, FenleNias, MelneVex, SelvedorClothing }
+    public enum Customer { ObnovoApparels, MelrotroApparels, FenleNias, MelneVex, SelvedorClothing, ElneMex, SyraVex, MiroTra, FentaTix, TalreTia }
 
     public enum ReportOutputType { Email, Window }
 
@@ -114,4 +114,9 @@ namespace BellaLix.Framework.Enums
         , UpdateAny
         , UpdateLast
     }
+
+    /// <summary>
+    /// Screens opened by name through the form controller.
+    /// </summary>
+    public enum FormView { ucReportViewer, ucRMPurchaseReturnSearch }
 }
