@@ -24,7 +24,7 @@ namespace BellaLix.UI.Controls
         /// <summary>
         /// Pale yellow tint that marks required fields.
         /// </summary>
-        private static Color color = Color.FromArgb(255, 255, 192);
+        private static System.Drawing.Color color = System.Drawing.Color.FromArgb(255, 255, 192);
 
         /// <summary>
         /// Tints each required field in the module's reference list; types not handled by the

@@ -289,7 +289,7 @@ namespace BellaLix.UI.Controls
                 rptDC.InsertStickerData(xmlStickerInfo);
 
                 List<object> param = new List<object>();
-                GlobalClass.ReportType = ReportType.Sticker;
+                GlobalClass.ReportType = ReportType.BarcodeSticker;
                 ApplicationController.FormController.ShowForm("ucReportViewer", "", true, "", param);
 
                 this.Cursor = Cursors.Default;

@@ -86,7 +86,7 @@ namespace BellaLix.UI.Controls
             PopulateColorList();
 
             ClearAllFields();
-            toolStripControl1.EnableDisableButtons(DataEditMode.ViewMode);
+            toolStripControl1.EnableDisableButtons(DataEditMode.Default);
         }
 
         private void cmbCustomer_SelectedIndexChanged(object sender, PositionChangedEventArgs e)
@@ -384,7 +384,7 @@ namespace BellaLix.UI.Controls
             rgSizeQuantity.Enabled = true;
             rgRate.Enabled = true;
 
-            toolStripControl1.EnableDisableButtons(DataEditMode.AddMode);
+            toolStripControl1.EnableDisableButtons(DataEditMode.Add);
 
             cmbCustomer.Focus();
         }
@@ -400,7 +400,7 @@ namespace BellaLix.UI.Controls
 
             ClearAllFields();
 
-            toolStripControl1.EnableDisableButtons(DataEditMode.CancelComplete);
+            toolStripControl1.EnableDisableButtons(DataEditMode.Cancel);
         }
 
         private void toolStripControl1_ActionDeleteClick(object sender, EventArgs e)
@@ -421,7 +421,7 @@ namespace BellaLix.UI.Controls
                 rgSizeQuantity.Enabled = false;
                 rgRate.Enabled = false;
 
-                toolStripControl1.EnableDisableButtons(DataEditMode.DeleteComplete);
+                toolStripControl1.EnableDisableButtons(DataEditMode.Delete);
             }
         }
 
@@ -434,7 +434,7 @@ namespace BellaLix.UI.Controls
             rgSizeQuantity.Enabled = true;
             rgRate.Enabled = true;
 
-            toolStripControl1.EnableDisableButtons(DataEditMode.EditMode);
+            toolStripControl1.EnableDisableButtons(DataEditMode.Edit);
         }
 
         private void toolStripControl1_ActionEmailClick(object sender, EventArgs e)
@@ -446,7 +446,7 @@ namespace BellaLix.UI.Controls
 
             try
             {
-                Report rpt = GlobalClass.ReportList.Find(x => x.ReportName == ReportType.Chalan.ToString());
+                Report rpt = GlobalClass.ReportList.Find(x => x.ReportName == ReportType.ChallanReport.ToString());
 
                 // The report is built for SearchedChallanID, which is set by save and search. With
                 // no rows, the Rows[0] read throws and the catch below reports it.
@@ -468,7 +468,7 @@ namespace BellaLix.UI.Controls
                     stream.CopyTo(memoryStream);
 
                     List<object> parameters = new List<object>();
-                    parameters.Add(ReportType.Chalan);
+                    parameters.Add(ReportType.ChallanReport);
                     parameters.Add(memoryStream);
                     parameters.Add("Challan - [" + transNo + "]");
                     parameters.Add("Challan - [" + transNo + "].pdf");
@@ -592,7 +592,7 @@ namespace BellaLix.UI.Controls
 
             // The report viewer reads GlobalClass.ReportType to pick the report. No parameters are
             // passed.
-            GlobalClass.ReportType = ReportType.Chalan;
+            GlobalClass.ReportType = ReportType.ChallanReport;
 
             ApplicationController.FormController.ShowForm("ucReportViewer", "", true, "", myParams);
         }
@@ -698,7 +698,7 @@ namespace BellaLix.UI.Controls
                 rgSizeQuantity.Enabled = false;
                 rgRate.Enabled = false;
 
-                toolStripControl1.EnableDisableButtons(DataEditMode.SaveComplete);
+                toolStripControl1.EnableDisableButtons(DataEditMode.Save);
             }
             catch (Exception ex)
             {
@@ -728,7 +728,7 @@ namespace BellaLix.UI.Controls
                 rgSizeQuantity.Enabled = false;
                 rgRate.Enabled = false;
 
-                toolStripControl1.EnableDisableButtons(DataEditMode.NavigationComplete);
+                toolStripControl1.EnableDisableButtons(DataEditMode.Search);
             }
         }
 

@@ -8,6 +8,7 @@ using BellaLix.Framework.DTO;
 using BellaLix.Utility;
 using BellaLix.Framework.Controllers;
 using Telerik.WinControls.Data;
+using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using BellaLix.UI.Controls.Components;
 
@@ -44,7 +45,7 @@ namespace BellaLix.UI.Controls
             // designer changes which permissions apply.
             GroupPermission UserPermission = GlobalClass.UserPermission.Find(x => x.MenuNavigationForm == this.Name);
             toolStripControl1.SetUserPermissions(UserPermission);
-            toolStripControl1.EnableDisableButtons(BellaLix.Framework.Enums.DataEditMode.DataNotEditable);
+            toolStripControl1.EnableDisableButtons(BellaLix.Framework.Enums.DataEditMode.Default);
 
             PopulateStateList();
             // Gives the column a starting city list. Each row's editor gets its own list, filtered
@@ -64,7 +65,7 @@ namespace BellaLix.UI.Controls
 
             // Must use the same module as ValidateForm and ActionRequiredClick, or the configured
             // required fields won't be the ones checked.
-            FormValidator.SetRequiredFields(this, BellaLix.Framework.Enums.ModuleName.Registration);
+            FormValidator.SetRequiredFields(this, BellaLix.Framework.Enums.ModuleName.Contact);
         }
 
         private void PopulateAddressType()
@@ -182,15 +183,15 @@ namespace BellaLix.UI.Controls
             txtCreditDays.Value = AppConfig.CreditDays;
             txtCreditLimit.Value = Common.ToDecimal(AppConfig.CreditLimit);
 
-            toolStripControl1.EnableDisableButtons(BellaLix.Framework.Enums.DataEditMode.DataIsEditable);
+            toolStripControl1.EnableDisableButtons(BellaLix.Framework.Enums.DataEditMode.Add);
             txtCompanyName.Focus();
         }
 
         private void toolStripControl1_ActionRequiredClick(object sender, EventArgs e)
         {
             List<object> objList = new List<object>();
-            BellaLix.Framework.DTO.GlobalClass.CurrentModule = BellaLix.Framework.Enums.ModuleName.Registration;
-            ApplicationController.FormController.ShowForm("ucRequiredFields", "Set Required Fields", be_modal: true, sJSON_Parameter: "", objList: objList);
+            BellaLix.Framework.DTO.GlobalClass.CurrentModule = BellaLix.Framework.Enums.ModuleName.Contact;
+            ApplicationController.FormController.ShowForm("ucRequiredFields", "Set Required Fields", showDialog: true, Tag: "", arguments: objList);
         }
 
         private void toolStripControl1_ActionCancelClick(object sender, EventArgs e)
@@ -199,7 +200,7 @@ namespace BellaLix.UI.Controls
             ClearAllFields();
             grpContactInfo.Enabled = false; grpOtherInfo.Enabled = false;
             grpAddress.Enabled = false; grpPhone.Enabled = false;
-            toolStripControl1.EnableDisableButtons(BellaLix.Framework.Enums.DataEditMode.DataCancelled);
+            toolStripControl1.EnableDisableButtons(BellaLix.Framework.Enums.DataEditMode.Cancel);
         }
 
         private void toolStripControl1_ActionDeleteClick(object sender, EventArgs e)
@@ -210,7 +211,7 @@ namespace BellaLix.UI.Controls
                 // Deletes the id left by the search dialog, not the id in lblContactID.
                 contactDC.DeleteContact(GlobalClass.SearchedContactID);
                 ClearAllFields();
-                toolStripControl1.EnableDisableButtons(BellaLix.Framework.Enums.DataEditMode.DataDeleted);
+                toolStripControl1.EnableDisableButtons(BellaLix.Framework.Enums.DataEditMode.Delete);
             }
         }
 
@@ -226,7 +227,7 @@ namespace BellaLix.UI.Controls
             else
                 cmbBroker.Enabled = false;
 
-            toolStripControl1.EnableDisableButtons(BellaLix.Framework.Enums.DataEditMode.DataEditing);
+            toolStripControl1.EnableDisableButtons(BellaLix.Framework.Enums.DataEditMode.Edit);
         }
 
         private void toolStripControl1_ActionSaveClick(object sender, EventArgs e)
@@ -316,7 +317,7 @@ namespace BellaLix.UI.Controls
             ClearAllFields();
             grpContactInfo.Enabled = false; grpOtherInfo.Enabled = false;
             grpAddress.Enabled = false; grpPhone.Enabled = false;
-            toolStripControl1.EnableDisableButtons(BellaLix.Framework.Enums.DataEditMode.DataSaved);
+            toolStripControl1.EnableDisableButtons(BellaLix.Framework.Enums.DataEditMode.Save);
         }
 
         private void toolStripControl1_ActionSearchClick(object sender, EventArgs e)
@@ -325,12 +326,12 @@ namespace BellaLix.UI.Controls
             // Cleared before the modal dialog opens, so a dialog closed without a choice leaves 0
             // and nothing is loaded.
             GlobalClass.SearchedContactID = 0;
-            ApplicationController.FormController.ShowForm("ucContactSelect", "Contact Search", be_modal: true, sJSON_Parameter: "", objList: objList);
+            ApplicationController.FormController.ShowForm("ucContactSelect", "Contact Search", showDialog: true, Tag: "", arguments: objList);
             if (GlobalClass.SearchedContactID > 0)
             {
                 SaveContactID = GlobalClass.SearchedContactID;
                 GetContactDetailsByID(SaveContactID);
-                toolStripControl1.EnableDisableButtons(BellaLix.Framework.Enums.DataEditMode.DataSearched);
+                toolStripControl1.EnableDisableButtons(BellaLix.Framework.Enums.DataEditMode.Search);
             }
         }
 
@@ -455,7 +456,7 @@ namespace BellaLix.UI.Controls
 
         private bool ValidateForm()
         {
-            bool isValid = FormValidator.ValidateRequiredFields(this, BellaLix.Framework.Enums.ModuleName.Registration);
+            bool isValid = FormValidator.ValidateRequiredFields(this, BellaLix.Framework.Enums.ModuleName.Contact);
             return isValid;
         }
 

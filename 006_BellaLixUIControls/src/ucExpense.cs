@@ -28,7 +28,7 @@ namespace BellaLix.UI.Controls
         private void ucExpense_Load(object sender, EventArgs e)
         {
             PopulateVendorList();
-            toolStripControl1.EnableDisableButtons(DataEditMode.Select);
+            toolStripControl1.EnableDisableButtons(DataEditMode.Default);
         }
 
         private void ClearAllFields()
@@ -401,7 +401,7 @@ namespace BellaLix.UI.Controls
                     rgDetails.Enabled = false;
                     rgPaymentHistory.Enabled = false;
 
-                    toolStripControl1.EnableDisableButtons(DataEditMode.Retrieve);
+                    toolStripControl1.EnableDisableButtons(DataEditMode.Search);
                 }
 
                 Cursor = Cursors.Default;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
+using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using BellaLix.Business.Models;
 using BellaLix.Data.Controllers;
@@ -38,7 +39,7 @@ namespace BellaLix.UI.Controls
             PopulateVendorList();
             PopulateBankList();
 
-            toolStripControl1.EnableDisableButtons(DataEditMode.Load);
+            toolStripControl1.EnableDisableButtons(DataEditMode.Default);
         }
 
         private void toolStripControl1_ActionAddClick(object sender, EventArgs e)

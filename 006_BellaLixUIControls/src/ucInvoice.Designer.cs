@@ -116,7 +116,7 @@ namespace BellaLix.UI.Controls
             this.grpNotes = new Telerik.WinControls.UI.RadGroupBox();
             this.txtNotes = new Telerik.WinControls.UI.RadTextBox();
             this.picImage2 = new System.Windows.Forms.PictureBox();
-            this.toolStripControl1 = new global::ToolStripControl();
+            this.toolStripControl1 = new BellaLix.UI.Controls.ToolStripControl();
             ((System.ComponentModel.ISupportInitialize)(this.grpCustomer)).BeginInit();
             this.grpCustomer.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.lblBillingName)).BeginInit();

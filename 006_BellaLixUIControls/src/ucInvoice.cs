@@ -2,7 +2,6 @@ using BellaLix.Business.Models;
 using BellaLix.Data.Controllers;
 using BellaLix.Framework.DTO;
 using BellaLix.Framework.Enums;
-using BellaLix.Reports.Sales;
 using BellaLix.Utility;
 using System;
 using System.Collections.Generic;
@@ -142,7 +141,7 @@ namespace BellaLix.UI.Controls
             PopulateBrokerList();
             PopulateColorList();
             ClearAllFields();
-            toolStripControl1.EnableDisableButtons(DataEditMode.View);
+            toolStripControl1.EnableDisableButtons(DataEditMode.Default);
         }
 
         #endregion
@@ -225,11 +224,11 @@ namespace BellaLix.UI.Controls
                     var productData = productDC.GetProductDetailsByBarcode(Common.ToString(txtBarcode.Text.Trim()));
                     if (productData.Rows.Count > 0)
                     {
-                        if (AppConfig.BarcodeRowAddType == BarcodeRowAddType.NewRowAlways.ToString())
+                        if (AppConfig.BarcodeRowAddType == BarcodeRowAddType.AllwaysAddNew.ToString())
                         {
                             isExistingItem = false;
                         }
-                        else if (AppConfig.BarcodeRowAddType == BarcodeRowAddType.UpdateIfLastRowIsSame.ToString())
+                        else if (AppConfig.BarcodeRowAddType == BarcodeRowAddType.UpdateLast.ToString())
                         {
                             if (rgDetails.Rows.Count > 0)
                             {

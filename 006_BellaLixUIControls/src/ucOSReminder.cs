@@ -3,7 +3,6 @@ using BellaLix.Data.Controllers;
 using BellaLix.Framework.DTO;
 using BellaLix.Reports.Crystal;
 using BellaLix.UI.CustomControls;
-using BellaLix.UI.Utilities;
 using BellaLix.Utility;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;

@@ -58,7 +58,7 @@ namespace BellaLix.UI.Controls
             PopulateItemGroupList();
             PopulateColorList();
             ClearAllFields();
-            toolStripControl1.EnableDisableButtons(Framework.Enums.DataEditMode.None);
+            toolStripControl1.EnableDisableButtons(Framework.Enums.DataEditMode.Default);
         }
 
         private void cmbCustomer_SelectedIndexChanged(object sender, PositionChangedEventArgs e)
@@ -423,7 +423,7 @@ namespace BellaLix.UI.Controls
                 this.txtBarcode.Enabled = false;
                 this.rgProduct.Enabled = false;
                 rgDetails.Enabled = false;
-                toolStripControl1.EnableDisableButtons(DataEditMode.Deleted);
+                toolStripControl1.EnableDisableButtons(DataEditMode.Delete);
             }
         }
         private void toolStripControl1_ActionEditClick(object sender, EventArgs e)
@@ -444,7 +444,7 @@ namespace BellaLix.UI.Controls
         {
             List<object> parameters = new List<object>();
             // The report type is set globally before the viewer opens.
-            GlobalClass.ReportType = ReportType.OrderBook;
+            GlobalClass.ReportType = ReportType.OrderBookReport;
             ApplicationController.FormController.ShowForm("ucReportViewer", "", true, "", parameters);
 
         }
@@ -530,7 +530,7 @@ namespace BellaLix.UI.Controls
                 this.txtBarcode.Enabled = false;
                 this.rgProduct.Enabled = false;
                 rgDetails.Enabled = false;
-                toolStripControl1.EnableDisableButtons(DataEditMode.Read);
+                toolStripControl1.EnableDisableButtons(DataEditMode.Save);
                 endTime = System.DateTime.Now;
                 TimeSpan elapsed = endTime - startTime;
                 this.lblProcessTime.Text = elapsed.Hours + ":" + elapsed.Minutes + ":" + elapsed.Seconds;
@@ -562,7 +562,7 @@ namespace BellaLix.UI.Controls
                 this.rgProduct.Enabled = false;
                 rgDetails.Enabled = false;
 
-                toolStripControl1.EnableDisableButtons(DataEditMode.Created);
+                toolStripControl1.EnableDisableButtons(DataEditMode.Search);
                 endTime = System.DateTime.Now;
                 TimeSpan elapsed = endTime - startTime;
                 this.lblProcessTime.Text = elapsed.Hours + ":" + elapsed.Minutes + ":" + elapsed.Seconds;

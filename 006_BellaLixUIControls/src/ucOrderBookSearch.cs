@@ -2,6 +2,7 @@ using BellaLix.Business.Models;
 using BellaLix.Data.Controllers;
 using BellaLix.Framework.DTO;
 using BellaLix.Utility;
+using BellaLix.UI.CustomControls;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

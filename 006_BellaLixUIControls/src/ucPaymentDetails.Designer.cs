@@ -92,7 +92,7 @@ namespace BellaLix.UI.Controls
             this.rgSaleReturnList = new Telerik.WinControls.UI.RadGridView();
             this.grpNotes = new Telerik.WinControls.UI.RadGroupBox();
             this.txtNotes = new Telerik.WinControls.UI.RadTextBox();
-            this.toolStripControl1 = new BellaLix.UI.CustomControls.ToolStripControl();
+            this.toolStripControl1 = new BellaLix.UI.Controls.ToolStripControl();
             ((System.ComponentModel.ISupportInitialize)(this.grpMainDetails)).BeginInit();
             this.grpMainDetails.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtPreviousBalance)).BeginInit();
@@ -830,12 +830,12 @@ namespace BellaLix.UI.Controls
             this.toolStripControl1.Size = new System.Drawing.Size(1200, 35);
             this.toolStripControl1.TabIndex = 1;
             this.toolStripControl1.ToolStripBackColor = System.Drawing.Color.Empty;
-            this.toolStripControl1.ActionAddClick += new BellaLix.UI.CustomControls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionAddClick);
-            this.toolStripControl1.ActionEditClick += new BellaLix.UI.CustomControls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionEditClick);
-            this.toolStripControl1.ActionSaveClick += new BellaLix.UI.CustomControls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionSaveClick);
-            this.toolStripControl1.ActionDeleteClick += new BellaLix.UI.CustomControls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionDeleteClick);
-            this.toolStripControl1.ActionSearchClick += new BellaLix.UI.CustomControls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionSearchClick);
-            this.toolStripControl1.ActionCancelClick += new BellaLix.UI.CustomControls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionCancelClick);
+            this.toolStripControl1.ActionAddClick += new BellaLix.UI.Controls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionAddClick);
+            this.toolStripControl1.ActionEditClick += new BellaLix.UI.Controls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionEditClick);
+            this.toolStripControl1.ActionSaveClick += new BellaLix.UI.Controls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionSaveClick);
+            this.toolStripControl1.ActionDeleteClick += new BellaLix.UI.Controls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionDeleteClick);
+            this.toolStripControl1.ActionSearchClick += new BellaLix.UI.Controls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionSearchClick);
+            this.toolStripControl1.ActionCancelClick += new BellaLix.UI.Controls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionCancelClick);
             // 
             // ucPaymentDetails
             // 

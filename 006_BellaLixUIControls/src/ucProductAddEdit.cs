@@ -13,6 +13,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
+using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using System.Data.SqlClient;
 using System.IO;
@@ -75,7 +76,7 @@ namespace BellaLix.UI.Controls
             PopulateProductTypeList();
             PopulateColorList();
 
-            toolStripControl1.EnableDisableButtons(DataEditMode.INIT);
+            toolStripControl1.EnableDisableButtons(DataEditMode.Default);
 
             // Exactly three rate rows, in this order. Save and Search read them by position: row 0
             // is cost price, row 1 is sale price, row 2 is MRP.
@@ -102,7 +103,7 @@ namespace BellaLix.UI.Controls
             grpColor.Enabled = true;
             grpStock.Enabled = true;
 
-            toolStripControl1.EnableDisableButtons(DataEditMode.NEW);
+            toolStripControl1.EnableDisableButtons(DataEditMode.Add);
         }
 
         private void toolStripControl1_ActionCancelClick(object sender, EventArgs e)
@@ -114,7 +115,7 @@ namespace BellaLix.UI.Controls
             grpColor.Enabled = false;
             grpStock.Enabled = false;
 
-            toolStripControl1.EnableDisableButtons(DataEditMode.VIEW);
+            toolStripControl1.EnableDisableButtons(DataEditMode.Cancel);
         }
 
         /// <summary>
@@ -128,7 +129,7 @@ namespace BellaLix.UI.Controls
                 productDC.DeleteProduct(GlobalClass.SearchedProductID);
 
                 ClearAllFields();
-                toolStripControl1.EnableDisableButtons(DataEditMode.DELETE);
+                toolStripControl1.EnableDisableButtons(DataEditMode.Delete);
             }
         }
 
@@ -141,13 +142,13 @@ namespace BellaLix.UI.Controls
             grpColor.Enabled = true;
             grpStock.Enabled = true;
 
-            toolStripControl1.EnableDisableButtons(DataEditMode.EDIT);
+            toolStripControl1.EnableDisableButtons(DataEditMode.Edit);
         }
 
         private void toolStripControl1_ActionRequiredClick(object sender, EventArgs e)
         {
             List<object> parameters = new List<object>();
-            GlobalClass.CurrentModule = ModuleName.Item;
+            GlobalClass.CurrentModule = ModuleName.Product;
             ApplicationController.FormController.ShowForm("ucRequiredFields", "Set Required Fields", true, "", parameters);
         }
 
@@ -277,7 +278,7 @@ namespace BellaLix.UI.Controls
                 grpColor.Enabled = false;
                 grpStock.Enabled = false;
 
-                toolStripControl1.EnableDisableButtons(DataEditMode.SAVE);
+                toolStripControl1.EnableDisableButtons(DataEditMode.Save);
             }
             catch (Exception ex)
             {
@@ -376,7 +377,7 @@ namespace BellaLix.UI.Controls
 
                 if (rgSizeQuantity.Rows.Count > 0) rgSizeQuantity.Rows[0].IsCurrent = true;
 
-                toolStripControl1.EnableDisableButtons(DataEditMode.SEARCH);
+                toolStripControl1.EnableDisableButtons(DataEditMode.Search);
             }
         }
 
@@ -506,7 +507,7 @@ namespace BellaLix.UI.Controls
 
         private Boolean ValidateForm()
         {
-            Boolean IsValid = FormValidator.ValidateRequiredFields(this, ModuleName.Item);
+            Boolean IsValid = FormValidator.ValidateRequiredFields(this, ModuleName.Product);
 
             if (IsValid)
             {
@@ -839,7 +840,7 @@ namespace BellaLix.UI.Controls
             this.grpStock = new Telerik.WinControls.UI.RadGroupBox();
             this.rgRate = new Telerik.WinControls.UI.RadGridView();
             this.rgSizeQuantity = new Telerik.WinControls.UI.RadGridView();
-            this.toolStripControl1 = new BellaLix.UI.CustomControls.ToolStripControl();
+            this.toolStripControl1 = new BellaLix.UI.Controls.ToolStripControl();
             ((System.ComponentModel.ISupportInitialize)(this.grpProductInfo)).BeginInit();
             this.grpProductInfo.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.chkActive)).BeginInit();
@@ -1926,14 +1927,14 @@ namespace BellaLix.UI.Controls
             this.toolStripControl1.Size = new System.Drawing.Size(900, 40);
             this.toolStripControl1.TabIndex = 2;
             this.toolStripControl1.ToolStripBackColor = System.Drawing.Color.Empty;
-            this.toolStripControl1.ActionAddClick += new BellaLix.UI.CustomControls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionAddClick);
-            this.toolStripControl1.ActionEditClick += new BellaLix.UI.CustomControls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionEditClick);
-            this.toolStripControl1.ActionSaveClick += new BellaLix.UI.CustomControls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionSaveClick);
-            this.toolStripControl1.ActionDeleteClick += new BellaLix.UI.CustomControls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionDeleteClick);
-            this.toolStripControl1.ActionSearchClick += new BellaLix.UI.CustomControls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionSearchClick);
-            this.toolStripControl1.ActionCancelClick += new BellaLix.UI.CustomControls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionCancelClick);
-            this.toolStripControl1.ActionRequiredClick += new BellaLix.UI.CustomControls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionRequiredClick);
-            this.toolStripControl1.ActionBarcodeClick += new BellaLix.UI.CustomControls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionBarcodeClick);
+            this.toolStripControl1.ActionAddClick += new BellaLix.UI.Controls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionAddClick);
+            this.toolStripControl1.ActionEditClick += new BellaLix.UI.Controls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionEditClick);
+            this.toolStripControl1.ActionSaveClick += new BellaLix.UI.Controls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionSaveClick);
+            this.toolStripControl1.ActionDeleteClick += new BellaLix.UI.Controls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionDeleteClick);
+            this.toolStripControl1.ActionSearchClick += new BellaLix.UI.Controls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionSearchClick);
+            this.toolStripControl1.ActionCancelClick += new BellaLix.UI.Controls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionCancelClick);
+            this.toolStripControl1.ActionRequiredClick += new BellaLix.UI.Controls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionRequiredClick);
+            this.toolStripControl1.ActionBarcodeClick += new BellaLix.UI.Controls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionBarcodeClick);
             // 
             // ucProductAddEdit
             // 
@@ -1981,7 +1982,7 @@ namespace BellaLix.UI.Controls
 
         }
 
-        private BellaLix.UI.CustomControls.ToolStripControl toolStripControl1;
+        private BellaLix.UI.Controls.ToolStripControl toolStripControl1;
         private Telerik.WinControls.UI.RadGroupBox grpProductInfo;
         private Telerik.WinControls.UI.RadTextBox txtProductName;
         private System.Windows.Forms.Label label2;

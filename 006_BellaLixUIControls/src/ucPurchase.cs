@@ -77,7 +77,7 @@ namespace BellaLix.UI.Controls
 
             // Must run after the supplier list is bound, because it selects index 0.
             ClearAllFields();
-            toolStripControl1.EnableDisableButtons(DataEditMode.Start);
+            toolStripControl1.EnableDisableButtons(DataEditMode.Default);
         }
 
         private void cmbCustomer_SelectedIndexChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs e)

@@ -72,7 +72,7 @@ namespace BellaLix.UI.Controls
             PopulateColorList();
             ClearAllFields();
 
-            toolStripControl1.EnableDisableButtons(DataEditMode.None);
+            toolStripControl1.EnableDisableButtons(DataEditMode.Default);
         }
 
         #endregion

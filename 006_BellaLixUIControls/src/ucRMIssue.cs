@@ -50,7 +50,7 @@ namespace BellaLix.UI.Controls
         }
 
         /// <summary>
-        /// All lookup lists are bound before any button is enabled. DataEditMode.None keeps the
+        /// All lookup lists are bound before any button is enabled. DataEditMode.Default keeps the
         /// screen read-only until Add or Search is used.
         /// </summary>
         private void ucRMIssue_Load(object sender, EventArgs e)
@@ -61,7 +61,7 @@ namespace BellaLix.UI.Controls
             PopulateRMGroupList(true);
             PopulateRMTypeList(true);
             PopulateSupplierList();
-            toolStripControl1.EnableDisableButtons(DataEditMode.None);
+            toolStripControl1.EnableDisableButtons(DataEditMode.Default);
         }
         #endregion
 
@@ -194,7 +194,7 @@ namespace BellaLix.UI.Controls
             rgRMIssueDetail.Enabled = true;
             rgPaymentHistory.Enabled = true;
 
-            toolStripControl1.EnableDisableButtons(DataEditMode.Insert);
+            toolStripControl1.EnableDisableButtons(DataEditMode.Add);
             rcbJobber.Focus();
         }
 
@@ -232,7 +232,7 @@ namespace BellaLix.UI.Controls
                 rgRMIssueDetail.Enabled = false;
                 rgPaymentHistory.Enabled = false;
 
-                toolStripControl1.EnableDisableButtons(DataEditMode.ReSearch);
+                toolStripControl1.EnableDisableButtons(DataEditMode.Delete);
             }
         }
 
@@ -245,7 +245,7 @@ namespace BellaLix.UI.Controls
             rgRMIssueDetail.Enabled = true;
             rgPaymentHistory.Enabled = true;
 
-            toolStripControl1.EnableDisableButtons(DataEditMode.Update);
+            toolStripControl1.EnableDisableButtons(DataEditMode.Edit);
         }
 
         private void toolStripControl1_ActionSaveClick(object sender, EventArgs e)
@@ -274,7 +274,7 @@ namespace BellaLix.UI.Controls
                 rgRMIssueDetail.Enabled = false;
                 rgPaymentHistory.Enabled = false;
 
-                toolStripControl1.EnableDisableButtons(DataEditMode.DataLoaded);
+                toolStripControl1.EnableDisableButtons(DataEditMode.Search);
             }
         }
 

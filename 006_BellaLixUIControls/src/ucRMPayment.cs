@@ -42,7 +42,7 @@ namespace BellaLix.UI.Controls
         {
             PopulateSupplierList();
             PopulateBankList();
-            this.toolStripControl1.EnableDisableButtons(DataEditMode.View);
+            this.toolStripControl1.EnableDisableButtons(DataEditMode.Default);
         }
 
         private void ucRMPayment_Resize(object sender, EventArgs e)
@@ -250,7 +250,7 @@ namespace BellaLix.UI.Controls
                 this.grpNotes.Enabled = false;
                 this.grpPurchaseDetails.Enabled = false;
                 this.grpPurchaseReturnDetails.Enabled = false;
-                this.toolStripControl1.EnableDisableButtons(DataEditMode.Searched);
+                this.toolStripControl1.EnableDisableButtons(DataEditMode.Search);
             }
         }
 

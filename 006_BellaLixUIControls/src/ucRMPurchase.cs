@@ -95,7 +95,7 @@ namespace BellaLix.UI.Controls
                 rgRMPurchaseDetail.Columns["RMPurchaseDetailCalc"].IsVisible = false;
             }
 
-            toolStripControl1.EnableDisableButtons(DataEditMode.View);
+            toolStripControl1.EnableDisableButtons(DataEditMode.Default);
         }
 
         /// <summary>
@@ -320,7 +320,7 @@ namespace BellaLix.UI.Controls
                 grpNotes.Enabled = false;
                 rgRMPurchaseDetail.Enabled = false;
                 rgPaymentHistory.Enabled = false;
-                toolStripControl1.EnableDisableButtons(DataEditMode.DeleteComplete);
+                toolStripControl1.EnableDisableButtons(DataEditMode.Delete);
             }
         }
 
@@ -464,7 +464,7 @@ namespace BellaLix.UI.Controls
                 grpNotes.Enabled = false;
                 rgRMPurchaseDetail.Enabled = false;
                 rgPaymentHistory.Enabled = false;
-                toolStripControl1.EnableDisableButtons(DataEditMode.SearchFillComplete);
+                toolStripControl1.EnableDisableButtons(DataEditMode.Search);
             }
         }
 

@@ -42,7 +42,7 @@ namespace BellaLix.UI.Controls
 
             // The screen opens read-only; the designer disables all input groups until Add, Edit
             // or Search.
-            this.toolStripControl1.EnableDisableButtons(DataEditMode.VIEW);
+            this.toolStripControl1.EnableDisableButtons(DataEditMode.Default);
         }
 
         private void cmbSupplier_SelectedIndexChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs e)
@@ -244,7 +244,7 @@ namespace BellaLix.UI.Controls
             PopulateSupplierList();
             PopulateTransporterList();
 
-            this.toolStripControl1.EnableDisableButtons(DataEditMode.ADD);
+            this.toolStripControl1.EnableDisableButtons(DataEditMode.Add);
             this.cmbSupplier.Focus();
         }
 
@@ -256,7 +256,7 @@ namespace BellaLix.UI.Controls
             this.grpNotes.Enabled = false;
             this.rgProduct.Enabled = false;
             ClearAllFields();
-            this.toolStripControl1.EnableDisableButtons(DataEditMode.CANCEL);
+            this.toolStripControl1.EnableDisableButtons(DataEditMode.Cancel);
         }
 
         private void toolStripControl1_ActionDeleteClick(object sender, EventArgs e)
@@ -274,7 +274,7 @@ namespace BellaLix.UI.Controls
                 this.grpTotals.Enabled = false;
                 this.grpNotes.Enabled = false;
                 this.rgProduct.Enabled = false;
-                toolStripControl1.EnableDisableButtons(DataEditMode.DELETE);
+                toolStripControl1.EnableDisableButtons(DataEditMode.Delete);
             }
         }
 
@@ -285,7 +285,7 @@ namespace BellaLix.UI.Controls
             this.grpTotals.Enabled = true;
             this.grpNotes.Enabled = true;
             this.rgProduct.Enabled = true;
-            toolStripControl1.EnableDisableButtons(DataEditMode.EDIT);
+            toolStripControl1.EnableDisableButtons(DataEditMode.Edit);
         }
 
         private void toolStripControl1_ActionPrintClick(object sender, EventArgs e)
@@ -294,7 +294,7 @@ namespace BellaLix.UI.Controls
             // The report viewer gets the record ID and report type through GlobalClass;
             // screenParams is passed empty.
             GlobalClass.SearchedRMPurchaseReturnID = BellaLix.Utility.Common.ToInt(this.lblRMPurchaseReturnID.Text);
-            GlobalClass.ReportType = ReportType.RMPurchaseReturn;
+            GlobalClass.ReportType = ReportType.DebitNoteReport;
             ApplicationController.FormController.ShowForm(BellaLix.Framework.Enums.FormView.ucReportViewer.ToString(), "", true, "", screenParams);
         }
 
@@ -377,7 +377,7 @@ namespace BellaLix.UI.Controls
             this.grpTotals.Enabled = false;
             this.grpNotes.Enabled = false;
             this.rgProduct.Enabled = false;
-            this.toolStripControl1.EnableDisableButtons(DataEditMode.SAVE);
+            this.toolStripControl1.EnableDisableButtons(DataEditMode.Save);
         }
 
         private void toolStripControl1_ActionSearchClick(object sender, EventArgs e)
@@ -399,7 +399,7 @@ namespace BellaLix.UI.Controls
                 this.grpTotals.Enabled = false;
                 this.grpNotes.Enabled = false;
                 this.rgProduct.Enabled = false;
-                toolStripControl1.EnableDisableButtons(DataEditMode.READ);
+                toolStripControl1.EnableDisableButtons(DataEditMode.Search);
             }
         }
 

@@ -12,7 +12,6 @@ using BellaLix.Framework.Enums;
 using BellaLix.UI.CustomControls;
 using BellaLix.Utility;
 using BellaLix.Framework.DTO;
-using BellaLix.Tally.Mapper;
 
 namespace BellaLix.UI.Controls
 {
@@ -62,7 +61,7 @@ namespace BellaLix.UI.Controls
             // read permissions and set for user
             GroupPermission permission = GlobalClass.UserPermission.Find(x => x.MenuNavigationForm == this.Name);
             toolStripControl1.SetUserPermissions(permission);
-            toolStripControl1.EnableDisableButtons(DataEditMode.None);
+            toolStripControl1.EnableDisableButtons(DataEditMode.Default);
             PopulateCustomerList();
             PopulateTransporterList();
         }
@@ -224,7 +223,7 @@ namespace BellaLix.UI.Controls
                     grpCustomer.Enabled = false;
                     grpOther.Enabled = false;
                     // A loaded record opens read-only; Edit must be pressed to change it.
-                    toolStripControl1.EnableDisableButtons(DataEditMode.View);
+                    toolStripControl1.EnableDisableButtons(DataEditMode.Search);
                 }
             }
             catch (Exception ex)
@@ -307,7 +306,7 @@ namespace BellaLix.UI.Controls
             this.radLabel4 = new Telerik.WinControls.UI.RadLabel();
             this.grpOther = new Telerik.WinControls.UI.RadGroupBox();
             this.lblTransportID = new Telerik.WinControls.UI.RadLabel();
-            this.toolStripControl1 = new BellaLix.UI.CustomControls.ToolStripControl();
+            this.toolStripControl1 = new BellaLix.UI.Controls.ToolStripControl();
             ((System.ComponentModel.ISupportInitialize)(this.grpCustomer)).BeginInit();
             this.grpCustomer.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.lblBillingName)).BeginInit();
@@ -606,12 +605,12 @@ namespace BellaLix.UI.Controls
             this.toolStripControl1.ShowSelectButton = false;
             this.toolStripControl1.Size = new System.Drawing.Size(525, 40);
             this.toolStripControl1.TabIndex = 2;
-            this.toolStripControl1.ActionAddClick += new BellaLix.UI.CustomControls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionAddClick);
-            this.toolStripControl1.ActionEditClick += new BellaLix.UI.CustomControls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionEditClick);
-            this.toolStripControl1.ActionSaveClick += new BellaLix.UI.CustomControls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionSaveClick);
-            this.toolStripControl1.ActionDeleteClick += new BellaLix.UI.CustomControls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionDeleteClick);
-            this.toolStripControl1.ActionSearchClick += new BellaLix.UI.CustomControls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionSearchClick);
-            this.toolStripControl1.ActionCancelClick += new BellaLix.UI.CustomControls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionCancelClick);
+            this.toolStripControl1.ActionAddClick += new BellaLix.UI.Controls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionAddClick);
+            this.toolStripControl1.ActionEditClick += new BellaLix.UI.Controls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionEditClick);
+            this.toolStripControl1.ActionSaveClick += new BellaLix.UI.Controls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionSaveClick);
+            this.toolStripControl1.ActionDeleteClick += new BellaLix.UI.Controls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionDeleteClick);
+            this.toolStripControl1.ActionSearchClick += new BellaLix.UI.Controls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionSearchClick);
+            this.toolStripControl1.ActionCancelClick += new BellaLix.UI.Controls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionCancelClick);
             // 
             // ucTransport
             // 

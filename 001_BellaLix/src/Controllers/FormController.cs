@@ -8,7 +8,6 @@ using Telerik.WinControls.UI;
 using BellaLix.Business.Models;
 using BellaLix.Utility;
 using BellaLix.Framework.Controllers;
-using BellaLix.Framework.BaseClasses;
 using System.CodeDom.Compiler;
 
 namespace BellaLix.Controllers

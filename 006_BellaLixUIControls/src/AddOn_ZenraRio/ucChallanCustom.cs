@@ -56,7 +56,7 @@ namespace BellaLix.UI.Controls.AddOn_ZenraRio
             // ClearAllFields sets SelectedIndex 0 on each list, so it has to run after the lists
             // are filled.
             ClearAllFields();
-            toolStripControl1.EnableDisableButtons(DataEditMode.None);
+            toolStripControl1.EnableDisableButtons(DataEditMode.Default);
         }
         #endregion
 
@@ -283,7 +283,7 @@ namespace BellaLix.UI.Controls.AddOn_ZenraRio
         }
         private bool ValidateForm()
         {
-            bool isDataValid = BellaLix.UI.Controls.Components.FormValidator.ValidateRequiredFields(this, ModuleName.Challan);
+            bool isDataValid = BellaLix.UI.Controls.FormValidator.ValidateRequiredFields(this, ModuleName.Challan);
 
             return isDataValid;
         }
@@ -372,7 +372,7 @@ namespace BellaLix.UI.Controls.AddOn_ZenraRio
             grpTotals.Enabled = false;
             rgProduct.Enabled = false;
             ClearAllFields();
-            toolStripControl1.EnableDisableButtons(DataEditMode.View);
+            toolStripControl1.EnableDisableButtons(DataEditMode.Cancel);
         }
         private void toolStripControl1_ActionDeleteClick(object sender, EventArgs e)
         {
@@ -404,7 +404,7 @@ namespace BellaLix.UI.Controls.AddOn_ZenraRio
             string documentNo = "";
             try
             {
-                Report report = GlobalClass.ReportList.Find(x => x.ReportName == ReportType.Challan.ToString());
+                Report report = GlobalClass.ReportList.Find(x => x.ReportName == ReportType.ChallanReport.ToString());
                 // Uses the challan last saved or found, not necessarily the one on screen. Reading
                 // row 0 of an empty result throws, and the catch below reports it.
                 DataSet ds = reportDC.GetChallanReport(report.ReportCustomer, GlobalClass.SearchedChallanID, "");
@@ -423,7 +423,7 @@ namespace BellaLix.UI.Controls.AddOn_ZenraRio
                     stream.CopyTo(ms);
 
                     List<object> parameters = new List<object>();
-                    parameters.Add(ReportType.Challan);
+                    parameters.Add(ReportType.ChallanReport);
                     parameters.Add(ms);
                     parameters.Add("Challan - [" + documentNo + "]");
                     parameters.Add("Challan - [" + documentNo + "].pdf");
@@ -540,7 +540,7 @@ namespace BellaLix.UI.Controls.AddOn_ZenraRio
             List<object> parameters = new List<object>();
             // The report to show is passed through GlobalClass.ReportType, not through the
             // parameter list.
-            GlobalClass.ReportType = ReportType.Challan;
+            GlobalClass.ReportType = ReportType.ChallanReport;
 
             ApplicationController.FormController.ShowForm("ucReportViewer", "", true, "", parameters);
         }
@@ -641,7 +641,7 @@ namespace BellaLix.UI.Controls.AddOn_ZenraRio
                 grpInvoiceDetails.Enabled = false;
                 grpTotals.Enabled = false;
                 rgProduct.Enabled = false;
-                toolStripControl1.EnableDisableButtons(DataEditMode.Find);
+                toolStripControl1.EnableDisableButtons(DataEditMode.Search);
             }
         }
         #endregion

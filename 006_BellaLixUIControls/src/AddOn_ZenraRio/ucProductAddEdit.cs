@@ -75,7 +75,7 @@ namespace BellaLix.UI.Controls.AddOn_ZenraRio
             PopulateItemCategoryList(0);
             PopulateSupplierList();
             PopulateColorList();
-            toolStripControl1.EnableDisableButtons(DataEditMode.DataLoadMode);
+            toolStripControl1.EnableDisableButtons(DataEditMode.Default);
             // These are the same three rate rows that ClearAllFields builds; keep the two in step.
             rgRate.Rows.AddNew();
             rgRate.Rows.AddNew();
@@ -93,7 +93,7 @@ namespace BellaLix.UI.Controls.AddOn_ZenraRio
             grpProductInfo.Enabled = true;
             grpColor.Enabled = true;
             grpStock.Enabled = true;
-            toolStripControl1.EnableDisableButtons(DataEditMode.AddNewMode);
+            toolStripControl1.EnableDisableButtons(DataEditMode.Add);
         }
 
         private void toolStripControl1_ActionCancelClick(object sender, EventArgs e)
@@ -103,7 +103,7 @@ namespace BellaLix.UI.Controls.AddOn_ZenraRio
             grpProductInfo.Enabled = false;
             grpColor.Enabled = false;
             grpStock.Enabled = false;
-            toolStripControl1.EnableDisableButtons(DataEditMode.CancelMode);
+            toolStripControl1.EnableDisableButtons(DataEditMode.Cancel);
         }
 
         private void toolStripControl1_ActionDeleteClick(object sender, EventArgs e)
@@ -115,7 +115,7 @@ namespace BellaLix.UI.Controls.AddOn_ZenraRio
                 // lblProductID.
                 productDC.DeleteProduct(GlobalClass.SearchedProductID);
                 ClearAllFields();
-                toolStripControl1.EnableDisableButtons(DataEditMode.DeleteMode);
+                toolStripControl1.EnableDisableButtons(DataEditMode.Delete);
             }
         }
 
@@ -126,7 +126,7 @@ namespace BellaLix.UI.Controls.AddOn_ZenraRio
             grpProductInfo.Enabled = true;
             grpColor.Enabled = true;
             grpStock.Enabled = true;
-            toolStripControl1.EnableDisableButtons(DataEditMode.EditMode);
+            toolStripControl1.EnableDisableButtons(DataEditMode.Edit);
         }
 
         private void toolStripControl1_ActionRequiredClick(object sender, EventArgs e)
@@ -230,7 +230,7 @@ namespace BellaLix.UI.Controls.AddOn_ZenraRio
                 grpProductInfo.Enabled = false;
                 grpColor.Enabled = false;
                 grpStock.Enabled = false;
-                toolStripControl1.EnableDisableButtons(DataEditMode.SaveMode);
+                toolStripControl1.EnableDisableButtons(DataEditMode.Save);
             }
             catch(Exception ex)
             {
@@ -319,7 +319,7 @@ namespace BellaLix.UI.Controls.AddOn_ZenraRio
                 if (rgSizeQuantity.Rows.Count > 0)
                     rgSizeQuantity.Rows[0].IsCurrent = true;
 
-                toolStripControl1.EnableDisableButtons(DataEditMode.ReadMode);
+                toolStripControl1.EnableDisableButtons(DataEditMode.Search);
             }
         }
 
