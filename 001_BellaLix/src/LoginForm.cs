@@ -1,4 +1,4 @@
-using BellaLix.Business.Models;
+using User = BellaLix.Business.Models.User;
 using BellaLix.Data.Controllers;
 using BellaLix.Framework.DTO;
 using System;

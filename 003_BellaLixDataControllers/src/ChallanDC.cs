@@ -185,6 +185,14 @@ namespace BellaLix.Data.Controllers
 
         #region Get Challan By ID
         /// <summary>
+        /// Reads outside any transaction.
+        /// </summary>
+        public Challan GetChallanByID(int ChallanID)
+        {
+            return this.GetChallanByID(ChallanID, null);
+        }
+
+        /// <summary>
         /// Returns a new, empty Challan with ChallanID 0 when no header row is found, so callers
         /// should test the ID rather than null. Pass dbTrans to read rows written earlier in the
         /// same transaction.

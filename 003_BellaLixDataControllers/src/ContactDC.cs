@@ -181,6 +181,14 @@ namespace BellaLix.Data.Controllers
         }
 
         /// <summary>
+        /// Saves outside any transaction; each database call then commits on its own.
+        /// </summary>
+        public Contact SaveContact(Contact contact)
+        {
+            return this.SaveContact(contact, null);
+        }
+
+        /// <summary>
         /// dbTrans is handed on to the insert or update, so the contact row follows the caller's
         /// commit or rollback.
         /// </summary>
@@ -259,6 +267,14 @@ namespace BellaLix.Data.Controllers
             return contact;
         }
 
+        /// <summary>
+        /// Saves outside any transaction; each database call then commits on its own.
+        /// </summary>
+        public ContactAddress SaveContactAddress(int ContactID, ContactAddress contactAddress, List<int> DeletedAddressIDs)
+        {
+            return this.SaveContactAddress(ContactID, contactAddress, DeletedAddressIDs, null);
+        }
+
         public ContactAddress SaveContactAddress(int ContactID, ContactAddress contactAddress, List<int> DeletedAddressIDs, System.Data.SqlClient.SqlTransaction dbTrans)
         {
             List<TableField> fields = new List<TableField>();
@@ -306,6 +322,14 @@ namespace BellaLix.Data.Controllers
                 throw ex;
             }
             return contactAddress;
+        }
+
+        /// <summary>
+        /// Saves outside any transaction; each database call then commits on its own.
+        /// </summary>
+        public ContactPhone SaveContactPhone(int ContactID, ContactPhone contactPhone)
+        {
+            return this.SaveContactPhone(ContactID, contactPhone, null);
         }
 
         /// <summary>
@@ -426,6 +450,14 @@ namespace BellaLix.Data.Controllers
             {
                 throw ex;
             }
+        }
+
+        /// <summary>
+        /// All contacts of the type, with no broker filter, as the other callers ask with (type, 0, false).
+        /// </summary>
+        public List<ContactSearch> GetContactListByContactType(int ContactType)
+        {
+            return this.GetContactListByContactType(ContactType, 0, false);
         }
 
         /// <summary>

@@ -17,6 +17,14 @@ namespace BellaLix.Data.Controllers
         readonly GeneralDC generalDC = new GeneralDC();
 
         /// <summary>
+        /// Saves outside any transaction; each database call then commits on its own.
+        /// </summary>
+        public int SaveExpense(Expense expense)
+        {
+            return this.SaveExpense(expense, null);
+        }
+
+        /// <summary>
         /// Header and detail saves share the caller's transaction, so a failure in either can roll
         /// back the whole bill. ExpenseID is set on the passed object once a new bill is inserted.
         /// </summary>
@@ -74,6 +82,14 @@ namespace BellaLix.Data.Controllers
             {
                 throw ex;
             }
+        }
+
+        /// <summary>
+        /// Saves outside any transaction; each database call then commits on its own.
+        /// </summary>
+        public void SaveExpenseDetail(ExpenseDetail expenseDetail)
+        {
+            this.SaveExpenseDetail(expenseDetail, null);
         }
 
         /// <summary>

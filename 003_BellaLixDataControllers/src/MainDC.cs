@@ -46,5 +46,34 @@ namespace BellaLix.Data.Controllers
                 throw ex;
             }
         }
+
+        /// <summary>
+        /// Returns the UI control registry (GlobalClass.ControlList): each screen's class name,
+        /// namespace and optional add-on folder, in the procedure's order.
+        /// </summary>
+        public List<UIControl> GetUIControlList()
+        {
+            List<UIControl> _controls = new List<UIControl>();
+            try
+            {
+                SqlDataReader dataReader = SqlHelper.ExecuteReader(ConfigurationReader.ConnectionString, CommandType.StoredProcedure, "usp_GetUIControlList");
+                while (dataReader.Read())
+                {
+                    _controls.Add(new UIControl
+                    {
+                        UIControlID = Common.ToInt(dataReader["UIControlID"]),
+                        UIControlName = Common.ToString(dataReader["UIControlName"]),
+                        UIControlNamespace = Common.ToString(dataReader["UIControlNamespace"]),
+                        UIControlFolder = Common.ToString(dataReader["UIControlFolder"])
+                    });
+                }
+                dataReader.Close();
+                return _controls;
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
     }
 }

@@ -136,6 +136,20 @@ namespace BellaLix.Data.Controllers
 
         
         /// <summary>
+        /// Removes every image of the product, so the images can be saved again afterwards. With a
+        /// transaction it runs inside the caller's product save.
+        /// </summary>
+        public void DeleteProductImageByProductID(int ProductID, SqlTransaction dbTrans)
+        {
+            SqlParameter[] sqlParameter = new SqlParameter[1];
+            sqlParameter[0] = SQLModHelper.CreateParameter("@ProductID", SqlDbType.Int, 4, ParameterDirection.Input, ProductID);
+            if (dbTrans == null)
+                SqlHelper.ExecuteNonQuery(ConfigurationReader.ConnectionString, CommandType.Text, "DELETE FROM tblProductImage WHERE ProductID = @ProductID", sqlParameter);
+            else
+                SqlHelper.ExecuteNonQuery(dbTrans, CommandType.Text, "DELETE FROM tblProductImage WHERE ProductID = @ProductID", sqlParameter);
+        }
+
+        /// <summary>
         /// Keeps only the file name after the last backslash and appends it to the web path, e.g.
         /// "C:\img\red.jpg" with "/images/" gives "/images/red.jpg". A path with no backslash is
         /// used whole.

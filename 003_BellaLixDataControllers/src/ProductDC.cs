@@ -459,6 +459,14 @@ namespace BellaLix.Data.Controllers
         }
 
         /// <summary>
+        /// Runs outside any transaction.
+        /// </summary>
+        public void AssignBarcode(int ProductID, int ColorID, string ProductLength, int ProductQuantity, double ProductCostPrice, double ProductSalePrice, double ProductMRP, double ProductWholesalePrice, int ProductValuedBy, int PurchaseID)
+        {
+            this.AssignBarcode(ProductID, ColorID, ProductLength, ProductQuantity, ProductCostPrice, ProductSalePrice, ProductMRP, ProductWholesalePrice, ProductValuedBy, PurchaseID, null);
+        }
+
+        /// <summary>
         /// Hands purchase stock for one product, colour and size to usp_AssignBarcode, together
         /// with its prices and PurchaseID. With a transaction, it runs inside the caller's purchase
         /// save.

@@ -58,7 +58,7 @@ namespace BellaLix.Data.Controllers
                 {
                     // A new return takes its ID from the module sequence before the insert, and
                     // that ID is written as an ordinary field. The database does not choose it.
-                    nextSequenceID = generalDC.GetNextSequenceID(ModuleName.RawMaterialPurchaseReturn);
+                    nextSequenceID = generalDC.GetNextSequenceID(ModuleName.RMPurchaseReturn);
                     tableFields.Add(new TableField { ColumnName = "RMPurchaseReturnID", ColumnValue = nextSequenceID.ToString() });
                 }
 

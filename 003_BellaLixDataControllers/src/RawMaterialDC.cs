@@ -23,6 +23,14 @@ namespace BellaLix.Data.Controllers
 
 
         /// <summary>
+        /// Saves outside any transaction; each database call then commits on its own.
+        /// </summary>
+        public int SaveRawMaterial(RawMaterial rawMaterial)
+        {
+            return this.SaveRawMaterial(rawMaterial, null);
+        }
+
+        /// <summary>
         /// dbTrans is passed through to GeneralDC, so the caller commits or rolls back. Returns the
         /// ID of the row.
         /// </summary>

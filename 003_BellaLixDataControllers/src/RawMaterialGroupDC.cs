@@ -23,6 +23,14 @@ namespace BellaLix.Data.Controllers
 
 
         /// <summary>
+        /// Saves outside any transaction; each database call then commits on its own.
+        /// </summary>
+        public int SaveRawMaterialGroup(RawMaterialGroup rawMaterialGroup)
+        {
+            return this.SaveRawMaterialGroup(rawMaterialGroup, null);
+        }
+
+        /// <summary>
         /// Name and Description are dereferenced through ToString, so a null in either throws
         /// before anything is saved. dbTrans belongs to the caller.
         /// </summary>

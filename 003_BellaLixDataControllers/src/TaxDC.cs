@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
 using System.Data;
-using BellaLix.Framework.DL;
 using BellaLix.Data.DAL;
 using BellaLix.Business.Models;
 using BellaLix.Framework.Enums;

@@ -2,7 +2,6 @@ using BellaLix.Business.Models;
 using BellaLix.Framework.Enums;
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace BellaLix.UI.Controls
@@ -103,7 +102,7 @@ namespace BellaLix.UI.Controls
         public bool ShowRefreshButton { set { SetShown("Refresh", value); } }
         public bool ShowCancelButton { set { SetShown("Cancel", value); } }
 
-        public Color ToolStripBackColor
+        public System.Drawing.Color ToolStripBackColor
         {
             get { return toolStrip.BackColor; }
             set { toolStrip.BackColor = value; }

@@ -1,0 +1,23 @@
+// Stand-in for the third-party WinForms UI control library: RadButton, a Button (IButtonControl, DialogResult).
+using System.ComponentModel;
+using System.Windows.Forms;
+using Telerik.WinControls;
+
+namespace Telerik.WinControls.UI
+{
+    public class RadButton : Button, ISupportInitialize
+    {
+        private readonly RootRadElement rootElement = new RootRadElement();
+
+        public RootRadElement RootElement
+        {
+            get { return rootElement; }
+        }
+
+        public string ThemeName { get; set; }
+
+        void ISupportInitialize.BeginInit() { }
+
+        void ISupportInitialize.EndInit() { }
+    }
+}

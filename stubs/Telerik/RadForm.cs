@@ -1,0 +1,23 @@
+// Stand-in for the third-party WinForms UI control library: RadForm, a Form with an element tree root.
+using System.ComponentModel;
+using System.Windows.Forms;
+using Telerik.WinControls;
+
+namespace Telerik.WinControls.UI
+{
+    public class RadForm : Form, ISupportInitialize
+    {
+        private readonly RootRadElement rootElement = new RootRadElement();
+
+        public RootRadElement RootElement
+        {
+            get { return rootElement; }
+        }
+
+        public string ThemeName { get; set; }
+
+        void ISupportInitialize.BeginInit() { }
+
+        void ISupportInitialize.EndInit() { }
+    }
+}
