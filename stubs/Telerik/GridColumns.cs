@@ -1,5 +1,6 @@
 // Stand-in for the third-party WinForms UI control library: the grid's template and columns.
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
@@ -270,23 +271,25 @@ namespace Telerik.WinControls.UI
         private object dataSource;
         private string displayMember = "";
         private string valueMember = "";
+        private Dictionary<object, string> lookup;
+        private int lookupCount;
 
         public object DataSource
         {
             get { return dataSource; }
-            set { dataSource = value; Changed(); }
+            set { dataSource = value; ResetLookup(); Changed(); }
         }
 
         public string DisplayMember
         {
             get { return displayMember; }
-            set { displayMember = value ?? ""; Changed(); }
+            set { displayMember = value ?? ""; ResetLookup(); Changed(); }
         }
 
         public string ValueMember
         {
             get { return valueMember; }
-            set { valueMember = value ?? ""; Changed(); }
+            set { valueMember = value ?? ""; ResetLookup(); Changed(); }
         }
 
         public RadDropDownStyle DropDownStyle { get; set; } = RadDropDownStyle.DropDownList;
@@ -296,9 +299,23 @@ namespace Telerik.WinControls.UI
         /// <summary>The display text of the list item whose value is the given one, or null.</summary>
         public object GetLookupValue(object value)
         {
-            foreach (GridListItem item in GridBinding.ListItems(dataSource, displayMember, valueMember))
-                if (GridBinding.SameValue(item.Value, value)) return item.Text;
-            return null;
+            // The value-to-text map is built once and built again when the list's count changes,
+            // the list or its members are set, or the grid is refreshed (EndUpdate, Refresh).
+            int count = GridBinding.Count(dataSource);
+            if (lookup == null || count != lookupCount)
+            {
+                lookup = new Dictionary<object, string>(ValueComparer.Instance);
+                lookupCount = count;
+                foreach (GridListItem item in GridBinding.ListItems(dataSource, displayMember, valueMember))
+                    if (item.Value != null && !lookup.ContainsKey(item.Value)) lookup.Add(item.Value, item.Text);
+            }
+            string text;
+            return value != null && lookup.TryGetValue(value, out text) ? text : null;
+        }
+
+        internal void ResetLookup()
+        {
+            lookup = null;
         }
 
         internal override Type DefaultEditorType

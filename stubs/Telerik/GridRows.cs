@@ -315,6 +315,16 @@ namespace Telerik.WinControls.UI
             }
         }
 
+        /// <summary>Number of items of a list or table; -1 when the source does not tell.</summary>
+        public static int Count(object source)
+        {
+            DataTable table = source as DataTable;
+            if (table != null) return table.Rows.Count;
+            IListSource listSource = source as IListSource;
+            ICollection collection = (listSource != null ? listSource.GetList() : source) as ICollection;
+            return collection == null ? -1 : collection.Count;
+        }
+
         public static List<GridListItem> ListItems(object source, string displayMember, string valueMember)
         {
             List<GridListItem> items = new List<GridListItem>();
@@ -429,7 +439,8 @@ namespace Telerik.WinControls.UI
             if (a is DBNull) a = null;
             if (b is DBNull) b = null;
             if (a == null || b == null) return a == null && b == null;
-            return a.Equals(b) || Convert.ToString(a, CultureInfo.InvariantCulture) == Convert.ToString(b, CultureInfo.InvariantCulture);
+            if (a.Equals(b)) return true;
+            return a.GetType() != b.GetType() && Convert.ToString(a, CultureInfo.InvariantCulture) == Convert.ToString(b, CultureInfo.InvariantCulture);
         }
 
         /// <summary>Gives an added row a new item of the bound list or table, filled from its cells; the row stays unbound when the source takes none.</summary>
@@ -466,6 +477,22 @@ namespace Telerik.WinControls.UI
             }
             IList list = source as IList;
             if (list != null && !list.IsFixedSize && !list.IsReadOnly) list.Remove(item);
+        }
+    }
+
+    /// <summary>Compares values as SameValue does (5 and "5" are one key).</summary>
+    internal sealed class ValueComparer : IEqualityComparer<object>
+    {
+        public static readonly ValueComparer Instance = new ValueComparer();
+
+        public new bool Equals(object x, object y)
+        {
+            return GridBinding.SameValue(x, y);
+        }
+
+        public int GetHashCode(object obj)
+        {
+            return Convert.ToString(obj, CultureInfo.InvariantCulture).GetHashCode();
         }
     }
 

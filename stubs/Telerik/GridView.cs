@@ -270,6 +270,13 @@ namespace Telerik.WinControls.UI
             Click(cell, cell.RowInfo == currentRow && cell.ColumnInfo == currentColumn);
         }
 
+        /// <summary>Focus given to the grid goes to its view, so that keys reach the rows.</summary>
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            view.Focus();
+        }
+
         internal bool BeginEdit(GridViewCellInfo cell)
         {
             GridViewRowInfo row = cell.RowInfo;
@@ -506,9 +513,16 @@ namespace Telerik.WinControls.UI
             if (Rows.Count > 0) SetCurrentRow(Rows[0]);
         }
 
+        private void ResetLookups()
+        {
+            foreach (GridViewDataColumn column in Columns)
+                if (column is GridViewComboBoxColumn) ((GridViewComboBoxColumn)column).ResetLookup();
+        }
+
         /// <summary>Brings the rows in line with the bound list: rows of items still there stay (same objects), unbound rows follow.</summary>
         private void ReloadItems()
         {
+            ResetLookups();
             if (dataSource == null) return;
             List<object> items = new List<object>(GridBinding.Items(dataSource));
             List<GridViewRowInfo> bound = new List<GridViewRowInfo>();
@@ -755,7 +769,7 @@ namespace Telerik.WinControls.UI
             if (view.UserInput == 0)
             {
                 // The view moved by itself (handle creation, rebinding): it is put back to the model's current cell.
-                if (view.IsHandleCreated) view.BeginInvoke((Action)SyncCurrent);
+                if (view.IsHandleCreated) view.BeginInvoke((Action)(() => { if (!view.IsDisposed) SyncCurrent(); }));
                 return;
             }
             Point address = view.CurrentCellAddress;
