@@ -151,6 +151,7 @@ INSERT INTO tblMenu (MenuID, MenuName, MenuLabel, MenuParentID, MenuNavigationFo
 (16, 'mnuItemGroup', 'Item Groups', 1, 'ucItemGroup', 'Item Groups', 1, 'Item groups', 7),
 (17, 'mnuProductCategory', 'Product Categories', 1, 'ucProductCategory', 'Product Categories', 1, 'Product categories', 8),
 (18, 'mnuTax', 'Taxes', 1, 'ucTaxList', 'Taxes', 1, 'GST rates', 9),
+(19, 'mnuGeoLocation', 'States and Cities', 1, 'GeoLocationControl', 'States and Cities', 1, 'States and cities', 10),
 
 (20, 'mnuContact', 'Contact', 2, 'ucContact', 'Contact', 1, 'Add or edit a contact', 1),
 (21, 'mnuContactSearch', 'Search Contacts', 2, 'ucContactSelect', 'Search Contacts', 1, 'Search contacts', 2),
@@ -272,7 +273,8 @@ INSERT INTO tblUIControl (UIControlName, UIControlNamespace, UIControlFolder) VA
 ('ucCompany', 'BellaLix.UI.Controls', ''),
 ('ucReportViewer', 'BellaLix.UI.Controls', ''),
 ('ucEmail', 'BellaLix.UI.Controls', ''),
-('ucTransportList', 'BellaLix.UI.Controls', '');
+('ucTransportList', 'BellaLix.UI.Controls', ''),
+('GeoLocationControl', 'BellaLix.UI.Controls', '');
 
 -- ---------------------------------------------------------------------------------------------
 -- Report registry: one row per ReportType member.

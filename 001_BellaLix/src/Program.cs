@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace BellaLix
 {
-    static class Program
+    public static class Program
     {
         /// <summary>
         /// Logs the user in, loads the session's permissions, reports and screen registry, lets the

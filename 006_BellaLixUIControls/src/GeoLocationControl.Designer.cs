@@ -32,10 +32,19 @@ namespace BellaLix.UI.Controls
             this.lblSearchState = new System.Windows.Forms.Label();
             this.cmbSearchGroup = new System.Windows.Forms.ComboBox();
             this.lblSearchGroup = new System.Windows.Forms.Label();
+            this.tblGeoLocation = new System.Windows.Forms.DataGridView();
+            this.GeoLocationID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.GeoLocationCountry = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.GeoLocationStateCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.GeoLocationState = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.GeoLocationZipCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.GeoLocationCity = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.toolStripControl1 = new BellaLix.UI.Controls.ToolStripControl();
             this.tabControl1.SuspendLayout();
             this.tabData.SuspendLayout();
             this.grpGeoLocation.SuspendLayout();
             this.tabSearch.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tblGeoLocation)).BeginInit();
             this.SuspendLayout();
             // 
             // tabControl1
@@ -148,6 +157,7 @@ namespace BellaLix.UI.Controls
             // tabSearch
             // 
             this.tabSearch.BackColor = System.Drawing.SystemColors.Control;
+            this.tabSearch.Controls.Add(this.tblGeoLocation);
             this.tabSearch.Controls.Add(this.cmbSearchState);
             this.tabSearch.Controls.Add(this.lblSearchState);
             this.tabSearch.Controls.Add(this.cmbSearchGroup);
@@ -204,10 +214,103 @@ namespace BellaLix.UI.Controls
             this.lblSearchGroup.TabIndex = 1;
             this.lblSearchGroup.Text = "Group";
             // 
+            // tblGeoLocation
+            // 
+            this.tblGeoLocation.AllowUserToAddRows = false;
+            this.tblGeoLocation.AllowUserToDeleteRows = false;
+            this.tblGeoLocation.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.tblGeoLocation.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.GeoLocationID,
+            this.GeoLocationCountry,
+            this.GeoLocationStateCode,
+            this.GeoLocationState,
+            this.GeoLocationZipCode,
+            this.GeoLocationCity});
+            this.tblGeoLocation.Location = new System.Drawing.Point(6, 68);
+            this.tblGeoLocation.Name = "tblGeoLocation";
+            this.tblGeoLocation.ReadOnly = true;
+            this.tblGeoLocation.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.tblGeoLocation.Size = new System.Drawing.Size(673, 348);
+            this.tblGeoLocation.TabIndex = 5;
+            this.tblGeoLocation.DoubleClick += new System.EventHandler(this.tblGeoLocation_DoubleClick);
+            // 
+            // GeoLocationID
+            // 
+            this.GeoLocationID.DataPropertyName = "ID";
+            this.GeoLocationID.HeaderText = "ID";
+            this.GeoLocationID.Name = "GeoLocationID";
+            this.GeoLocationID.Visible = false;
+            // 
+            // GeoLocationCountry
+            // 
+            this.GeoLocationCountry.DataPropertyName = "Country";
+            this.GeoLocationCountry.HeaderText = "Country";
+            this.GeoLocationCountry.Name = "GeoLocationCountry";
+            // 
+            // GeoLocationStateCode
+            // 
+            this.GeoLocationStateCode.DataPropertyName = "StateCode";
+            this.GeoLocationStateCode.HeaderText = "State Code";
+            this.GeoLocationStateCode.Name = "GeoLocationStateCode";
+            // 
+            // GeoLocationState
+            // 
+            this.GeoLocationState.DataPropertyName = "State";
+            this.GeoLocationState.HeaderText = "State";
+            this.GeoLocationState.Name = "GeoLocationState";
+            // 
+            // GeoLocationZipCode
+            // 
+            this.GeoLocationZipCode.DataPropertyName = "ZipCode";
+            this.GeoLocationZipCode.HeaderText = "Zip Code";
+            this.GeoLocationZipCode.Name = "GeoLocationZipCode";
+            // 
+            // GeoLocationCity
+            // 
+            this.GeoLocationCity.DataPropertyName = "City";
+            this.GeoLocationCity.HeaderText = "City";
+            this.GeoLocationCity.Name = "GeoLocationCity";
+            // 
+            // toolStripControl1
+            // 
+            this.toolStripControl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.toolStripControl1.Location = new System.Drawing.Point(0, 0);
+            this.toolStripControl1.Name = "toolStripControl1";
+            this.toolStripControl1.ShowAddButton = true;
+            this.toolStripControl1.ShowBarcodeButton = false;
+            this.toolStripControl1.ShowCancelButton = true;
+            this.toolStripControl1.ShowChallanButton = false;
+            this.toolStripControl1.ShowClearButton = false;
+            this.toolStripControl1.ShowDeleteButton = true;
+            this.toolStripControl1.ShowDuplicateButton = false;
+            this.toolStripControl1.ShowEditButton = true;
+            this.toolStripControl1.ShowEmailButton = false;
+            this.toolStripControl1.ShowExcelButton = false;
+            this.toolStripControl1.ShowExportCSVButton = false;
+            this.toolStripControl1.ShowExportXMLButton = false;
+            this.toolStripControl1.ShowImportXMLButton = false;
+            this.toolStripControl1.ShowInvoiceButton = false;
+            this.toolStripControl1.ShowPreviewButton = false;
+            this.toolStripControl1.ShowPrintButton = false;
+            this.toolStripControl1.ShowPurchaseOrderButton = false;
+            this.toolStripControl1.ShowRefreshButton = false;
+            this.toolStripControl1.ShowRequiredButton = false;
+            this.toolStripControl1.ShowSaveButton = true;
+            this.toolStripControl1.ShowSearchButton = false;
+            this.toolStripControl1.ShowSelectButton = false;
+            this.toolStripControl1.Size = new System.Drawing.Size(700, 40);
+            this.toolStripControl1.TabIndex = 0;
+            this.toolStripControl1.ActionAddClick += new BellaLix.UI.Controls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionAddClick);
+            this.toolStripControl1.ActionEditClick += new BellaLix.UI.Controls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionEditClick);
+            this.toolStripControl1.ActionSaveClick += new BellaLix.UI.Controls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionSaveClick);
+            this.toolStripControl1.ActionDeleteClick += new BellaLix.UI.Controls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionDeleteClick);
+            this.toolStripControl1.ActionCancelClick += new BellaLix.UI.Controls.ToolStripControl.ButtonClick(this.toolStripControl1_ActionCancelClick);
+            // 
             // GeoLocationControl
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.toolStripControl1);
             this.Controls.Add(this.tabControl1);
             this.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Name = "GeoLocationControl";
@@ -219,6 +322,7 @@ namespace BellaLix.UI.Controls
             this.grpGeoLocation.PerformLayout();
             this.tabSearch.ResumeLayout(false);
             this.tabSearch.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tblGeoLocation)).EndInit();
             this.ResumeLayout(false);
         }
 
@@ -237,6 +341,7 @@ namespace BellaLix.UI.Controls
         private System.Windows.Forms.ComboBox cmbSearchGroup;
         private System.Windows.Forms.Label lblSearchGroup;
         private System.Windows.Forms.ComboBox cmbState;
+        private System.Windows.Forms.DataGridView tblGeoLocation;
         private System.Windows.Forms.DataGridViewTextBoxColumn GeoLocationID;
         private System.Windows.Forms.DataGridViewTextBoxColumn GeoLocationCountry;
         private System.Windows.Forms.DataGridViewTextBoxColumn GeoLocationStateCode;
@@ -245,5 +350,6 @@ namespace BellaLix.UI.Controls
         private System.Windows.Forms.DataGridViewTextBoxColumn GeoLocationCity;
         private System.Windows.Forms.Label lblID;
         private System.Windows.Forms.GroupBox grpGeoLocation;
+        private BellaLix.UI.Controls.ToolStripControl toolStripControl1;
     }
 }

@@ -8,7 +8,7 @@ using Telerik.WinControls;
 
 namespace BellaLix.UI.Controls
 {
-    public partial class GeoLocationControl : System.Windows.Forms.UserControl
+    public partial class GeoLocationControl : CustomControls.CustomUserControl
     {
         #region Variables
         GeoLocationDC geoLocationDC = new GeoLocationDC();

@@ -119,7 +119,7 @@ namespace BellaLix.Framework.System
 
             // Overwrites any existing file at this fixed path; the call throws if the drive or
             // folder is not present.
-            File.WriteAllText("D:/Sample.xml", sb.ToString());
+            File.WriteAllText("D:/Sample.xml", sb.ToString(), Encoding.Unicode);
         }
     }
 }

@@ -60,6 +60,8 @@ namespace BellaLix.UI.Controls
             AddButton("TallyExport", "Tally Export", null);
             AddButton("Refresh", "Refresh", null);
             AddButton("Cancel", "Cancel", () => ActionCancelClick);
+            // The newest buttons are off unless a screen asks for them.
+            ShowWhatsAppButton = ShowJobWorkButton = ShowTallyImportButton = ShowTallyExportButton = false;
             Controls.Add(toolStrip);
             Height = 40;
         }

@@ -1,0 +1,81 @@
+using System;
+using System.Linq;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace BellaLix.Tests.Harness
+{
+    /// <summary>
+    /// Runs test code on one long-lived UI thread with its own message loop, as the program's
+    /// main thread would, so that forms and controls always live on the thread that made them.
+    /// </summary>
+    public static class Ui
+    {
+        private static Form host;
+
+        public static void Run(Action action)
+        {
+            Run<object>(() => { action(); return null; });
+        }
+
+        public static T Run<T>(Func<T> action)
+        {
+            EnsureThread();
+            T result = default(T);
+            ExceptionDispatchInfo error = null;
+            host.Invoke((MethodInvoker)(() =>
+            {
+                try { result = action(); }
+                catch (Exception ex) { error = ExceptionDispatchInfo.Capture(ex); }
+            }));
+            error?.Throw();
+            return result;
+        }
+
+        /// <summary>
+        /// Runs the action on the first modal BaseForm2 that shows the named screen, once it is
+        /// up; the action usually picks something and closes it. Call before the click that opens it.
+        /// </summary>
+        public static void OnDialog(string controlName, Action<Screen> action)
+        {
+            Run(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form form in Application.OpenForms)
+                    {
+                        BaseForm2 dialog = form as BaseForm2;
+                        if (dialog != null && dialog.CtrlName == controlName && dialog.Visible && dialog.Modal
+                            && dialog.Controls.OfType<BellaLix.UI.CustomControls.CustomUserControl>().Any())
+                        {
+                            timer.Stop();
+                            timer.Dispose();
+                            action(new Screen(dialog));
+                            return;
+                        }
+                    }
+                };
+                timer.Start();
+            });
+        }
+
+        private static void EnsureThread()
+        {
+            if (host != null) return;
+            ManualResetEvent ready = new ManualResetEvent(false);
+            Thread thread = new Thread(() =>
+            {
+                host = new Form();
+                IntPtr handle = host.Handle;
+                ready.Set();
+                Application.Run();
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            ready.WaitOne();
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using BellaLix.Business.Models;
+using BellaLix.Data.Controllers;
+using BellaLix.Framework.Controllers;
+using BellaLix.Framework.DTO;
+using BellaLix.Tests.Harness;
+using Screen = BellaLix.Tests.Harness.Screen;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace BellaLix.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void TheSeededAdministratorLogsInAndAWrongPasswordIsRefused()
+        {
+            User admin = new LoginDC().AuthenticateUser("admin", "admin");
+            Assert.True(admin.UserID > 0);
+            Assert.Equal(new GeneralDC().GetReferenceIdByName("ContactTypeAdmin"), admin.ContactType);
+            Assert.Equal(0, new LoginDC().AuthenticateUser("admin", "wrong").UserID);
+            Assert.Equal(0, new LoginDC().AuthenticateUser("nobody", "admin").UserID);
+        }
+
+        [Fact]
+        public void TheMenuTreeLeadsToRegisteredScreensTheAdministratorMayView()
+        {
+            Session.Start();
+            MainDC mainDC = new MainDC();
+            List<MainMenuItem> top = mainDC.GetMenuItemByParentID(0);
+            Assert.Contains(top, x => x.MenuName == "mnuWindows");
+            List<MainMenuItem> items = top.SelectMany(x => mainDC.GetMenuItemByParentID(x.MenuID)).Where(x => x.MenuNavigationForm != "").ToList();
+            Assert.NotEmpty(items);
+            foreach (MainMenuItem item in items)
+            {
+                Assert.Contains(GlobalClass.ControlList, x => x.UIControlName == item.MenuNavigationForm);
+                Assert.True(GlobalClass.UserPermission.Find(x => x.MenuName == item.MenuName).View, item.MenuName);
+            }
+        }
+
+        [Fact]
+        public void FormControllerOpensAScreenByNameOnceACompanyIsChosen()
+        {
+            Session.Start();
+            Session.TakeMessages();
+            Ui.Run(() =>
+            {
+                GlobalClass.SelectedCompanyID = 0;
+                ApplicationController.FormController.ShowForm("ucBankList", "Banks", false, "", new List<object>());
+                GlobalClass.SelectedCompanyID = 1;
+            });
+            Assert.Contains(Session.TakeMessages(), x => x.Contains("select a valid company"));
+
+            Ui.Run(() => ApplicationController.FormController.ShowForm("ucBankList", "Banks", false, "", new List<object>()));
+            BaseForm2 form = Ui.Run(() => Application.OpenForms.OfType<BaseForm2>().Last(x => x.CtrlName == "ucBankList"));
+            Assert.Equal("Banks", Ui.Run(() => form.Text));
+            new Screen(form).Dispose();
+            Assert.Empty(Session.TakeMessages());
+        }
+    }
+}
