@@ -60,8 +60,9 @@ namespace BellaLix.UI.Controls
             AddButton("TallyExport", "Tally Export", null);
             AddButton("Refresh", "Refresh", null);
             AddButton("Cancel", "Cancel", () => ActionCancelClick);
-            // The newest buttons are off unless a screen asks for them.
-            ShowWhatsAppButton = ShowJobWorkButton = ShowTallyImportButton = ShowTallyExportButton = false;
+            // A button shows when its screen asks for it; Edit and Email show unless a screen hides them.
+            foreach (KeyValuePair<string, ToolStripButton> pair in buttons)
+                pair.Value.Visible = pair.Key == "Edit" || pair.Key == "Email";
             Controls.Add(toolStrip);
             Height = 40;
         }
