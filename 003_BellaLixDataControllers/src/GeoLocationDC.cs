@@ -40,11 +40,11 @@ namespace BellaLix.Data.Controllers
             while (dr.Read())
             {
                 // The comparison is case-sensitive, so "state" yields no rows. Each item fills
-                // only the one requested field and leaves the rest at their defaults.
+                // its ID and the one requested field and leaves the rest at their defaults.
                 if (ColumnName == "State")
-                    objData.Add(new GeoLocation() { State = Common.ToString(dr["GeoLocationState"]) });
+                    objData.Add(new GeoLocation() { ID = Common.ToInt(dr["GeoLocationID"]), State = Common.ToString(dr["GeoLocationState"]) });
                 else if (ColumnName == "City")
-                    objData.Add(new GeoLocation() { City = Common.ToString(dr["GeoLocationCity"]) });
+                    objData.Add(new GeoLocation() { ID = Common.ToInt(dr["GeoLocationID"]), City = Common.ToString(dr["GeoLocationCity"]) });
             }
             // The reader is closed only on this path; an exception inside the loop skips this
             // line.

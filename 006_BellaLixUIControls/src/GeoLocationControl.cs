@@ -25,6 +25,8 @@ namespace BellaLix.UI.Controls
         private void toolStripControl1_ActionAddClick(object sender, EventArgs e)
         {
             grpGeoLocation.Enabled = true;
+            // A new entry has no ID, so Save adds it rather than updating the one last opened.
+            lblID.Text = "";
             // An empty selection matches neither branch of cmbGroup_SelectedIndexChanged, so the
             // city fields keep their visibility.
             cmbGroup.SelectedIndex = -1;
@@ -96,12 +98,14 @@ namespace BellaLix.UI.Controls
 
         private void cmbSearchGroup_SelectedIndexChanged(object sender, EventArgs e)
         {
-            
+            // States are listed at once; cities once their state is chosen.
+            lblSearchState.Visible = cmbSearchState.Visible = cmbSearchGroup.Text == "City";
+            tblGeoLocation.DataSource = cmbSearchGroup.Text == "State" ? geoLocationDC.GetDynamicFieldValue("State", "India") : null;
         }
 
         private void cmbSearchState_SelectedIndexChanged(object sender, EventArgs e)
         {
-            
+            tblGeoLocation.DataSource = geoLocationDC.GetDynamicFieldValue("City", cmbSearchState.Text);
         }
 
         private void cmbGroup_SelectedIndexChanged(object sender, EventArgs e)
@@ -121,7 +125,14 @@ namespace BellaLix.UI.Controls
 
         private void tblGeoLocation_DoubleClick(object sender, EventArgs e)
         {
-            
+            // Opens the chosen entry on the Data tab for Edit, Save and Delete.
+            GeoLocation record = tblGeoLocation.CurrentRow?.DataBoundItem as GeoLocation;
+            if (record == null) return;
+            cmbGroup.SelectedIndex = cmbSearchGroup.SelectedIndex;
+            lblID.Text = record.ID.ToString();
+            cmbState.Text = cmbSearchGroup.Text == "City" ? cmbSearchState.Text : record.State;
+            txtCity.Text = record.City;
+            tabControl1.SelectedTab = tabData;
         }
         #endregion 
     }

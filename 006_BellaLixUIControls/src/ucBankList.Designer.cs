@@ -108,6 +108,7 @@ namespace BellaLix.UI.Controls
             this.rgBankList.ShowGroupPanelScrollbars = false;
             this.rgBankList.Size = new System.Drawing.Size(500, 360);
             this.rgBankList.TabIndex = 11;
+            this.rgBankList.DefaultValuesNeeded += new Telerik.WinControls.UI.GridViewRowEventHandler(this.rgBankList_DefaultValuesNeeded);
             // 
             // ucBankList
             // 

@@ -52,10 +52,8 @@ namespace BellaLix.UI.Controls
                     mt.RawMaterialTypeDescription = Common.ToString(row.Cells["RawMaterialTypeDescription"].Value);
                 if (!string.IsNullOrEmpty(Common.ToString(row.Cells["RawMaterialTypeGroupID"].Value)))
                     mt.RawMaterialTypeGroupID = Common.ToInt(row.Cells["RawMaterialTypeGroupID"].Value);
-                // Active is only ever set to true here; an unchecked or empty cell keeps the
-                // default.
-                if (Common.ToBool(row.Cells["RawMaterialTypeActive"].Value))
-                    mt.RawMaterialTypeActive = true;
+                // An unchecked or empty cell saves the type as inactive.
+                mt.RawMaterialTypeActive = Common.ToBool(row.Cells["RawMaterialTypeActive"].Value);
                 // Every row is saved on each click, changed or not.
                 mt.RawMaterialTypeID = rawMaterialTypeDC.SaveRawMaterialType(mt, null);
             }
