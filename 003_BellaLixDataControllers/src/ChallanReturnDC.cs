@@ -195,9 +195,7 @@ namespace BellaLix.Data.Controllers
                     challanReturn.TotalQuantity = Common.ToInt(drChallanReturn["TotalQuantity"]);
                     challanReturn.GrossAmount = Common.ToDouble(drChallanReturn["GrossAmount"]);
                     challanReturn.NetAmount = Common.ToDouble(drChallanReturn["NetAmount"]);
-                    // Rounding is not read from the row and always loads as 0, so saving a loaded
-                    // return unchanged writes 0 over any stored rounding.
-                    challanReturn.Rounding = 0;
+                    challanReturn.Rounding = Common.ToDouble(drChallanReturn["Rounding"]);
                     challanReturn.Remarks = Common.ToString(drChallanReturn["ChallanReturnRemarks"]).Replace("\n", System.Environment.NewLine);
 
                     foreach (DataRow dr in ds.Tables[1].Rows)

@@ -91,7 +91,7 @@ namespace BellaLix.Data.Controllers
                     Transport TplInfo = new Transport();
                     TplInfo.TransportID = Common.ToInt(reader["TransportID"]);
                     TplInfo.TransportDocNo = Common.ToString(reader["TransportDocNo"]);
-                    TplInfo.TransportDocDate = Common.ToDateTime(reader["TransportDocDate"]).Value;
+                    TplInfo.TransportDocDate = Common.ToDateTime(reader["TransportDocDate"]) ?? DateTime.MinValue;
                     TplInfo.TransportCustomer = Common.ToString(reader["TransportCustomer"]);
                     List.Add(TplInfo);
                 }

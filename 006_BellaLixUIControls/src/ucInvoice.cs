@@ -648,15 +648,6 @@ namespace BellaLix.UI.Controls
             row.Cells["ProductHSN"].Value = product.ProductHSN;
             row.Cells["ProductColorID"].Value = colorId;
 
-            // Colour 0 means the product was just chosen: its own prices stand until a size or a
-            // barcode gives the row others.
-            if (colorId == 0)
-            {
-                row.Cells["InvoiceCostPrice"].Value = product.ProductCostPrice;
-                row.Cells["InvoiceSalePrice"].Value = product.ProductSalePrice;
-                row.Cells["InvoiceMRP"].Value = product.ProductMRP;
-            }
-
             var productImage = product.ProductImages.Find(x => x.ProductColorID == colorId);
             row.Cells["ProductImage"].Value = (productImage != null) ? productImage.ProductColorImage : "";
         }

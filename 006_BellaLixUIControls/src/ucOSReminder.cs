@@ -8,8 +8,10 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
 using System.IO;
+using System.Net.Mail;
 using System.Windows.Forms;
 using Telerik.WinControls;
 using BellaLix.Data.DAL;
@@ -171,7 +173,8 @@ namespace BellaLix.UI.Controls
         }
 
         /// <summary>
-        /// Renders the given rows as one PDF reminder in memory.
+        /// Renders the given rows as one PDF reminder and mails it to toEmail from the company's
+        /// address, through the SMTP server named by SmtpHost and SmtpPort in the config.
         /// </summary>
         private void SendEmail(DataSet dsReport, string toEmail)
         {
@@ -181,6 +184,13 @@ namespace BellaLix.UI.Controls
             MemoryStream PDFStream = new MemoryStream();
             Stream reportStream = rptDocument.ExportToStream(ExportFormatType.PortableDocFormat);
             reportStream.CopyTo(PDFStream);
+            PDFStream.Position = 0;
+            using (MailMessage message = new MailMessage(new CompanyDC().GetCompanyByID(GlobalClass.SelectedCompanyID).CompanyEmail, toEmail, "Payment Reminder", ""))
+            using (SmtpClient client = new SmtpClient(ConfigurationManager.AppSettings["SmtpHost"], Common.ToInt(ConfigurationManager.AppSettings["SmtpPort"])))
+            {
+                message.Attachments.Add(new Attachment(PDFStream, "Payment Reminder.pdf", "application/pdf"));
+                client.Send(message);
+            }
         }
 
         private void toolStripControl1_ActionCancelClick(object sender, EventArgs e)

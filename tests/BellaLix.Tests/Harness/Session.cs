@@ -20,7 +20,7 @@ namespace BellaLix.Tests.Harness
     public static class Session
     {
         private static bool started;
-        public static readonly string MessageLog = Path.Combine(Path.GetTempPath(), "bellalix-messages-" + Environment.UserName + ".log");
+        public static readonly string MessageLog = Path.Combine(Path.GetTempPath(), "bellalix-messages-" + System.Diagnostics.Process.GetCurrentProcess().Id + ".log");
 
         public static void Start()
         {

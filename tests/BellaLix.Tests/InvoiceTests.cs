@@ -1,0 +1,442 @@
+using BellaLix.Business.Models;
+using BellaLix.Data.Controllers;
+using BellaLix.Framework.DTO;
+using BellaLix.Framework.Enums;
+using BellaLix.Tests.Harness;
+using Screen = BellaLix.Tests.Harness.Screen;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace BellaLix.Tests
+{
+    /// <summary>
+    /// The data the sales tests stand on, made through the data controllers under unique names.
+    /// </summary>
+    internal static class SalesData
+    {
+        private static readonly GeneralDC generalDC = new GeneralDC();
+
+        public static string Tag() { return Guid.NewGuid().ToString("N").Substring(0, 8); }
+
+        public static int Customer(string name, string customerType = "CustomerTypeLocal", string email = "", int creditDays = 0)
+        {
+            Session.Start();
+            return new ContactDC().SaveContact(new Contact
+            {
+                ContactCompanyName = name, ContactBillingName = name, ContactEmail = email, ContactActive = true, ContactCreditDays = creditDays,
+                ContactType = generalDC.GetReferenceIdByName("ContactTypeCustomer"), ContactCustomerType = generalDC.GetReferenceIdByName(customerType)
+            }).ContactID;
+        }
+
+        /// <summary>
+        /// A product whose item group has an HSN code of its own, taxed 2.5% SGST and 2.5% CGST
+        /// locally and 5% IGST between states, or 6%, 6% and 12% where the unit value is above 1000.
+        /// </summary>
+        public static int Product(string number)
+        {
+            Session.Start();
+            string hsn = new Random().Next(10000000, 99999999).ToString();
+            new ItemGroupDC().SaveItemGroup(new ItemGroup { ItemGroupName = "IG " + number, ItemGroupHSNCode = hsn, ItemGroupActive = true });
+            int itemGroupID = Convert.ToInt32(Session.Scalar("SELECT ItemGroupID FROM tblItemGroup WHERE ItemGroupName = @n", "@n", "IG " + number));
+            foreach (var rate in new[] { new { Type = "TaxTypeLocal", Low = 2.5, High = 6.0 }, new { Type = "TaxTypeCentral", Low = 2.5, High = 6.0 }, new { Type = "TaxTypeInterState", Low = 5.0, High = 12.0 } })
+            {
+                int taxType = generalDC.GetReferenceIdByName(rate.Type);
+                new TaxDC().SaveTax(new Tax { TaxHSN = hsn, TaxName = rate.Type, TaxPercent = rate.Low, TaxType = taxType, TaxUpperLimit = 1000, TaxActive = true });
+                new TaxDC().SaveTax(new Tax { TaxHSN = hsn, TaxName = rate.Type, TaxPercent = rate.High, TaxType = taxType, TaxLowerLimit = 1000.01, TaxActive = true });
+            }
+            return new ProductDC().SaveProduct(new Product
+            {
+                ProductNumber = number, ProductName = number, ProductDescription = "Saree " + number, ProductItemGroupID = itemGroupID,
+                ProductType = generalDC.GetReferenceIdByName("ProductTypeProduct"), ProductActive = true
+            }, null);
+        }
+
+        public static string Barcode(int productID, double salePrice)
+        {
+            new ProductDC().AssignBarcode(productID, 0, "", 10, salePrice / 2, salePrice, salePrice * 2, 0, 0, 0);
+            return Convert.ToString(Session.Scalar("SELECT BarCode FROM tblBarcode WHERE ProductID = @p", "@p", productID));
+        }
+
+        /// <summary>A saved invoice of one amount, without lines, as the payment screens see it.</summary>
+        public static int Invoice(int customerID, DateTime date, double netAmount, int creditDays = 0)
+        {
+            return new InvoiceDC().SaveInvoice(new Invoice
+            {
+                CompanyID = GlobalClass.SelectedCompanyID, CustomerID = customerID, InvoiceNo = generalDC.GetNextSequenceNo(ModuleName.Invoice),
+                InvoiceDate = date, CreditDays = creditDays, TotalQuantity = 1, GrossAmount = netAmount, NetAmount = netAmount
+            });
+        }
+
+        public static int SaleReturn(int customerID, double netAmount)
+        {
+            return new SaleReturnDC().SaveSaleReturn(new SaleReturn
+            {
+                CompanyID = GlobalClass.SelectedCompanyID, CustomerID = customerID, SaleReturnNo = "SR-" + Tag(), SaleReturnDate = DateTime.Today, NetAmount = netAmount
+            });
+        }
+    }
+
+    /// <summary>
+    /// An SMTP server on the port the config names (python3-aiosmtpd), keeping each message it
+    /// takes as a file; started and stopped by the test that needs it.
+    /// </summary>
+    internal sealed class LocalMailbox : IDisposable
+    {
+        private readonly Process process;
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "bellalix-mail-" + Guid.NewGuid().ToString("N"));
+
+        public LocalMailbox()
+        {
+            string port = System.Configuration.ConfigurationManager.AppSettings["SmtpPort"];
+            // The port may still be held by another run's server for a moment.
+            for (int i = 0; i < 600 && Accepts(port); i++) Thread.Sleep(100);
+            process = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m aiosmtpd -n -l 127.0.0.1:" + port + " -c aiosmtpd.handlers.Mailbox " + folder) { UseShellExecute = false });
+            for (int i = 0; i < 100 && !Accepts(port); i++) Thread.Sleep(100);
+        }
+
+        private static bool Accepts(string port)
+        {
+            try { using (TcpClient client = new TcpClient("127.0.0.1", int.Parse(port))) return true; }
+            catch (SocketException) { return false; }
+        }
+
+        public List<string> Messages
+        {
+            get { return Directory.Exists(folder) ? Directory.GetFiles(folder, "*", SearchOption.AllDirectories).Select(File.ReadAllText).ToList() : new List<string>(); }
+        }
+
+        /// <summary>The text of the message's PDF attachment.</summary>
+        public static string Attachment(string message)
+        {
+            Match part = Regex.Match(message, @"Content-Type: application/pdf.*?\r?\n\r?\n(?<data>[A-Za-z0-9+/=\r\n]+)", RegexOptions.Singleline | RegexOptions.IgnoreCase);
+            return Encoding.ASCII.GetString(Convert.FromBase64String(Regex.Replace(part.Groups["data"].Value, @"\s", "")));
+        }
+
+        public void Dispose()
+        {
+            if (!process.HasExited) process.Kill();
+            process.WaitForExit();
+            if (Directory.Exists(folder)) Directory.Delete(folder, true);
+        }
+    }
+
+    public class InvoiceTests
+    {
+        private static void Edit(RadGridView grid, GridViewRowInfo row, string column, string value)
+        {
+            row.Cells[column].BeginEdit();
+            grid.ActiveEditor.Value = value;
+            grid.EndEdit();
+        }
+
+        /// <summary>A new invoice on the screen: the customer, then a line typed by product number, quantity and price.</summary>
+        private static void NewInvoice(Screen s, int customerID, string productNumber, string quantity, string price)
+        {
+            RadGridView grid = s.Get<RadGridView>("rgDetails");
+            s.Click("Add");
+            s.Do(() => s.Get<RadDropDownList>("cmbCustomer").SelectedValue = customerID);
+            s.Do(() => Edit(grid, grid.MasterView.TableAddNewRow, "ProductNumber", productNumber));
+            s.Do(() => Edit(grid, grid.Rows[0], "InvoiceQuantity", quantity));
+            s.Do(() => Edit(grid, grid.Rows[0], "InvoiceSalePrice", price));
+        }
+
+        private static decimal Amount(Screen s, string spinEditor)
+        {
+            return s.Get<RadSpinEditor>(spinEditor).Value;
+        }
+
+        [Fact]
+        public void AnInvoiceTypedAndScannedIsSavedFoundEditedAndDeleted()
+        {
+            string tag = SalesData.Tag();
+            int customerID = SalesData.Customer("Inv " + tag);
+            int productID = SalesData.Product("INV-" + tag);
+            string barcode = SalesData.Barcode(productID, 1000);
+            Session.TakeMessages();
+
+            using (Screen s = Screen.Open("ucInvoice"))
+            {
+                RadGridView grid = s.Get<RadGridView>("rgDetails");
+                NewInvoice(s, customerID, "INV-" + tag, "2", "500");
+                s.Do(() => { foreach (char c in barcode) s.Get<RadTextBox>("txtBarcode").Text += c; });
+                s.Click("Save");
+
+                DataRow invoice = Session.Query("SELECT * FROM tblInvoice WHERE CustomerID = @c", "@c", customerID).Rows[0];
+                int invoiceID = Convert.ToInt32(invoice["InvoiceID"]);
+                Assert.Equal(new object[] { 2000m, 50m, 50m, 0m, 2100m }, new[] { invoice["TaxableAmount"], invoice["CGSTAmount"], invoice["SGSTAmount"], invoice["IGSTAmount"], invoice["NetAmount"] });
+                DataTable lines = Session.Query("SELECT ProductBarcode, InvoiceQuantity, InvoiceSalePrice FROM tblInvoiceDetail WHERE InvoiceID = @i ORDER BY RowIndex", "@i", invoiceID);
+                Assert.Equal(new[] { "|2|500.00", barcode + "|1|1000.00" }, lines.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
+
+                s.Click("Cancel");
+                Ui.OnDialog("ucInvoiceSearch", dlg =>
+                {
+                    dlg.Do(() => dlg.Get<RadDropDownList>("cmbCustomer").SelectedValue = customerID);
+                    dlg.Click("Search");
+                    dlg.Click("Select");
+                });
+                s.Click("Search");
+                Assert.Equal(invoiceID.ToString(), Ui.Run(() => s.Get<RadLabel>("lblInvoiceID").Text));
+                Assert.Equal(2100m, Amount(s, "txtNetAmount"));
+
+                s.Click("Edit");
+                s.Do(() => Edit(grid, grid.Rows[1], "InvoiceQuantity", "3"));
+                s.Click("Save");
+                Assert.Equal(4200m, Session.Scalar("SELECT NetAmount FROM tblInvoice WHERE InvoiceID = @i", "@i", invoiceID));
+                Assert.Equal("2,3", Session.Scalar("SELECT GROUP_CONCAT(InvoiceQuantity ORDER BY RowIndex) FROM tblInvoiceDetail WHERE InvoiceID = @i", "@i", invoiceID));
+
+                s.Click("Delete");
+                Assert.Equal(0L, Session.Scalar("SELECT COUNT(*) FROM tblInvoice WHERE CustomerID = @c", "@c", customerID));
+                Assert.Equal(0L, Session.Scalar("SELECT COUNT(*) FROM tblInvoiceDetail WHERE InvoiceID = @i", "@i", invoiceID));
+            }
+            Assert.Equal(new[] { "Confirm Delete|Are you sure you wish to delete this Invoice permanently ?" }, Session.TakeMessages());
+        }
+
+        /// <summary>
+        /// Answers the next save-file dialog (a form of its own under Mono) as a person would: types
+        /// the file name and presses Save.
+        /// </summary>
+        private static void OnSaveFileDialog(string fileName)
+        {
+            Ui.Run(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (sender, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm" && f.Visible);
+                    if (dialog == null) return;
+                    timer.Stop();
+                    timer.Dispose();
+                    List<Control> controls = new List<Control>();
+                    Action<Control> collect = null;
+                    collect = c => { foreach (Control child in c.Controls) { controls.Add(child); collect(child); } };
+                    collect(dialog);
+                    controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
+                    controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                };
+                timer.Start();
+            });
+        }
+
+        [Fact]
+        public void AnInvoiceIsPrintedMailedExportedAndDuplicated()
+        {
+            string tag = SalesData.Tag();
+            int customerID = SalesData.Customer("Inv " + tag, email: "buyer-" + tag + "@example.com");
+            SalesData.Product("INV-" + tag);
+            string csv = Path.Combine(Path.GetTempPath(), "inv-" + tag + ".csv"), xml = Path.Combine(Path.GetTempPath(), "inv-" + tag + ".xml");
+            Session.TakeMessages();
+
+            using (LocalMailbox mailbox = new LocalMailbox())
+            using (Screen s = Screen.Open("ucInvoice"))
+            {
+                NewInvoice(s, customerID, "INV-" + tag, "4", "250");
+                s.Click("Save");
+                string number = Ui.Run(() => s.Get<Control>("txtInvoiceNumber").Text);
+
+                string pdf = null;
+                Ui.OnDialog("ucReportViewer", dlg => { pdf = dlg.Get<Control>("lblReportFile").Text; dlg.Click("Cancel"); });
+                s.Click("Print");
+                Assert.Contains("INV-" + tag, File.ReadAllText(pdf));
+
+                Ui.OnDialog("ucEmail", dlg => dlg.Click("Email"));
+                s.Click("Email");
+                string mail = mailbox.Messages.Single();
+                Assert.Contains("To: buyer-" + tag + "@example.com", mail);
+                Assert.Contains("Subject: Invoice - [" + number + "]", mail);
+                Assert.Contains("INV-" + tag, LocalMailbox.Attachment(mail));
+
+                OnSaveFileDialog(csv);
+                s.Click("ExportCSV");
+                Assert.Contains("INV-" + tag + ",Saree INV-" + tag, File.ReadAllText(csv));
+                OnSaveFileDialog(xml);
+                s.Click("ExportXML");
+                Assert.Contains("<InvoiceNo>" + number + "</InvoiceNo>", File.ReadAllText(xml));
+
+                s.Click("Duplicate");
+                DataTable copies = Session.Query("SELECT InvoiceID, InvoiceNo, NetAmount FROM tblInvoice WHERE CustomerID = @c ORDER BY InvoiceID", "@c", customerID);
+                Assert.Equal(2, copies.Rows.Count);
+                Assert.NotEqual(number, copies.Rows[1]["InvoiceNo"]);
+                Assert.Equal(copies.Rows[0]["NetAmount"], copies.Rows[1]["NetAmount"]);
+                Assert.Equal(copies.Rows[1]["InvoiceID"].ToString(), Ui.Run(() => s.Get<RadLabel>("lblInvoiceID").Text));
+                Assert.Equal(4, Convert.ToInt32(Session.Scalar("SELECT SUM(InvoiceQuantity) FROM tblInvoiceDetail WHERE InvoiceID = @i", "@i", copies.Rows[1]["InvoiceID"])));
+            }
+            Assert.Equal(new[] { "|Email sent.", "|Invoice exported successfully.", "|Invoice exported successfully." }, Session.TakeMessages().Take(3));
+        }
+
+        [Fact]
+        public void GSTFollowsTheCustomersStateAndTheSlabOfTheDiscountedUnitValue()
+        {
+            string tag = SalesData.Tag();
+            int local = SalesData.Customer("Loc " + tag);
+            int interState = SalesData.Customer("Int " + tag, "CustomerTypeInterState");
+            SalesData.Product("GST-" + tag);
+
+            using (Screen s = Screen.Open("ucInvoice"))
+            {
+                NewInvoice(s, local, "GST-" + tag, "2", "1200");
+                s.Do(() => s.Get<RadSpinEditor>("txtDiscountPercent").Value = 10);
+                // 1080 a piece is above 1000: 6% each of 2160.
+                Assert.Equal(new[] { 2160m, 129.6m, 129.6m, 0m }, new[] { Amount(s, "txtTaxableAmount"), Amount(s, "txtCGSTAmount"), Amount(s, "txtSGSTAmount"), Amount(s, "txtIGSTAmount") });
+
+                s.Do(() => s.Get<RadDropDownList>("cmbCustomer").SelectedValue = interState);
+                s.Do(() => s.Get<RadSpinEditor>("txtDiscountPercent").Value = 10);
+                Assert.Equal(new[] { 0m, 0m, 259.2m }, new[] { Amount(s, "txtCGSTAmount"), Amount(s, "txtSGSTAmount"), Amount(s, "txtIGSTAmount") });
+
+                // 960 a piece falls in the lower slab: 5% of 1920.
+                s.Do(() => s.Get<RadSpinEditor>("txtDiscountPercent").Value = 20);
+                Assert.Equal(new[] { 1920m, 96m, 2016m }, new[] { Amount(s, "txtTaxableAmount"), Amount(s, "txtIGSTAmount"), Amount(s, "txtNetAmount") });
+            }
+        }
+
+        [Fact]
+        public void PackingIsAddedTheNetIsRoundedToAWholeAmountAndAnExportInvoiceBillsNoGST()
+        {
+            string tag = SalesData.Tag();
+            int customerID = SalesData.Customer("Pack " + tag);
+            SalesData.Product("PCK-" + tag);
+
+            using (Screen s = Screen.Open("ucInvoice"))
+            {
+                NewInvoice(s, customerID, "PCK-" + tag, "3", "333.50");
+                s.Do(() => s.Get<RadSpinEditor>("txtPackingCharge").Value = 10.25m);
+                // 1000.50 + 25.01 + 25.01 + 10.25 = 1060.77
+                Assert.Equal(new[] { 1050.52m, 0.23m, 1061m }, new[] { Amount(s, "txtBillAmount"), Amount(s, "txtRounding"), Amount(s, "txtNetAmount") });
+
+                // 1000.50 + 10.25 = 1010.75
+                s.Do(() => s.Get<RadCheckBox>("chkExport").Checked = true);
+                Assert.Equal(new[] { 0m, 0m, 1000.5m, 0.25m, 1011m }, new[] { Amount(s, "txtCGSTAmount"), Amount(s, "txtSGSTAmount"), Amount(s, "txtBillAmount"), Amount(s, "txtRounding"), Amount(s, "txtNetAmount") });
+                s.Click("Save");
+            }
+            Assert.Equal(new object[] { 0m, 1011m, true }, Session.Query("SELECT CGSTAmount, NetAmount, `Export` FROM tblInvoice WHERE CustomerID = @c", "@c", customerID).Rows[0].ItemArray);
+        }
+
+        [Fact]
+        public void AScannedBarcodeAddsToItsLineAndAnUnknownOneAddsNothing()
+        {
+            string tag = SalesData.Tag();
+            int customerID = SalesData.Customer("Scan " + tag);
+            string barcode = SalesData.Barcode(SalesData.Product("SCN-" + tag), 400);
+
+            using (Screen s = Screen.Open("ucInvoice"))
+            {
+                RadGridView grid = s.Get<RadGridView>("rgDetails");
+                RadTextBox box = s.Get<RadTextBox>("txtBarcode");
+                s.Click("Add");
+                s.Do(() => s.Get<RadDropDownList>("cmbCustomer").SelectedValue = customerID);
+                // A scanner types the code a character at a time.
+                Action<string> scan = code => s.Do(() => { foreach (char c in code) box.Text += c; });
+                scan(barcode);
+                scan(barcode);
+                scan("999999999");
+                Assert.Equal("1|2|800", Ui.Run(() => grid.Rows.Count + "|" + grid.Rows[0].Cells["InvoiceQuantity"].Value + "|" + grid.Rows[0].Cells["InvoiceValue"].Value));
+                Assert.Equal("", Ui.Run(() => box.Text));
+                Assert.Equal(840m, Amount(s, "txtNetAmount"));
+            }
+        }
+
+        [Fact]
+        public void AnInvoiceIsNotExportedBeforeOneIsOnScreenNorMailedToACustomerWithoutAnAddress()
+        {
+            string tag = SalesData.Tag();
+            int customerID = SalesData.Customer("NoMail " + tag);
+            SalesData.Product("NML-" + tag);
+            Session.TakeMessages();
+
+            using (Screen s = Screen.Open("ucInvoice"))
+            {
+                s.Click("ExportXML");
+                NewInvoice(s, customerID, "NML-" + tag, "1", "100");
+                s.Click("Save");
+                s.Click("Email");
+                Assert.Empty(Ui.Run(() => Application.OpenForms.OfType<BaseForm2>().Where(f => f.CtrlName == "ucEmail").ToList()));
+            }
+            Assert.Equal(new[] { "|Please search an invoice to export.", "|Invalid recipient email address" }, Session.TakeMessages());
+        }
+
+        private static int ChallanReturn(int customerID, string number)
+        {
+            return new ChallanReturnDC().SaveChallanReturn(new ChallanReturn
+            {
+                CompanyID = GlobalClass.SelectedCompanyID, CustomerID = customerID, ChallanReturnNo = number, ChallanReturnDate = DateTime.Today, NetAmount = 300
+            });
+        }
+
+        [Fact]
+        public void ASaleReturnAndAChallanReturnArePickedFromTheirLists()
+        {
+            string tag = SalesData.Tag();
+            int customerID = SalesData.Customer("Ret " + tag);
+            SalesData.SaleReturn(customerID, 100);
+            int saleReturnID = SalesData.SaleReturn(customerID, 200);
+            int challanReturnID = ChallanReturn(customerID, "CR-" + tag);
+
+            GlobalClass.SearchedSaleReturnID = GlobalClass.SearchedChallanReturnID = 0;
+            foreach (string list in new[] { "ucSaleReturnList", "ucChallanReturnList" })
+            {
+                using (Screen s = Screen.Open(list))
+                {
+                    s.Do(() => s.Get<RadDropDownList>("cmbCustomer").SelectedValue = customerID);
+                    s.Click("Search");
+                    s.Click("Select");
+                    Assert.True(Ui.Run(() => s.Form.IsDisposed));
+                }
+            }
+            Assert.Equal(saleReturnID, GlobalClass.SearchedSaleReturnID);
+            Assert.Equal(challanReturnID, GlobalClass.SearchedChallanReturnID);
+        }
+
+        [Fact]
+        public void SaleReturnsAndChallanReturnsAreSavedReadAgainAndDeleted()
+        {
+            string tag = SalesData.Tag();
+            int customerID = SalesData.Customer("Ret " + tag);
+            int productID = SalesData.Product("RET-" + tag);
+            SaleReturnDC saleReturnDC = new SaleReturnDC();
+            SaleReturn saleReturn = new SaleReturn
+            {
+                CompanyID = GlobalClass.SelectedCompanyID, CustomerID = customerID, SaleReturnNo = "SR-" + tag, SaleReturnDate = new DateTime(2026, 3, 5),
+                DebitNoteNo = "DN-" + tag, TotalQuantity = 2, GrossAmount = 1000, NetAmount = 1050, Remarks = "torn\r\nreturned"
+            };
+            saleReturnDC.SaveSaleReturn(saleReturn);
+            saleReturnDC.SaveSaleReturnDetail(new SaleReturnDetailV2 { SaleReturnID = saleReturn.SaleReturnID, ProductID = productID, ProductSize = "5.5", ProductQuantity = 2, ProductTotal = 1050 });
+
+            SaleReturn read = saleReturnDC.GetSaleReturnByID(saleReturn.SaleReturnID);
+            Assert.Equal(new object[] { "SR-" + tag, new DateTime(2026, 3, 5), DateTime.MinValue, 1050d, "torn" + Environment.NewLine + "returned" },
+                new object[] { read.SaleReturnNo, read.SaleReturnDate, read.DebitNoteDate, read.NetAmount, read.Remarks });
+            Assert.Equal("RET-" + tag + "|5.5|2", string.Join("|", read.SaleReturnDetails.Select(d => d.ProductNumber + "|" + d.ProductSize + "|" + d.ProductQuantity)));
+
+            // Saving again replaces the lines.
+            saleReturnDC.SaveSaleReturn(read);
+            saleReturnDC.SaveSaleReturnDetail(new SaleReturnDetailV2 { SaleReturnID = read.SaleReturnID, ProductID = productID, ProductSize = "6.3", ProductQuantity = 1 });
+            Assert.Equal("6.3", saleReturnDC.GetSaleReturnByID(read.SaleReturnID).SaleReturnDetails.Single().ProductSize);
+
+            saleReturnDC.DeleteSaleReturn(read.SaleReturnID);
+            Assert.DoesNotContain(saleReturnDC.GetSaleReturnList(GlobalClass.SelectedCompanyID, customerID), x => x.SaleReturnID == read.SaleReturnID);
+
+            ChallanReturnDC challanReturnDC = new ChallanReturnDC();
+            int challanReturnID = challanReturnDC.SaveChallanReturn(new ChallanReturn
+            {
+                CompanyID = GlobalClass.SelectedCompanyID, CustomerID = customerID, ChallanReturnNo = "CR-" + tag, ChallanReturnDate = DateTime.Today, Rounding = -0.4, NetAmount = 300
+            });
+            challanReturnDC.SaveChallanReturnDetail(new ChallanReturnDetail { ChallanReturnID = challanReturnID, ChallanNo = 7, ProductID = productID, ProductSize = "5.5", ProductQuantity = 3 });
+            ChallanReturn challanReturn = challanReturnDC.GetChallanReturnByID(challanReturnID);
+            Assert.Equal("CR-" + tag + "|-0.4|300|7|RET-" + tag + "|3", challanReturn.ChallanReturnNo + "|" + challanReturn.Rounding + "|" + challanReturn.NetAmount + "|"
+                + string.Join("|", challanReturn.ChallanReturnDetails.Select(d => d.ChallanNo + "|" + d.ProductNumber + "|" + d.ProductQuantity)));
+            Assert.Contains(challanReturnDC.GetChallanReturnList(GlobalClass.SelectedCompanyID, customerID), x => x.ChallanReturnID == challanReturnID);
+
+            challanReturnDC.DeleteChallanReturn(challanReturnID);
+            Assert.Equal(0, challanReturnDC.GetChallanReturnByID(challanReturnID).ChallanReturnID);
+        }
+    }
+}
