@@ -288,6 +288,8 @@ namespace BellaLix.Data.Controllers
                     SqlParameter[] sqlParameters = new SqlParameter[] { SQLModHelper.CreateParameter("@AddressID", SqlDbType.Int, 4, ParameterDirection.Input, deletedAddressID) };
                     SqlHelper.ExecuteNonQuery(ConfigurationReader.ConnectionString, CommandType.Text, "DELETE FROM tblAddress WHERE AddressID = @AddressID", sqlParameters);
                 }
+                // A null address only sends the deletions.
+                if (contactAddress == null) return null;
 
                 fields.Add(new TableField() { ColumnName = "ContactID", ColumnValue = ContactID.ToString() });
                 fields.Add(new TableField() { ColumnName = "AddressLine1", ColumnValue = contactAddress.AddressLine1 });

@@ -93,8 +93,9 @@ namespace BellaLix.Data.Controllers
         }
 
         /// <summary>
-        /// Rows with an ExpenseDetailID above zero are updated and all others are inserted. The
-        /// caller must set ExpenseID on the detail first, because the foreign key is taken from it.
+        /// Rows with an ExpenseDetailID above zero are updated and all others are inserted, the new
+        /// ID set on the detail. The caller must set ExpenseID on the detail first, because the
+        /// foreign key is taken from it.
         /// </summary>
         public void SaveExpenseDetail(ExpenseDetail expenseDetail, SqlTransaction dbTrans)
         {
@@ -118,7 +119,7 @@ namespace BellaLix.Data.Controllers
                     if (expenseDetail.ExpenseDetailID > 0)
                         generalDC.UpdateModuleItem("ExpenseDetail", xele, expenseDetail.ExpenseDetailID, dbTrans);
                     else
-                        generalDC.InsertModuleItemV2("ExpenseDetail", xele, dbTrans);
+                        expenseDetail.ExpenseDetailID = generalDC.InsertModuleItemV2("ExpenseDetail", xele, dbTrans);
                 }
             }
             catch (Exception ex)

@@ -208,8 +208,8 @@ namespace BellaLix.UI.Controls
             DialogResult dResult = RadMessageBox.Show("Are you sure you wish to " + "delete this record permanently ?", "Confirm Delete", MessageBoxButtons.YesNo, Telerik.WinControls.RadMessageIcon.Question);
             if (dResult == System.Windows.Forms.DialogResult.Yes)
             {
-                // Deletes the id left by the search dialog, not the id in lblContactID.
-                contactDC.DeleteContact(GlobalClass.SearchedContactID);
+                // Deletes the contact loaded by the last search on this screen; after Add it is 0.
+                contactDC.DeleteContact(SaveContactID);
                 ClearAllFields();
                 toolStripControl1.EnableDisableButtons(BellaLix.Framework.Enums.DataEditMode.Delete);
             }
@@ -300,6 +300,8 @@ namespace BellaLix.UI.Controls
                 address.AddressGSTIN = Common.ToString(dr.Cells["AddressGSTIN"].Value);
                 address = contactDC.SaveContactAddress(contact.ContactID, address, DeletedAddressID);
             }
+            // With no rows left the pending deletions go on their own.
+            if (rgAddress.Rows.Count == 0) contactDC.SaveContactAddress(contact.ContactID, null, DeletedAddressID);
 
             ContactPhone phone = new ContactPhone();
             // 0 when the contact has no phone record yet. One record holds all five numbers.

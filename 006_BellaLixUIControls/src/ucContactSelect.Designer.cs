@@ -219,7 +219,7 @@ namespace BellaLix.UI.Controls
             gridViewTextBoxColumn1.Name = "ContactID";
             gridViewTextBoxColumn1.ReadOnly = true;
             gridViewTextBoxColumn1.Width = 100;
-            gridViewTextBoxColumn2.FieldName = "ContactType";
+            gridViewTextBoxColumn2.FieldName = "ContactTypeDescription";
             gridViewTextBoxColumn2.HeaderText = "Contact Type";
             gridViewTextBoxColumn2.Name = "ContactType";
             gridViewTextBoxColumn2.ReadOnly = true;

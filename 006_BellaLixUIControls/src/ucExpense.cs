@@ -354,6 +354,8 @@ namespace BellaLix.UI.Controls
                         objExpenseDetail.NetAmount = objExpenseDetail.GrossAmount;
 
                         expenseDC.SaveExpenseDetail(objExpenseDetail);
+                        // The stored line's ID, so that saving again updates it.
+                        item.Cells["ExpenseDetailID"].Value = objExpenseDetail.ExpenseDetailID;
                     }
                 }
 

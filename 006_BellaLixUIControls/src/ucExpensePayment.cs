@@ -601,7 +601,8 @@ namespace BellaLix.UI.Controls
                     else
                     {
                         // With no discount left, cash pays the bill in full or, when short, pays
-                        // what it can and the rest stays open.
+                        // what it can and the rest stays open; with no cash left all of it does.
+                        expensePaymentDetail.PaymentBalance = balance;
                         if (amount > 0)
                         {
                             if (amount >= balance)
