@@ -973,8 +973,8 @@ namespace BellaLix.Data.Controllers
                     if (string.IsNullOrEmpty(Phone)) Phone = Common.ToString(dsTxn.Tables[1].Rows[0]["PhoneMobile1"]).Trim();
                     else Phone = Phone + ", " + Common.ToString(dsTxn.Tables[1].Rows[0]["PhoneMobile1"]).Trim();
                     Phone = Phone.Trim().Trim(',').Trim();
-                    if (string.IsNullOrEmpty(Phone)) Phone = Common.ToString(dsTxn.Tables[1].Rows[0]["PhoneOffice2"]).Trim();
-                    else Phone = Phone + ", " + Common.ToString(dsTxn.Tables[1].Rows[0]["PhoneOffice2"]).Trim();
+                    if (string.IsNullOrEmpty(Phone)) Phone = Common.ToString(dsTxn.Tables[1].Rows[0]["PhoneMobile2"]).Trim();
+                    else Phone = Phone + ", " + Common.ToString(dsTxn.Tables[1].Rows[0]["PhoneMobile2"]).Trim();
                     Phone = Phone.Trim().Trim(',').Trim();
                     dr["CustomerPhone"] = Phone;
                 }
