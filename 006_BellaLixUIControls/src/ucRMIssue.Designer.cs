@@ -454,6 +454,9 @@ namespace BellaLix.UI.Controls
             this.rgRMIssueDetail.ShowGroupPanelScrollbars = false;
             this.rgRMIssueDetail.Size = new System.Drawing.Size(1079, 232);
             this.rgRMIssueDetail.TabIndex = 3;
+            this.rgRMIssueDetail.EditorRequired += new Telerik.WinControls.UI.EditorRequiredEventHandler(this.rgRMIssueDetail_EditorRequired);
+            this.rgRMIssueDetail.CellBeginEdit += new Telerik.WinControls.UI.GridViewCellCancelEventHandler(this.rgRMIssueDetail_CellBeginEdit);
+            this.rgRMIssueDetail.CellEndEdit += new Telerik.WinControls.UI.GridViewCellEventHandler(this.rgRMIssueDetail_CellEndEdit);
             // 
             // tabPaymentHistory
             // 

@@ -107,19 +107,19 @@ namespace BellaLix.UI.Controls
                 // The design-number and description lookups are both bound to the raw material ID.
                 // A pick in either column writes that ID back to both, so the two columns stay on
                 // the same material. A value of zero or less leaves the row as it was.
-                if (e.Column.Name == "RMPurchaseDetailDNo" || e.Column.Name == "RMPurchaseDetailDescription")
+                if (e.Column.Name == "RMIssueDetailDNo" || e.Column.Name == "RMIssueDetailDescription")
                 {
                     if (Common.ToInt(e.Value) > 0)
                     {
                         rawmaterial = rawMaterialDC.GetRawMaterialByID(Common.ToInt(e.Value));
-                        e.Row.Cells["RMPurchaseDetailRawMaterialID"].Value = rawmaterial.RawMaterialID;
-                        e.Row.Cells["RMPurchaseDetailDNo"].Value = rawmaterial.RawMaterialID;
-                        e.Row.Cells["RMPurchaseDetailDescription"].Value = rawmaterial.RawMaterialID;
-                        e.Row.Cells["RMPurchaseDetailHSN"].Value = rawmaterial.RawMaterialHSN;
-                        e.Row.Cells["RMPurchaseDetailWidth"].Value = rawmaterial.RawMaterialWidth;
-                        e.Row.Cells["MeasurementUnit"].Value = rawmaterial.RawMaterialMeasureUnit;
-                        e.Row.Cells["RMPurchaseDetailGroup"].Value = rawmaterial.RawMaterialGroupID;
-                        e.Row.Cells["RMPurchaseDetailType"].Value = rawmaterial.RawMaterialTypeID;
+                        e.Row.Cells["RMIssueDetailRawMaterialID"].Value = rawmaterial.RawMaterialID;
+                        e.Row.Cells["RMIssueDetailDNo"].Value = rawmaterial.RawMaterialID;
+                        e.Row.Cells["RMIssueDetailDescription"].Value = rawmaterial.RawMaterialID;
+                        e.Row.Cells["RMIssueDetailHSN"].Value = rawmaterial.RawMaterialHSN;
+                        e.Row.Cells["RMIssueDetailWidth"].Value = rawmaterial.RawMaterialWidth;
+                        e.Row.Cells["RMIssueDetailUnit"].Value = rawmaterial.RawMaterialMeasureUnit;
+                        e.Row.Cells["RMIssueDetailGroup"].Value = rawmaterial.RawMaterialGroupID;
+                        e.Row.Cells["RMIssueDetailType"].Value = rawmaterial.RawMaterialTypeID;
                     }
                 }
 
@@ -256,7 +256,7 @@ namespace BellaLix.UI.Controls
         {
             List<object> FormArguments = new List<object>();
 
-            GlobalClass.SearchedChallanID = 0;
+            GlobalClass.SearchedRMPurchaseID = 0;
             ApplicationController.FormController.ShowForm("ucRMPurchaseSearch", "RM Purchase Search", true, "", FormArguments);
 
             // When the search leaves no ID, the screen keeps its current contents and button

@@ -238,7 +238,7 @@ namespace BellaLix.UI.Controls
             List<object> modelList = new List<object>();
             // ShowForm leaves the picked ID in GlobalClass.SearchedRMPaymentID. A value of 0 or
             // less means nothing was chosen, and the screen is left unchanged.
-            GlobalClass.SearchedPaymentID = 0;
+            GlobalClass.SearchedRMPaymentID = 0;
             ApplicationController.FormController.ShowForm("ucRMPaymentSearch", "Raw Material - Payment Search", true, "", modelList);
             if (GlobalClass.SearchedRMPaymentID > 0)
             {
@@ -672,7 +672,7 @@ namespace BellaLix.UI.Controls
                                     }
                                     else
                                     {
-                                        paymentDetail.PaymentAmount = Math.Round(DueBalance - (paymentDetail.PaymentDiscount + ChequeAmount),2);
+                                        paymentDetail.PaymentAmount = Math.Round(ChequeAmount,2);
                                         ChequeAmount = 0;
                                     }
                                 }

@@ -450,7 +450,7 @@ namespace BellaLix.UI.Controls
         private void toolStripControl1_ActionSearchClick(object sender, EventArgs e)
         {
             List<object> Params = new List<object>();
-            GlobalClass.SearchedChallanID = 0;
+            GlobalClass.SearchedRMPurchaseID = 0;
             BellaLix.Framework.Controllers.ApplicationController.FormController.ShowForm("ucRMPurchaseSearch", "RM Purchase Search", true, "", Params);
             // The search form reports its choice through SearchedRMPurchaseID. A value above 0
             // loads that purchase in read-only mode.

@@ -618,7 +618,7 @@ namespace BellaLix.UI.Controls
             // gives +0.50. txtRoundOff allows down to -100, so a negative value is kept.
             txtRoundOff.Value = BellaLix.Utility.Common.ToDecimal(Math.Round((Math.Round(this.txtNetAmount.Value, 0) - Math.Round(this.txtNetAmount.Value, 2)), 2));
 
-            txtNetAmount.Value = txtNetAmount.Value + txtRoundOff.Value;
+            txtNetAmount.Value = txtGrossAmount.Value + txtCGSTAmount.Value + txtSGSTAmount.Value + txtIGSTAmount.Value + txtTransportChgs.Value + txtRoundOff.Value;
         }
 
         private void txtGrandTotalTextBox_ValueChanged(object sender, EventArgs e)
