@@ -104,6 +104,7 @@ namespace BellaLix.Data.Controllers
                         // and a retry reserves a fresh sequence number.
                         challan.ChallanID = challanID;
                     }
+                    generalDC.DeleteDetailsByParentID("Challan", challan.ChallanID, dbTrans);
                 }
 
                 return challan.ChallanID;

@@ -203,9 +203,10 @@ namespace BellaLix.UI.Controls
             }
             else
             {
-                // A new row copies the product fields of the last row. ProductGuid is not copied,
-                // so the new row shares no size entries with it.
+                // A new row copies the product fields of the last row. ProductGuid is not copied:
+                // the new row gets one of its own, so it shares no size entries with another row.
                 GridViewRowInfo prevRow = rgProduct.Rows[rgProduct.Rows.Count - 1];
+                e.Row.Cells["ProductGuid"].Value = Guid.NewGuid().ToString();
                 e.Row.Cells["ProductID"].Value = prevRow.Cells["ProductID"].Value;
                 e.Row.Cells["ProductNumber"].Value = prevRow.Cells["ProductNumber"].Value;
                 e.Row.Cells["ProductColor"].Value = prevRow.Cells["ProductColor"].Value;
@@ -361,6 +362,9 @@ namespace BellaLix.UI.Controls
                 ChallanDetailV2 itemQty = new ChallanDetailV2();
 
                 itemQty.GUID = guid;
+                itemQty.ProductID = Common.ToInt(rgProduct.CurrentRow.Cells["ProductID"].Value);
+                itemQty.ProductColorID = Common.ToInt(rgProduct.CurrentRow.Cells["ProductColor"].Value);
+                itemQty.RowIndex = rgProduct.CurrentRow.Index + 1;
                 itemQty.ProductLength = e.Column.HeaderText;
                 itemQty.ChallanQuantity = Common.ToInt(rgSizeQuantity.Rows[0].Cells[colName].Value);
                 itemQty.ChallanCostPrice = Common.ToDouble(rgRate.Rows[0].Cells[e.Column.Name].Value);
@@ -547,6 +551,7 @@ namespace BellaLix.UI.Controls
                         m_InvoiceDetail.ProductID = m_ChallanDetail.ProductID;
                         m_InvoiceDetail.ProductLength = m_ChallanDetail.ProductLength;
                         m_InvoiceDetail.ProductColorID = m_ChallanDetail.ProductColorID;
+                        m_InvoiceDetail.ProductHSN = m_ChallanDetail.ProductHSN;
                         m_InvoiceDetail.InvoiceQuantity = m_ChallanDetail.ChallanQuantity;
                         m_InvoiceDetail.InvoiceCostPrice = m_ChallanDetail.ChallanCostPrice;
                         m_InvoiceDetail.InvoiceSalePrice = m_ChallanDetail.ChallanSalePrice;

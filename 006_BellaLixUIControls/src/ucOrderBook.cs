@@ -481,7 +481,7 @@ namespace BellaLix.UI.Controls
                 orderBook.DispatchDate = dtpDispatchDate.Value;
                 // The header is saved first so the returned ID can be stamped on every detail
                 // line. A new order arrives here with ID 0 and leaves with the stored ID.
-                orderBook.OrderID = this.orderBookDC.SaveOrderBook(orderBook, 1);
+                orderBook.OrderID = this.orderBookDC.SaveOrderBook(orderBook, GlobalClass.SelectedCompanyID);
                 foreach (GridViewRowInfo row in rgProduct.Rows)
                 {
                     // Rows with an empty or zero ProductID are skipped, such as a row whose code

@@ -502,6 +502,7 @@ namespace BellaLix.UI.Controls.AddOn_ZenraRio
                         s.ProductID = detail.ProductID;
                         s.ProductLength = detail.ProductLength;
                         s.ProductColorID = detail.ProductColorID;
+                        s.ProductHSN = detail.ProductHSN;
                         s.InvoiceQuantity = detail.ChallanQuantity;
                         s.InvoiceCostPrice = detail.ChallanCostPrice;
                         s.InvoiceSalePrice = detail.ChallanSalePrice;
