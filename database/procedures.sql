@@ -200,6 +200,8 @@ BEGIN
     ORDER BY ColorName, ColorID;
 END$$
 
+-- The product's colours: its colour rows (one image record each, ProductColorID holding the
+-- colour) and the colours it has opening stock in.
 DROP PROCEDURE IF EXISTS usp_GetColorListByProductID$$
 CREATE PROCEDURE usp_GetColorListByProductID(IN p_ProductID INT)
 BEGIN
@@ -207,6 +209,7 @@ BEGIN
            IF(COALESCE(c.ColorCode, '') = '', c.ColorName, CONCAT(c.ColorName, ' (', c.ColorCode, ')')) AS ColorDisplayName
     FROM tblColor c
     WHERE c.ColorID IN (SELECT pc.ColorID FROM tblProductColor pc WHERE pc.ProductID = p_ProductID)
+       OR c.ColorID IN (SELECT i.ProductColorID FROM tblProductImage i WHERE i.ProductID = p_ProductID)
     ORDER BY c.ColorName, c.ColorID;
 END$$
 
@@ -1298,7 +1301,8 @@ BEGIN
     ORDER BY ProductToProductID;
 END$$
 
--- An empty number and brand 0 list everything.
+-- p_ProductNumber is a LIKE pattern as the caller makes it (the search screen appends '%'); an
+-- empty number and brand 0 list everything.
 DROP PROCEDURE IF EXISTS usp_GetProductList$$
 CREATE PROCEDURE usp_GetProductList(IN p_ProductNumber VARCHAR(50), IN p_ProductBrandID INT, IN p_IncludeInActive TINYINT(1))
 BEGIN
@@ -1307,7 +1311,7 @@ BEGIN
     FROM tblProduct p
     LEFT JOIN tblBrand b ON b.BrandID = p.ProductBrandID
     WHERE p.ProductDeleted = 0
-      AND (COALESCE(p_ProductNumber, '') = '' OR p.ProductNumber LIKE CONCAT('%', p_ProductNumber, '%'))
+      AND (COALESCE(p_ProductNumber, '') = '' OR p.ProductNumber LIKE p_ProductNumber)
       AND (COALESCE(p_ProductBrandID, 0) = 0 OR p.ProductBrandID = p_ProductBrandID)
       AND (COALESCE(p_IncludeInActive, 0) = 1 OR p.ProductActive = 1)
     ORDER BY p.ProductNumber;
@@ -1381,7 +1385,7 @@ BEGIN
         VALUES (p_ProductID, p_ColorID, p_ProductLength, p_ProductQuantity, p_ProductCostPrice, p_ProductSalePrice,
                 p_ProductMRP, p_ProductWholesalePrice, p_ProductValuedBy, p_PurchaseID);
         SET v_BarcodeID = LAST_INSERT_ID();
-        UPDATE tblBarcode SET BarCode = LPAD(v_BarcodeID, 10, '0') WHERE BarcodeID = v_BarcodeID;
+        UPDATE tblBarcode SET BarCode = LPAD(v_BarcodeID, 9, '0') WHERE BarcodeID = v_BarcodeID;
     ELSE
         UPDATE tblBarcode
         SET ProductQuantity = p_ProductQuantity, ProductCostPrice = p_ProductCostPrice, ProductSalePrice = p_ProductSalePrice,
@@ -1390,11 +1394,13 @@ BEGIN
     END IF;
 END$$
 
+-- A barcode without a wholesale price gives its cost price, as usp_GetBarcodeForPrint does.
 DROP PROCEDURE IF EXISTS usp_GetProductDetailsByBarcode$$
 CREATE PROCEDURE usp_GetProductDetailsByBarcode(IN p_Barcode VARCHAR(20))
 BEGIN
     SELECT bc.BarCode AS Barcode, bc.ProductID, bc.ColorID, bc.ProductLength, p.ProductNumber, p.ProductName,
-           p.ProductDescription, bc.ProductCostPrice, bc.ProductSalePrice, bc.ProductMRP, bc.ProductWholesalePrice
+           p.ProductDescription, bc.ProductCostPrice, bc.ProductSalePrice, bc.ProductMRP,
+           COALESCE(NULLIF(bc.ProductWholesalePrice, 0), bc.ProductCostPrice) AS ProductWholesalePrice
     FROM tblBarcode bc
     JOIN tblProduct p ON p.ProductID = bc.ProductID
     WHERE bc.BarCode = p_Barcode;

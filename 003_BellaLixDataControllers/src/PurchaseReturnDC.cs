@@ -182,9 +182,9 @@ namespace BellaLix.Data.Controllers
                     objPurchaseReturn.PurchaseReturnDate = Convert.ToDateTime(dRow["PurchaseReturnDate"]);
                     objPurchaseReturn.SupplierID = Common.ToInt(dRow["SupplierID"]);
                     objPurchaseReturn.GrossAmount = Common.ToDouble(dRow["GrossAmount"]);
+                    objPurchaseReturn.PurchaseReturnNumber = Common.ToString(dRow["PurchaseReturnNumber"]);
 
-                    // Only ID, date, supplier and gross amount are read for the header;
-                    // TotalQuantity and PurchaseReturnNumber are left at their defaults.
+                    // TotalQuantity is left at its default.
                     foreach (DataRow dRow1 in ds.Tables[1].Rows)
                     {
                         PurchaseReturnDetail PurchaseReturnDetail = new PurchaseReturnDetail();

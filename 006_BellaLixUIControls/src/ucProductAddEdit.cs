@@ -119,14 +119,14 @@ namespace BellaLix.UI.Controls
         }
 
         /// <summary>
-        /// Deletes by the ID of the product last chosen in Search, not by lblProductID.
+        /// Deletes the product on screen, the one lblProductID holds.
         /// </summary>
         private void toolStripControl1_ActionDeleteClick(object sender, EventArgs e)
         {
             DialogResult dr = RadMessageBox.Show("Are you sure you wish to delete this record permanently ?", "Confirm Delete", MessageBoxButtons.YesNo, Telerik.WinControls.RadMessageIcon.Question);
             if (dr == DialogResult.Yes)
             {
-                productDC.DeleteProduct(GlobalClass.SearchedProductID);
+                productDC.DeleteProduct(Common.ToInt(lblProductID.Text));
 
                 ClearAllFields();
                 toolStripControl1.EnableDisableButtons(DataEditMode.Delete);

@@ -170,6 +170,8 @@ namespace BellaLix.UI.Controls
             try
             {
                 var cRow = rgProduct.CurrentRow;
+                // None before the first product row, e.g. when the discount is set first.
+                if (cRow == null) return;
                 string guid = Common.ToString(cRow.Cells["ProductGuid"].Value);
                 var qtyList = ItemQtyList.FindAll(x => x.GUID == guid);
                 // rgDetails gets its own filtered list of the current row's lines.

@@ -166,6 +166,7 @@ namespace BellaLix.UI.Controls
 
             lblPurchaseReturnID.Text = PRData.PurchaseReturnID.ToString();
             cmbSupplier.SelectedValue = PRData.SupplierID;
+            txtPurchaseReturnNumber.Text = PRData.PurchaseReturnNumber;
             dtpPurchaseReturnDate.Value = PRData.PurchaseReturnDate;
 
             int iNewProductID = 0, iOldProductID = 0, iNewColorID = 0, iOldColorID = 0;
@@ -631,6 +632,10 @@ namespace BellaLix.UI.Controls
             else {
                 PurchaseReturnDetail pocd = new PurchaseReturnDetail();
                 pocd.GUID = guid;
+                // The size and rate grids show the current product row, the one with this GUID.
+                pocd.ProductID = Common.ToInt(rgProduct.CurrentRow.Cells["ProductID"].Value);
+                pocd.ProductColorID = Common.ToInt(rgProduct.CurrentRow.Cells["ProductColor"].Value);
+                pocd.PurchaseID = Common.ToInt(rgProduct.CurrentRow.Cells["PurchaseBillNo"].Value);
                 pocd.ProductLength = e.Column.HeaderText;
                 // A new entry takes its quantity from the size grid's cell in the same column.
                 pocd.PurchaseReturnQuantity = Common.ToInt(rgSizeQuantity.Rows[0].Cells[colName].Value);

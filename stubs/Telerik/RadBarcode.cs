@@ -113,7 +113,8 @@ namespace Telerik.WinControls.UI
                         x = next;
                     }
                 }
-                bitmap.Save(fileName, format);
+                using (System.IO.FileStream file = System.IO.File.Create(fileName))
+                    bitmap.Save(file, format);
             }
         }
     }

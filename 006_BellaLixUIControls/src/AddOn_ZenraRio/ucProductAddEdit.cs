@@ -111,9 +111,7 @@ namespace BellaLix.UI.Controls.AddOn_ZenraRio
             DialogResult result = RadMessageBox.Show("Are you sure you wish to delete this record permanently ?", "Confirm Delete", MessageBoxButtons.YesNo, RadMessageIcon.Question);
             if (result == DialogResult.Yes)
             {
-                // This deletes the product last picked in the search form, not the ID held in
-                // lblProductID.
-                productDC.DeleteProduct(GlobalClass.SearchedProductID);
+                productDC.DeleteProduct(Common.ToInt(lblProductID.Text));
                 ClearAllFields();
                 toolStripControl1.EnableDisableButtons(DataEditMode.Delete);
             }
@@ -260,7 +258,6 @@ namespace BellaLix.UI.Controls.AddOn_ZenraRio
                 ClearAllFields();
                 Product product = productDC.GetProductDetailsByID(GlobalClass.SearchedProductID);
                 lblProductID.Text = Common.ToString(product.ProductID);
-                txtProductNumber.Text = product.ProductNumber;                
                 txtProductName.Text = product.ProductName;
                 txtProductDescription.Text = product.ProductDescription;
                 cmbProductBrand.SelectedValue = Common.ToInt(product.ProductBrandID);
@@ -270,6 +267,8 @@ namespace BellaLix.UI.Controls.AddOn_ZenraRio
                 cmbItemGroup.SelectedValue = product.ProductItemGroupID;
                 cmbItemCategory.SelectedValue = product.ProductCategoryID;
                 cmbSupplier.SelectedValue = product.ProductSupplierID;
+                // After the supplier, whose handler writes a newly generated number.
+                txtProductNumber.Text = product.ProductNumber;
                 txtSupplierDNo.Text = product.ProductSupplierDNo;
 
                 for (int i = 1; i <= 16; i++)
