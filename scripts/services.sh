@@ -90,6 +90,7 @@ case "${1:-}" in
         start_sqlserver
         ;;
     stop)
+        stop_pid "$RUN/smtp.pid"   # started by scripts/start.sh
         stop_pid "$RUN/sqlserver.pid"
         stop_pid "$RUN/mariadb.pid"
         ;;

@@ -8,14 +8,21 @@ export MONO_IOMAP=all
 dotnet build BellaLix.sln -nologo -v q
 BELLALIX_FRESH=1 bash scripts/services.sh start
 trap 'bash scripts/services.sh stop' EXIT
-runner="$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)"
+# The runner runs the tests in its own application domain (-noappdomain), so that no unload
+# aborts the UI thread at the end; the tests' configuration becomes the runner's.
+rm -rf .run/xunit
+cp -r ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48 .run/xunit
+sed 's|<configuration>|<configuration>\n  <startup><supportedRuntime version="v4.0" sku=".NETFramework,Version=v4.8" /></startup>|' \
+    tests/BellaLix.Tests/App.config > .run/xunit/xunit.console.exe.config
 set +e
-xvfb-run -a mono "$runner" tests/BellaLix.Tests/bin/Debug/net48/BellaLix.Tests.dll -noshadow -parallel none "$@" | tee .run/test.log
+timeout -k 10 1800 xvfb-run -a -s "-screen 0 1600x1000x24" mono .run/xunit/xunit.console.exe tests/BellaLix.Tests/bin/Debug/net48/BellaLix.Tests.dll \
+    -noshadow -noappdomain -parallel none "$@" | tee .run/test.log
 status=${PIPESTATUS[0]}
 set -e
-# The runner's own summary, as the plain closing line.
-sed -nE 's/.*Total: ([0-9]+), Errors: ([0-9]+), Failed: ([0-9]+), Skipped: ([0-9]+).*/\1 \2 \3 \4/p' .run/test.log | tail -1 |
-  while read -r total errors failed skipped; do
-    echo "$((total - errors - failed - skipped)) passed, $((errors + failed)) failed, $skipped skipped"
-  done
-exit $status
+# The runner's own summary, as the plain closing line. Mono may end the runner with an error
+# from its timer thread after the summary is written (and a hang is cut off); the summary decides then.
+summary=$(sed -nE 's/.*Total: ([0-9]+), Errors: ([0-9]+), Failed: ([0-9]+), Skipped: ([0-9]+).*/\1 \2 \3 \4/p' .run/test.log | tail -1)
+[ -n "$summary" ] || exit $(( status == 0 ? 1 : status ))
+read -r total errors failed skipped <<< "$summary"
+echo "$((total - errors - failed - skipped)) passed, $((errors + failed)) failed, $skipped skipped"
+[ $((errors + failed)) = 0 ]
