@@ -52,11 +52,12 @@ namespace BellaLix.Tests
                 Assert.Throws<SqlException>(() => new GeneralDC().RestoreDatabase(Throwaway, Path.Combine(folder, "missing.bak")));
                 Assert.Equal("after", Session.Scalar("SELECT NoteText FROM tblNote WHERE NoteID = 1"));
 
-                AcceptFileDialog(backup);
+                Ui.OnFileDialog(backup);
                 Ui.Run(() =>
                 {
                     MainForm2 main = Application.OpenForms.OfType<MainForm2>().First();
-                    ToolStripItem item = MenuItems(All(main).OfType<MenuStrip>().First().Items).First(x => x.Name == "mnuRestoreDatabase");
+                    MenuStrip menu = main.Controls.Find("radMainMenu", true).First().Controls.OfType<MenuStrip>().First();
+                    ToolStripItem item = MenuItems(menu.Items).First(x => x.Name == "mnuRestoreDatabase");
                     Assert.True(item.Enabled);
                     item.PerformClick();
                 });
@@ -84,36 +85,6 @@ namespace BellaLix.Tests
             ConfigurationManager.ConnectionStrings["BellaLix"].ConnectionString = connectionString;
         }
 
-        /// <summary>
-        /// Types the path into the next file dialog that opens and presses Open. Call before the
-        /// click that opens it.
-        /// </summary>
-        private static void AcceptFileDialog(string path)
-        {
-            Ui.Run(() =>
-            {
-                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-                timer.Tick += (sender, e) =>
-                {
-                    foreach (Form form in Application.OpenForms)
-                    {
-                        List<Control> controls = All(form).ToList();
-                        ComboBox fileName = controls.OfType<ComboBox>().FirstOrDefault(x => x.DropDownStyle == ComboBoxStyle.DropDown);
-                        Button open = controls.OfType<Button>().FirstOrDefault(x => x.Text.Replace("&", "") == "Open");
-                        if (form.Modal && fileName != null && open != null)
-                        {
-                            timer.Stop();
-                            timer.Dispose();
-                            fileName.Text = path;
-                            open.PerformClick();
-                            return;
-                        }
-                    }
-                };
-                timer.Start();
-            });
-        }
-
         private static IEnumerable<ToolStripItem> MenuItems(ToolStripItemCollection items)
         {
             foreach (ToolStripItem item in items)
@@ -121,15 +92,6 @@ namespace BellaLix.Tests
                 yield return item;
                 if (item is ToolStripDropDownItem)
                     foreach (ToolStripItem child in MenuItems(((ToolStripDropDownItem)item).DropDownItems)) yield return child;
-            }
-        }
-
-        private static IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control child in parent.Controls)
-            {
-                yield return child;
-                foreach (Control grandChild in All(child)) yield return grandChild;
             }
         }
     }

@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Xunit;
 
@@ -22,24 +21,9 @@ namespace BellaLix.Tests
         const int Customer = 3, Supplier = 4, Agent = 5, Transporter = 6, Maharashtra = 2, Gujarat = 3, Mumbai = 5, Pune = 6, Surat = 8;
         const int AgentTypeBroker = 51, TransportTypeTransport = 11;
 
-        private static string Unique(string prefix)
-        {
-            return prefix + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
-        }
-
         private static void Type(Screen s, string name, string text)
         {
             s.Do(() => s.Get<RadTextBox>(name).Text = text);
-        }
-
-        private static void Pick(Screen s, string name, object value)
-        {
-            s.Do(() => s.Get<RadDropDownList>(name).SelectedValue = value);
-        }
-
-        private static void EditCell(Screen s, RadGridView grid, Func<GridViewCellInfo> cell, object value)
-        {
-            s.Do(() => { cell().BeginEdit(); grid.ActiveEditor.Value = value; grid.EndEdit(); });
         }
 
         private static int NewContact(string company, int type, int state, int city)
@@ -74,7 +58,7 @@ namespace BellaLix.Tests
         private static void AddCustomer(Screen s, string company)
         {
             s.Click("Add");
-            Pick(s, "cmbContactType", Customer);
+            s.Choose("cmbContactType", Customer);
             Type(s, "txtCompanyName", company);
         }
 
@@ -86,7 +70,7 @@ namespace BellaLix.Tests
         [Fact]
         public void ContactIsCreatedEditedAndDeletedWithItsAddressesAndPhone()
         {
-            string company = Unique("Contact");
+            string company = Unique.Name("Contact");
             using (Screen s = Screen.Open("ucContact"))
             {
                 Session.TakeMessages();
@@ -95,9 +79,9 @@ namespace BellaLix.Tests
                 Type(s, "txtPassword", "secret-1");
                 Type(s, "txtPhoneMobile1", "9876500001");
                 RadGridView grid = s.Get<RadGridView>("rgAddress");
-                EditCell(s, grid, () => grid.MasterView.TableAddNewRow.Cells["AddressLine1"], "12 Cloth Market");
-                EditCell(s, grid, () => grid.Rows[0].Cells["AddressState"], Maharashtra);
-                EditCell(s, grid, () => grid.Rows[0].Cells["AddressCity"], Mumbai);
+                Grid.Edit(s, "rgAddress", g => g.MasterView.TableAddNewRow.Cells["AddressLine1"], "12 Cloth Market");
+                Grid.Edit(s, "rgAddress", g => g.Rows[0].Cells["AddressState"], Maharashtra);
+                Grid.Edit(s, "rgAddress", g => g.Rows[0].Cells["AddressCity"], Mumbai);
                 s.Click("Save");
 
                 int id = ContactID(company);
@@ -115,8 +99,8 @@ namespace BellaLix.Tests
 
                 s.Click("Edit");
                 Type(s, "txtPhoneMobile1", "9876500002");
-                EditCell(s, grid, () => grid.Rows[0].Cells["AddressLine1"], "14 Cloth Market");
-                EditCell(s, grid, () => grid.MasterView.TableAddNewRow.Cells["AddressLine1"], "Warehouse 3");
+                Grid.Edit(s, "rgAddress", g => g.Rows[0].Cells["AddressLine1"], "14 Cloth Market");
+                Grid.Edit(s, "rgAddress", g => g.MasterView.TableAddNewRow.Cells["AddressLine1"], "Warehouse 3");
                 s.Click("Save");
                 Assert.Equal(new object[] { "14 Cloth Market", "Warehouse 3" },
                     Session.Query("SELECT AddressLine1 FROM tblAddress WHERE ContactID = @id ORDER BY AddressID", "@id", id).Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
@@ -132,7 +116,7 @@ namespace BellaLix.Tests
         [Fact]
         public void AddressRowsRemovedOnTheScreenAreDeletedOnSaveTheLastOneToo()
         {
-            string company = Unique("Contact");
+            string company = Unique.Name("Contact");
             int id = NewContact(company, Customer, Maharashtra, Mumbai);
             new ContactDC().SaveContactAddress(id, new ContactAddress { AddressLine1 = "Godown 2" }, new List<int>());
             using (Screen s = Screen.Open("ucContact"))
@@ -152,12 +136,12 @@ namespace BellaLix.Tests
         [Fact]
         public void DeleteAfterAddingAContactLeavesTheContactSearchedBeforeAlone()
         {
-            string searched = Unique("Contact");
+            string searched = Unique.Name("Contact");
             int id = NewContact(searched, Customer, Maharashtra, Mumbai);
             using (Screen s = Screen.Open("ucContact"))
             {
                 SearchAndOpen(s, searched);
-                AddCustomer(s, Unique("Contact"));
+                AddCustomer(s, Unique.Name("Contact"));
                 s.Click("Save");
                 s.Click("Delete");
                 Assert.Equal(1, Count("tblContact", id));
@@ -167,14 +151,14 @@ namespace BellaLix.Tests
         [Fact]
         public void AgentsTakeAnAgentTypeAndCustomersABrokerAndTransporterWhichComeBackOnLoad()
         {
-            string agent = Unique("Agent"), customer = Unique("Contact");
-            int transporterID = NewContact(Unique("Transporter"), Transporter, Gujarat, Surat);
+            string agent = Unique.Name("Agent"), customer = Unique.Name("Contact");
+            int transporterID = NewContact(Unique.Name("Transporter"), Transporter, Gujarat, Surat);
             using (Screen s = Screen.Open("ucContact"))
             {
                 s.Click("Add");
-                Pick(s, "cmbContactType", Agent);
+                s.Choose("cmbContactType", Agent);
                 Assert.Equal(new[] { true, false }, Ui.Run(() => new[] { s.Get<RadDropDownList>("cmbAgentType").Enabled, s.Get<RadDropDownList>("cmbBroker").Enabled }));
-                Pick(s, "cmbAgentType", AgentTypeBroker);
+                s.Choose("cmbAgentType", AgentTypeBroker);
                 Type(s, "txtCompanyName", agent);
                 s.Click("Save");
                 int agentID = ContactID(agent);
@@ -182,9 +166,9 @@ namespace BellaLix.Tests
 
                 AddCustomer(s, customer);
                 Assert.Equal(new[] { false, true }, Ui.Run(() => new[] { s.Get<RadDropDownList>("cmbAgentType").Enabled, s.Get<RadDropDownList>("cmbBroker").Enabled }));
-                Pick(s, "cmbBroker", agentID);
-                Pick(s, "cmbTransportType", TransportTypeTransport);
-                Pick(s, "cmbTransporter", transporterID);
+                s.Choose("cmbBroker", agentID);
+                s.Choose("cmbTransportType", TransportTypeTransport);
+                s.Choose("cmbTransporter", transporterID);
                 s.Click("Save");
                 DataRow saved = Session.Query("SELECT ContactBroker, ContactTransporter FROM tblContact WHERE ContactCompanyName = @n", "@n", customer).Rows[0];
                 Assert.Equal(new[] { agentID, transporterID }, new[] { Convert.ToInt32(saved[0]), Convert.ToInt32(saved[1]) });
@@ -197,7 +181,7 @@ namespace BellaLix.Tests
         [Fact]
         public void ContactsAreFoundByNameStateCityAndTypeAndTheOneSelectedIsOpened()
         {
-            string tag = Unique("Find");
+            string tag = Unique.Name("Find");
             NewContact(tag + " Mumbai", Customer, Maharashtra, Mumbai);
             NewContact(tag + " Pune", Supplier, Maharashtra, Pune);
             NewContact(tag + " Surat", Customer, Gujarat, Surat);
@@ -229,52 +213,19 @@ namespace BellaLix.Tests
             }
         }
 
-        /// <summary>
-        /// Answers the next SaveFileDialog as a person would: types the file name and presses Save.
-        /// Mono shows the dialog as a form of its own, listed in Application.OpenForms.
-        /// </summary>
-        private static void OnSaveFileDialog(string fileName)
-        {
-            Ui.Run(() =>
-            {
-                Timer timer = new Timer { Interval = 50 };
-                timer.Tick += (sender, e) =>
-                {
-                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm" && f.Visible);
-                    if (dialog == null) return;
-                    timer.Stop();
-                    timer.Dispose();
-                    List<Control> controls = All(dialog).ToList();
-                    controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
-                    controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
-                };
-                timer.Start();
-            });
-        }
-
-        private static IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control child in parent.Controls)
-            {
-                yield return child;
-                foreach (Control grandChild in All(child))
-                    yield return grandChild;
-            }
-        }
-
         [Fact]
         public void TheFilteredContactListIsExportedToASpreadsheet()
         {
-            string tag = Unique("Export");
+            string tag = Unique.Name("Export");
             NewContact(tag + " Mumbai", Customer, Maharashtra, Mumbai);
             NewContact(tag + " Surat", Customer, Gujarat, Surat);
-            string file = Path.Combine(Path.GetTempPath(), tag.Replace(' ', '-') + ".xls");
+            string file = Path.Combine(Path.GetTempPath(), tag + ".xls");
             using (Screen s = Screen.Open("ucContactSelect"))
             {
                 Session.TakeMessages();
                 Type(s, "txtCompanyName", tag);
-                Pick(s, "cmbState", Gujarat);
-                OnSaveFileDialog(file);
+                s.Choose("cmbState", Gujarat);
+                Ui.OnFileDialog(file);
                 s.Click("Excel");
                 Assert.Equal(new[] { "|File exported successfully." }, Session.TakeMessages());
             }
@@ -296,7 +247,7 @@ namespace BellaLix.Tests
         [Fact]
         public void TheFieldsMarkedRequiredForContactsAreEnforcedOnSave()
         {
-            string company = Unique("Contact");
+            string company = Unique.Name("Contact");
             using (Screen s = Screen.Open("ucContact"))
             {
                 try
@@ -314,7 +265,7 @@ namespace BellaLix.Tests
                     Type(s, "txtCompanyName", company);
                     s.Click("Save");
                     Assert.Equal(new[] { "|Please specify Contact Type" }, Session.TakeMessages());
-                    Pick(s, "cmbContactType", Customer);
+                    s.Choose("cmbContactType", Customer);
                     s.Click("Save");
                     Assert.Equal(new[] { "|Please specify PAN" }, Session.TakeMessages());
                     Assert.Equal(0L, Convert.ToInt64(Session.Scalar("SELECT COUNT(*) FROM tblContact WHERE ContactCompanyName = @n", "@n", company)));

@@ -17,8 +17,6 @@ namespace BellaLix.Tests
     {
         private static readonly Random random = new Random();
 
-        private static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-
         // An ID no real product has, so the rows made here meet no others.
         private static int UnusedProductID() { lock (random) return random.Next(1000000000, 2000000000); }
 
@@ -29,7 +27,7 @@ namespace BellaLix.Tests
         {
             Session.Start();
             OrderBookDC dc = new OrderBookDC();
-            OrderBook order = new OrderBook { OrderNo = Unique("DL"), OrderDate = new DateTime(2024, 3, 15), PrintRate = true, Notes = "" };
+            OrderBook order = new OrderBook { OrderNo = Unique.Name("DL"), OrderDate = new DateTime(2024, 3, 15), PrintRate = true, Notes = "" };
             int orderID = dc.SaveOrderBook(order);
             int line1 = dc.SaveOrderBookDetailsV2(new OrderBookDetailV2 { OrderBookID = orderID, ProductLength = "M", OrderQuantity = 2, OrderSalePrice = 10.5, RowIndex = 1 });
             int line2 = dc.SaveOrderBookDetailsV2(new OrderBookDetailV2 { OrderBookID = orderID, ProductLength = "L", OrderQuantity = 3, RowIndex = 2 });
@@ -65,8 +63,8 @@ namespace BellaLix.Tests
             RMPurchaseDC dc = new RMPurchaseDC();
             int supplierID = UnusedProductID();
             DateTime billDate = new DateTime(2024, 5, 6);
-            RMPurchase kept = new RMPurchase { RMSupplierID = supplierID, RMPurchaseBillNo = Unique("K"), RMPurchaseBillDate = billDate };
-            RMPurchase dropped = new RMPurchase { RMSupplierID = supplierID, RMPurchaseBillNo = Unique("D"), RMPurchaseBillDate = billDate };
+            RMPurchase kept = new RMPurchase { RMSupplierID = supplierID, RMPurchaseBillNo = Unique.Name("K"), RMPurchaseBillDate = billDate };
+            RMPurchase dropped = new RMPurchase { RMSupplierID = supplierID, RMPurchaseBillNo = Unique.Name("D"), RMPurchaseBillDate = billDate };
 
             using (SqlConnection connection = new SqlConnection(ConfigurationReader.ConnectionString))
             {
@@ -113,14 +111,14 @@ namespace BellaLix.Tests
             Assert.Equal(0, new ProductDC().GetRecordIDFromProductColor(productID, 4, "XL", null));
 
             // ISNULL(...) and a number glued to AND: "RawMaterialGroupID = 5AND ISNULL(RawMaterialTypeID, 0) = 0".
-            string name = Unique("RM");
+            string name = Unique.Name("RM");
             new RawMaterialDC().SaveRawMaterial(new RawMaterial { RawMaterialName = name, RawMaterialDescription = "d", RawMaterialGroupID = 5 });
             Assert.Equal(1, new RMPurchaseDC().GetProductDetails(name, "d", 5, 0, null).Rows.Count);
 
             // UPDATE ... SET ... FROM ... JOIN ... WHERE: the line takes the price of its product and size.
             new ProductDC().SaveProductPart(new ProductPart { ProductID = productID, ProductLength = "XL", ProductSalePrice = 123.5 }, null);
             OrderBookDC orderBookDC = new OrderBookDC();
-            int orderID = orderBookDC.SaveOrderBook(new OrderBook { OrderNo = Unique("DL"), OrderDate = DateTime.Today });
+            int orderID = orderBookDC.SaveOrderBook(new OrderBook { OrderNo = Unique.Name("DL"), OrderDate = DateTime.Today });
             orderBookDC.SaveOrderBookDetailsV2(new OrderBookDetailV2 { OrderBookID = orderID, ProductID = productID, ProductLength = "XL", OrderSalePrice = 1 });
             orderBookDC.SaveOrderBookDetailsV2(new OrderBookDetailV2 { OrderBookID = orderID, ProductID = productID, ProductLength = "S", OrderSalePrice = 2 });
             orderBookDC.UpdateSalePrice(orderID);

@@ -21,11 +21,6 @@ namespace BellaLix.Tests
             Session.Start();
         }
 
-        private static string Unique(string prefix)
-        {
-            return prefix + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
-        }
-
         private static int NewVendor(string company, double tdsPercent = 0, string notes = "")
         {
             return new ContactDC().SaveContact(new Contact { ContactCompanyName = company, ContactType = Professional, ContactActive = true, ContactTDSPercent = tdsPercent, ContactNotes = notes }).ContactID;
@@ -41,26 +36,16 @@ namespace BellaLix.Tests
             return Ui.Run(() => s.Get<RadSpinEditor>(name).Value);
         }
 
-        private static void EditCell(Screen s, RadGridView grid, Func<GridViewCellInfo> cell, object value)
+        private static void AddLine(Screen s, string particulars, string qty, string rate)
         {
-            s.Do(() => { cell().BeginEdit(); grid.ActiveEditor.Value = value; grid.EndEdit(); });
-        }
-
-        private static void AddLine(Screen s, RadGridView grid, string particulars, string qty, string rate)
-        {
-            EditCell(s, grid, () => grid.MasterView.TableAddNewRow.Cells["Particulars"], particulars);
-            EditCell(s, grid, () => grid.Rows.Last().Cells["Qty"], qty);
-            EditCell(s, grid, () => grid.Rows.Last().Cells["Rate"], rate);
+            Grid.Edit(s, "rgDetails", g => g.MasterView.TableAddNewRow.Cells["Particulars"], particulars);
+            Grid.Edit(s, "rgDetails", g => g.Rows.Last().Cells["Qty"], qty);
+            Grid.Edit(s, "rgDetails", g => g.Rows.Last().Cells["Rate"], rate);
         }
 
         private static int NewExpense(int vendorID, string bill, double net, DateTime date)
         {
             return new ExpenseDC().SaveExpense(new Expense { SupplierID = vendorID, InvoiceNumber = bill, InvoiceDate = date, GrossAmount = net, NetAmount = net });
-        }
-
-        private static void Pick(Screen s, string name, object value)
-        {
-            s.Do(() => s.Get<RadDropDownList>(name).SelectedValue = value);
         }
 
         private static object Scalar(string sql, int id)
@@ -71,17 +56,16 @@ namespace BellaLix.Tests
         [Fact]
         public void AnExpenseBillIsRecordedFoundAndEdited()
         {
-            string vendor = Unique("Vendor");
-            string bill = Unique("EXP");
+            string vendor = Unique.Name("Vendor");
+            string bill = Unique.Name("EXP");
             int vendorID = NewVendor(vendor, 10, "Pays by cheque");
             using (Screen s = Screen.Open("ucExpense"))
             {
                 Session.TakeMessages();
                 s.Click("Add");
-                Pick(s, "rcbVendor", vendorID);
+                s.Choose("rcbVendor", vendorID);
                 s.Do(() => s.Get<RadTextBox>("txtInvoiceNo").Text = bill);
-                RadGridView grid = s.Get<RadGridView>("rgDetails");
-                AddLine(s, grid, "Stitching", "2", "500");
+                AddLine(s, "Stitching", "2", "500");
                 SetValue(s, "txtCGSTAmount", 90);
                 SetValue(s, "txtSGSTAmount", 90);
                 Assert.Equal(new[] { 1000m, 10m, 100m, 1080m }, new[] { Value(s, "txtGrossAmount"), Value(s, "txtTDSPercent"), Value(s, "txtTDSAmount"), Value(s, "txtNetAmount") });
@@ -94,18 +78,12 @@ namespace BellaLix.Tests
                     Session.Query("SELECT GrossAmount, TDSPercent, TDSAmount, CGSTAmount, SGSTAmount, NetAmount FROM tblExpense WHERE ExpenseID = @id", "@id", id).Rows[0].ItemArray);
 
                 s.Click("Cancel");
-                Ui.OnDialog("ucExpenseSearch", dlg =>
-                {
-                    dlg.Get<RadDropDownList>("rcbVendor").SelectedValue = vendorID;
-                    dlg.Click("Search");
-                    dlg.Click("Select");
-                });
-                s.Click("Search");
+                s.FindAndOpen("ucExpenseSearch", "rcbVendor", vendorID);
                 Assert.Equal(bill, s.Get<RadTextBox>("txtInvoiceNo").Text);
                 Assert.Equal(1080m, Value(s, "txtNetAmount"));
 
                 s.Click("Edit");
-                EditCell(s, grid, () => grid.Rows[0].Cells["Qty"], "3");
+                Grid.Edit(s, "rgDetails", g => g.Rows[0].Cells["Qty"], "3");
                 SetValue(s, "txtIGSTAmount", 10);
                 s.Click("Save");
                 Assert.Empty(Session.TakeMessages());
@@ -119,15 +97,14 @@ namespace BellaLix.Tests
         [Fact]
         public void SavingABillAgainUpdatesItsLinesInsteadOfAddingThem()
         {
-            string bill = Unique("EXP");
-            int vendorID = NewVendor(Unique("Vendor"));
+            string bill = Unique.Name("EXP");
+            int vendorID = NewVendor(Unique.Name("Vendor"));
             using (Screen s = Screen.Open("ucExpense"))
             {
                 s.Click("Add");
-                Pick(s, "rcbVendor", vendorID);
+                s.Choose("rcbVendor", vendorID);
                 s.Do(() => s.Get<RadTextBox>("txtInvoiceNo").Text = bill);
-                RadGridView grid = s.Get<RadGridView>("rgDetails");
-                AddLine(s, grid, "Cartage", "1", "300");
+                AddLine(s, "Cartage", "1", "300");
                 s.Click("Save");
                 s.Click("Edit");
                 s.Click("Save");
@@ -142,8 +119,7 @@ namespace BellaLix.Tests
             using (Screen s = Screen.Open("ucExpense"))
             {
                 s.Click("Add");
-                RadGridView grid = s.Get<RadGridView>("rgDetails");
-                AddLine(s, grid, "Design fee", "1", "12345");
+                AddLine(s, "Design fee", "1", "12345");
                 SetValue(s, "txtTDSPercent", 10);
                 // TDS 1234.5 is rounded half to even.
                 Assert.Equal(1234m, Value(s, "txtTDSAmount"));
@@ -159,7 +135,7 @@ namespace BellaLix.Tests
         private static void AddPayment(Screen s, int vendorID)
         {
             s.Click("Add");
-            Pick(s, "cmbSupplier", vendorID);
+            s.Choose("cmbSupplier", vendorID);
             RadGridView grid = s.Get<RadGridView>("rgExpenseList");
             s.Do(() => { foreach (GridViewRowInfo row in grid.Rows) grid.ClickCell(row.Cells["ExpenseCheck"]); });
         }
@@ -175,9 +151,9 @@ namespace BellaLix.Tests
         [Fact]
         public void ExpenseBillsArePaidAndThePaymentIsFoundAgain()
         {
-            int vendorID = NewVendor(Unique("Vendor"));
-            int first = NewExpense(vendorID, Unique("EXP"), 1000, DateTime.Today.AddDays(-2));
-            int second = NewExpense(vendorID, Unique("EXP"), 500, DateTime.Today.AddDays(-1));
+            int vendorID = NewVendor(Unique.Name("Vendor"));
+            int first = NewExpense(vendorID, Unique.Name("EXP"), 1000, DateTime.Today.AddDays(-2));
+            int second = NewExpense(vendorID, Unique.Name("EXP"), 500, DateTime.Today.AddDays(-1));
             using (Screen s = Screen.Open("ucExpensePayment"))
             {
                 Session.TakeMessages();
@@ -195,13 +171,7 @@ namespace BellaLix.Tests
                 Assert.Equal(2m, Convert.ToDecimal(Session.Scalar("SELECT SUM(PaymentFlag) FROM tblExpense WHERE SupplierID = @id", "@id", vendorID)));
 
                 s.Click("Cancel");
-                Ui.OnDialog("ucExpensePaymentSearch", dlg =>
-                {
-                    dlg.Get<RadDropDownList>("cmbSupplier").SelectedValue = vendorID;
-                    dlg.Click("Search");
-                    dlg.Click("Select");
-                });
-                s.Click("Search");
+                s.FindAndOpen("ucExpensePaymentSearch", "cmbSupplier", vendorID);
                 Assert.Equal(slip, s.Get<System.Windows.Forms.Label>("txtSlipNo").Text);
                 Assert.Equal(1200m, Value(s, "txtCash"));
                 Assert.Equal(new object[] { first, true, second, true },
@@ -212,8 +182,8 @@ namespace BellaLix.Tests
         [Fact]
         public void APaymentSpendsTheDiscountFirstAndWhatItDoesNotCoverStaysOwing()
         {
-            int vendorID = NewVendor(Unique("Vendor"));
-            int[] bills = new[] { 100, 400, 800, 200 }.Select((net, i) => NewExpense(vendorID, Unique("EXP"), net, DateTime.Today.AddDays(i - 10))).ToArray();
+            int vendorID = NewVendor(Unique.Name("Vendor"));
+            int[] bills = new[] { 100, 400, 800, 200 }.Select((net, i) => NewExpense(vendorID, Unique.Name("EXP"), net, DateTime.Today.AddDays(i - 10))).ToArray();
             using (Screen s = Screen.Open("ucExpensePayment"))
             {
                 AddPayment(s, vendorID);
@@ -231,7 +201,7 @@ namespace BellaLix.Tests
                 // The bills left open are offered again with what they still owe.
                 s.Click("Cancel");
                 s.Click("Add");
-                Pick(s, "cmbSupplier", vendorID);
+                s.Choose("cmbSupplier", vendorID);
                 Assert.Equal(new object[] { bills[2], 150.0, bills[3], 200.0 },
                     Ui.Run(() => s.Get<RadGridView>("rgExpenseList").Rows.SelectMany(r => new[] { r.Cells["ExpenseID"].Value, r.Cells["ExpenseBalance"].Value }).ToArray()));
             }
@@ -240,14 +210,14 @@ namespace BellaLix.Tests
         [Fact]
         public void APaymentNeedsASupplierAndATickedBill()
         {
-            int vendorID = NewVendor(Unique("Vendor"));
-            NewExpense(vendorID, Unique("EXP"), 700, DateTime.Today);
+            int vendorID = NewVendor(Unique.Name("Vendor"));
+            NewExpense(vendorID, Unique.Name("EXP"), 700, DateTime.Today);
             using (Screen s = Screen.Open("ucExpensePayment"))
             {
                 Session.TakeMessages();
                 s.Click("Add");
                 s.Click("Save");
-                Pick(s, "cmbSupplier", vendorID);
+                s.Choose("cmbSupplier", vendorID);
                 s.Click("Save");
                 Assert.Equal(new[] { "|Please select Customer", "|No records selected. Please select atleast 1 invoice." }, Session.TakeMessages());
                 Assert.Equal(0L, Convert.ToInt64(Session.Scalar("SELECT COUNT(*) FROM tblExpensePayment WHERE SupplierID = @id", "@id", vendorID)));

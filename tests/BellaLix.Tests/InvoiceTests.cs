@@ -7,13 +7,8 @@ using Screen = BellaLix.Tests.Harness.Screen;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net.Sockets;
-using System.Text;
-using System.Text.RegularExpressions;
-using System.Threading;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Xunit;
@@ -26,8 +21,6 @@ namespace BellaLix.Tests
     internal static class SalesData
     {
         private static readonly GeneralDC generalDC = new GeneralDC();
-
-        public static string Tag() { return Guid.NewGuid().ToString("N").Substring(0, 8); }
 
         public static int Customer(string name, string customerType = "CustomerTypeLocal", string email = "", int creditDays = 0)
         {
@@ -82,73 +75,22 @@ namespace BellaLix.Tests
         {
             return new SaleReturnDC().SaveSaleReturn(new SaleReturn
             {
-                CompanyID = GlobalClass.SelectedCompanyID, CustomerID = customerID, SaleReturnNo = "SR-" + Tag(), SaleReturnDate = DateTime.Today, NetAmount = netAmount
+                CompanyID = GlobalClass.SelectedCompanyID, CustomerID = customerID, SaleReturnNo = "SR-" + Unique.Tag(), SaleReturnDate = DateTime.Today, NetAmount = netAmount
             });
-        }
-    }
-
-    /// <summary>
-    /// An SMTP server on the port the config names (python3-aiosmtpd), keeping each message it
-    /// takes as a file; started and stopped by the test that needs it.
-    /// </summary>
-    internal sealed class LocalMailbox : IDisposable
-    {
-        private readonly Process process;
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "bellalix-mail-" + Guid.NewGuid().ToString("N"));
-
-        public LocalMailbox()
-        {
-            string port = System.Configuration.ConfigurationManager.AppSettings["SmtpPort"];
-            // The port may still be held by another run's server for a moment.
-            for (int i = 0; i < 600 && Accepts(port); i++) Thread.Sleep(100);
-            process = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m aiosmtpd -n -l 127.0.0.1:" + port + " -c aiosmtpd.handlers.Mailbox " + folder) { UseShellExecute = false });
-            for (int i = 0; i < 100 && !Accepts(port); i++) Thread.Sleep(100);
-        }
-
-        private static bool Accepts(string port)
-        {
-            try { using (TcpClient client = new TcpClient("127.0.0.1", int.Parse(port))) return true; }
-            catch (SocketException) { return false; }
-        }
-
-        public List<string> Messages
-        {
-            get { return Directory.Exists(folder) ? Directory.GetFiles(folder, "*", SearchOption.AllDirectories).Select(File.ReadAllText).ToList() : new List<string>(); }
-        }
-
-        /// <summary>The text of the message's PDF attachment.</summary>
-        public static string Attachment(string message)
-        {
-            Match part = Regex.Match(message, @"Content-Type: application/pdf.*?\r?\n\r?\n(?<data>[A-Za-z0-9+/=\r\n]+)", RegexOptions.Singleline | RegexOptions.IgnoreCase);
-            return Encoding.ASCII.GetString(Convert.FromBase64String(Regex.Replace(part.Groups["data"].Value, @"\s", "")));
-        }
-
-        public void Dispose()
-        {
-            if (!process.HasExited) process.Kill();
-            process.WaitForExit();
-            if (Directory.Exists(folder)) Directory.Delete(folder, true);
         }
     }
 
     public class InvoiceTests
     {
-        private static void Edit(RadGridView grid, GridViewRowInfo row, string column, string value)
-        {
-            row.Cells[column].BeginEdit();
-            grid.ActiveEditor.Value = value;
-            grid.EndEdit();
-        }
-
         /// <summary>A new invoice on the screen: the customer, then a line typed by product number, quantity and price.</summary>
         private static void NewInvoice(Screen s, int customerID, string productNumber, string quantity, string price)
         {
             RadGridView grid = s.Get<RadGridView>("rgDetails");
             s.Click("Add");
-            s.Do(() => s.Get<RadDropDownList>("cmbCustomer").SelectedValue = customerID);
-            s.Do(() => Edit(grid, grid.MasterView.TableAddNewRow, "ProductNumber", productNumber));
-            s.Do(() => Edit(grid, grid.Rows[0], "InvoiceQuantity", quantity));
-            s.Do(() => Edit(grid, grid.Rows[0], "InvoiceSalePrice", price));
+            s.Choose("cmbCustomer", customerID);
+            s.Do(() => Grid.Edit(grid, grid.MasterView.TableAddNewRow.Cells["ProductNumber"], productNumber));
+            s.Do(() => Grid.Edit(grid, grid.Rows[0].Cells["InvoiceQuantity"], quantity));
+            s.Do(() => Grid.Edit(grid, grid.Rows[0].Cells["InvoiceSalePrice"], price));
         }
 
         private static decimal Amount(Screen s, string spinEditor)
@@ -159,7 +101,7 @@ namespace BellaLix.Tests
         [Fact]
         public void AnInvoiceTypedAndScannedIsSavedFoundEditedAndDeleted()
         {
-            string tag = SalesData.Tag();
+            string tag = Unique.Tag();
             int customerID = SalesData.Customer("Inv " + tag);
             int productID = SalesData.Product("INV-" + tag);
             string barcode = SalesData.Barcode(productID, 1000);
@@ -179,18 +121,12 @@ namespace BellaLix.Tests
                 Assert.Equal(new[] { "|2|500.00", barcode + "|1|1000.00" }, lines.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
 
                 s.Click("Cancel");
-                Ui.OnDialog("ucInvoiceSearch", dlg =>
-                {
-                    dlg.Do(() => dlg.Get<RadDropDownList>("cmbCustomer").SelectedValue = customerID);
-                    dlg.Click("Search");
-                    dlg.Click("Select");
-                });
-                s.Click("Search");
+                s.FindAndOpen("ucInvoiceSearch", "cmbCustomer", customerID);
                 Assert.Equal(invoiceID.ToString(), Ui.Run(() => s.Get<RadLabel>("lblInvoiceID").Text));
                 Assert.Equal(2100m, Amount(s, "txtNetAmount"));
 
                 s.Click("Edit");
-                s.Do(() => Edit(grid, grid.Rows[1], "InvoiceQuantity", "3"));
+                s.Do(() => Grid.Edit(grid, grid.Rows[1].Cells["InvoiceQuantity"], "3"));
                 s.Click("Save");
                 Assert.Equal(4200m, Session.Scalar("SELECT NetAmount FROM tblInvoice WHERE InvoiceID = @i", "@i", invoiceID));
                 Assert.Equal("2,3", Session.Scalar("SELECT GROUP_CONCAT(InvoiceQuantity ORDER BY RowIndex) FROM tblInvoiceDetail WHERE InvoiceID = @i", "@i", invoiceID));
@@ -202,42 +138,16 @@ namespace BellaLix.Tests
             Assert.Equal(new[] { "Confirm Delete|Are you sure you wish to delete this Invoice permanently ?" }, Session.TakeMessages());
         }
 
-        /// <summary>
-        /// Answers the next save-file dialog (a form of its own under Mono) as a person would: types
-        /// the file name and presses Save.
-        /// </summary>
-        private static void OnSaveFileDialog(string fileName)
-        {
-            Ui.Run(() =>
-            {
-                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-                timer.Tick += (sender, e) =>
-                {
-                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm" && f.Visible);
-                    if (dialog == null) return;
-                    timer.Stop();
-                    timer.Dispose();
-                    List<Control> controls = new List<Control>();
-                    Action<Control> collect = null;
-                    collect = c => { foreach (Control child in c.Controls) { controls.Add(child); collect(child); } };
-                    collect(dialog);
-                    controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
-                    controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
-                };
-                timer.Start();
-            });
-        }
-
         [Fact]
         public void AnInvoiceIsPrintedMailedExportedAndDuplicated()
         {
-            string tag = SalesData.Tag();
+            string tag = Unique.Tag();
             int customerID = SalesData.Customer("Inv " + tag, email: "buyer-" + tag + "@example.com");
             SalesData.Product("INV-" + tag);
             string csv = Path.Combine(Path.GetTempPath(), "inv-" + tag + ".csv"), xml = Path.Combine(Path.GetTempPath(), "inv-" + tag + ".xml");
             Session.TakeMessages();
 
-            using (LocalMailbox mailbox = new LocalMailbox())
+            using (MailServer mailServer = new MailServer())
             using (Screen s = Screen.Open("ucInvoice"))
             {
                 NewInvoice(s, customerID, "INV-" + tag, "4", "250");
@@ -251,15 +161,15 @@ namespace BellaLix.Tests
 
                 Ui.OnDialog("ucEmail", dlg => dlg.Click("Email"));
                 s.Click("Email");
-                string mail = mailbox.Messages.Single();
+                string mail = mailServer.Messages().Single();
                 Assert.Contains("To: buyer-" + tag + "@example.com", mail);
                 Assert.Contains("Subject: Invoice - [" + number + "]", mail);
-                Assert.Contains("INV-" + tag, LocalMailbox.Attachment(mail));
+                Assert.Contains("INV-" + tag, MailServer.AttachmentText(mail));
 
-                OnSaveFileDialog(csv);
+                Ui.OnFileDialog(csv);
                 s.Click("ExportCSV");
                 Assert.Contains("INV-" + tag + ",Saree INV-" + tag, File.ReadAllText(csv));
-                OnSaveFileDialog(xml);
+                Ui.OnFileDialog(xml);
                 s.Click("ExportXML");
                 Assert.Contains("<InvoiceNo>" + number + "</InvoiceNo>", File.ReadAllText(xml));
 
@@ -277,7 +187,7 @@ namespace BellaLix.Tests
         [Fact]
         public void GSTFollowsTheCustomersStateAndTheSlabOfTheDiscountedUnitValue()
         {
-            string tag = SalesData.Tag();
+            string tag = Unique.Tag();
             int local = SalesData.Customer("Loc " + tag);
             int interState = SalesData.Customer("Int " + tag, "CustomerTypeInterState");
             SalesData.Product("GST-" + tag);
@@ -289,7 +199,7 @@ namespace BellaLix.Tests
                 // 1080 a piece is above 1000: 6% each of 2160.
                 Assert.Equal(new[] { 2160m, 129.6m, 129.6m, 0m }, new[] { Amount(s, "txtTaxableAmount"), Amount(s, "txtCGSTAmount"), Amount(s, "txtSGSTAmount"), Amount(s, "txtIGSTAmount") });
 
-                s.Do(() => s.Get<RadDropDownList>("cmbCustomer").SelectedValue = interState);
+                s.Choose("cmbCustomer", interState);
                 s.Do(() => s.Get<RadSpinEditor>("txtDiscountPercent").Value = 10);
                 Assert.Equal(new[] { 0m, 0m, 259.2m }, new[] { Amount(s, "txtCGSTAmount"), Amount(s, "txtSGSTAmount"), Amount(s, "txtIGSTAmount") });
 
@@ -302,7 +212,7 @@ namespace BellaLix.Tests
         [Fact]
         public void PackingIsAddedTheNetIsRoundedToAWholeAmountAndAnExportInvoiceBillsNoGST()
         {
-            string tag = SalesData.Tag();
+            string tag = Unique.Tag();
             int customerID = SalesData.Customer("Pack " + tag);
             SalesData.Product("PCK-" + tag);
 
@@ -324,7 +234,7 @@ namespace BellaLix.Tests
         [Fact]
         public void AScannedBarcodeAddsToItsLineAndAnUnknownOneAddsNothing()
         {
-            string tag = SalesData.Tag();
+            string tag = Unique.Tag();
             int customerID = SalesData.Customer("Scan " + tag);
             string barcode = SalesData.Barcode(SalesData.Product("SCN-" + tag), 400);
 
@@ -333,7 +243,7 @@ namespace BellaLix.Tests
                 RadGridView grid = s.Get<RadGridView>("rgDetails");
                 RadTextBox box = s.Get<RadTextBox>("txtBarcode");
                 s.Click("Add");
-                s.Do(() => s.Get<RadDropDownList>("cmbCustomer").SelectedValue = customerID);
+                s.Choose("cmbCustomer", customerID);
                 // A scanner types the code a character at a time.
                 Action<string> scan = code => s.Do(() => { foreach (char c in code) box.Text += c; });
                 scan(barcode);
@@ -348,7 +258,7 @@ namespace BellaLix.Tests
         [Fact]
         public void AnInvoiceIsNotExportedBeforeOneIsOnScreenNorMailedToACustomerWithoutAnAddress()
         {
-            string tag = SalesData.Tag();
+            string tag = Unique.Tag();
             int customerID = SalesData.Customer("NoMail " + tag);
             SalesData.Product("NML-" + tag);
             Session.TakeMessages();
@@ -375,7 +285,7 @@ namespace BellaLix.Tests
         [Fact]
         public void ASaleReturnAndAChallanReturnArePickedFromTheirLists()
         {
-            string tag = SalesData.Tag();
+            string tag = Unique.Tag();
             int customerID = SalesData.Customer("Ret " + tag);
             SalesData.SaleReturn(customerID, 100);
             int saleReturnID = SalesData.SaleReturn(customerID, 200);
@@ -386,7 +296,7 @@ namespace BellaLix.Tests
             {
                 using (Screen s = Screen.Open(list))
                 {
-                    s.Do(() => s.Get<RadDropDownList>("cmbCustomer").SelectedValue = customerID);
+                    s.Choose("cmbCustomer", customerID);
                     s.Click("Search");
                     s.Click("Select");
                     Assert.True(Ui.Run(() => s.Form.IsDisposed));
@@ -399,7 +309,7 @@ namespace BellaLix.Tests
         [Fact]
         public void SaleReturnsAndChallanReturnsAreSavedReadAgainAndDeleted()
         {
-            string tag = SalesData.Tag();
+            string tag = Unique.Tag();
             int customerID = SalesData.Customer("Ret " + tag);
             int productID = SalesData.Product("RET-" + tag);
             SaleReturnDC saleReturnDC = new SaleReturnDC();

@@ -20,26 +20,13 @@ namespace BellaLix.Tests
     /// </summary>
     public class MasterTests
     {
-        private static string Unique(string prefix)
-        {
-            return prefix + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
-        }
-
-        /// <summary>Types a value into a cell as a person would: open its editor, type, leave.</summary>
-        private static void Type(RadGridView grid, GridViewCellInfo cell, object value)
-        {
-            Assert.True(cell.BeginEdit(), "cell " + cell.ColumnInfo.Name + " did not open");
-            grid.ActiveEditor.Value = value;
-            grid.EndEdit();
-        }
-
         /// <summary>Types into the new-row line; the first changed cell adds the row, the rest go to it.</summary>
         private static void AddRow(RadGridView grid, params object[] columnValues)
         {
-            Type(grid, grid.MasterView.TableAddNewRow.Cells[(string)columnValues[0]], columnValues[1]);
+            Grid.Edit(grid, grid.MasterView.TableAddNewRow.Cells[(string)columnValues[0]], columnValues[1]);
             GridViewRowInfo row = grid.CurrentRow;
             for (int i = 2; i < columnValues.Length; i += 2)
-                Type(grid, row.Cells[(string)columnValues[i]], columnValues[i + 1]);
+                Grid.Edit(grid, row.Cells[(string)columnValues[i]], columnValues[i + 1]);
         }
 
         private static GridViewRowInfo Row(RadGridView grid, string column, string value)
@@ -59,7 +46,7 @@ namespace BellaLix.Tests
         [Fact]
         public void BanksAreAddedAndRenamed()
         {
-            string name = Unique("Bank");
+            string name = Unique.Name("Bank");
             using (Screen s = Screen.Open("ucBankList"))
             {
                 RadGridView grid = s.Get<RadGridView>("rgBankList");
@@ -67,7 +54,7 @@ namespace BellaLix.Tests
                 s.Click("Save");
                 int id = Convert.ToInt32(Single("SELECT BankID FROM tblBank WHERE BankName = @n", "@n", name)["BankID"]);
 
-                s.Do(() => Type(grid, Row(grid, "BankName", name).Cells["BankName"], name + " Ltd"));
+                s.Do(() => Grid.Edit(grid, Row(grid, "BankName", name).Cells["BankName"], name + " Ltd"));
                 s.Click("Save");
                 Assert.Equal(name + " Ltd", Session.Scalar("SELECT BankName FROM tblBank WHERE BankID = @id", "@id", id));
                 Assert.Equal(1, Convert.ToInt32(Session.Scalar("SELECT COUNT(*) FROM tblBank WHERE BankName LIKE @n", "@n", name + "%")));
@@ -79,7 +66,7 @@ namespace BellaLix.Tests
         [Fact]
         public void BrandsAreKeptWithOnePrimary()
         {
-            string first = Unique("Brand"), second = Unique("Brand");
+            string first = Unique.Name("Brand"), second = Unique.Name("Brand");
             using (Screen s = Screen.Open("ucBrand"))
             {
                 RadGridView grid = s.Get<RadGridView>("rgBrandDetails");
@@ -97,7 +84,7 @@ namespace BellaLix.Tests
         [Fact]
         public void UntickingThePrimaryBrandLeavesItPrimary()
         {
-            string name = Unique("Brand");
+            string name = Unique.Name("Brand");
             using (Screen s = Screen.Open("ucBrand"))
             {
                 RadGridView grid = s.Get<RadGridView>("rgBrandDetails");
@@ -114,7 +101,7 @@ namespace BellaLix.Tests
         [Fact]
         public void ColoursAreAddedAndRenamed()
         {
-            string name = Unique("Colour");
+            string name = Unique.Name("Colour");
             using (Screen s = Screen.Open("ucColor"))
             {
                 RadGridView grid = s.Get<RadGridView>("rgColorList");
@@ -123,7 +110,7 @@ namespace BellaLix.Tests
                 DataRow saved = Single("SELECT ColorID, ColorCode FROM tblColor WHERE ColorName = @n", "@n", name);
                 Assert.Equal("C1", saved["ColorCode"]);
 
-                s.Do(() => Type(grid, Row(grid, "ColorName", name).Cells["ColorCode"], "C2"));
+                s.Do(() => Grid.Edit(grid, Row(grid, "ColorName", name).Cells["ColorCode"], "C2"));
                 s.Click("Save");
                 Assert.Equal("C2", Session.Scalar("SELECT ColorCode FROM tblColor WHERE ColorID = @id", "@id", saved["ColorID"]));
             }
@@ -132,7 +119,7 @@ namespace BellaLix.Tests
         [Fact]
         public void ADuplicateColourIsRefusedAndNotSaved()
         {
-            string name = Unique("Colour");
+            string name = Unique.Name("Colour");
             using (Screen s = Screen.Open("ucColor"))
             {
                 RadGridView grid = s.Get<RadGridView>("rgColorList");
@@ -154,7 +141,7 @@ namespace BellaLix.Tests
         [Fact]
         public void SizeSetsAreKept()
         {
-            string code = Unique("SZ");
+            string code = Unique.Name("SZ");
             using (Screen s = Screen.Open("ucSize"))
             {
                 RadGridView grid = s.Get<RadGridView>("rgSizeDetails");
@@ -192,8 +179,8 @@ namespace BellaLix.Tests
         [Fact]
         public void ItemGroupsAreKeptWithSizeSetGstAndHsn()
         {
-            int sizeId = NewSizeSet(Unique("SZ"));
-            string name = Unique("Group");
+            int sizeId = NewSizeSet(Unique.Name("SZ"));
+            string name = Unique.Name("Group");
             using (Screen s = Screen.Open("ucItemGroup"))
             {
                 RadGridView grid = s.Get<RadGridView>("rgItemGroupDetails");
@@ -216,7 +203,7 @@ namespace BellaLix.Tests
         [Fact]
         public void ProductCategoriesAreKeptPerItemGroup()
         {
-            string group = Unique("Group");
+            string group = Unique.Name("Group");
             using (Screen s = Screen.Open("ucItemGroup"))
             {
                 RadGridView grid = s.Get<RadGridView>("rgItemGroupDetails");
@@ -229,7 +216,7 @@ namespace BellaLix.Tests
             }
             int groupId = Convert.ToInt32(Session.Scalar("SELECT ItemGroupID FROM tblItemGroup WHERE ItemGroupName = @n", "@n", group));
 
-            string name = Unique("Category");
+            string name = Unique.Name("Category");
             using (Screen s = Screen.Open("ucProductCategory"))
             {
                 RadGridView grid = s.Get<RadGridView>("rgProductCategoryList");
@@ -239,7 +226,7 @@ namespace BellaLix.Tests
                 Assert.Equal(groupId, Convert.ToInt32(saved["ProductCategoryGroupID"]));
                 Assert.Equal("Festive", saved["ProductCategoryDescription"]);
 
-                s.Do(() => Type(grid, Row(grid, "ProductCategoryName", name).Cells["ProductCategoryDescription"], "Wedding"));
+                s.Do(() => Grid.Edit(grid, Row(grid, "ProductCategoryName", name).Cells["ProductCategoryDescription"], "Wedding"));
                 s.Click("Save");
                 Assert.Equal("Wedding", Session.Scalar("SELECT ProductCategoryDescription FROM tblProductCategory WHERE ProductCategoryID = @id", "@id", saved["ProductCategoryID"]));
             }
@@ -250,7 +237,7 @@ namespace BellaLix.Tests
         [Fact]
         public void GstRatesAreKeptByHsnDateAndLimit()
         {
-            string hsn = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string hsn = Unique.Tag();
             int local = Ui.Run(() => new BellaLix.Data.Controllers.GeneralDC().GetReferenceIdByName("TaxTypeLocal"));
             using (Screen s = Screen.Open("ucTaxList"))
             {
@@ -276,7 +263,7 @@ namespace BellaLix.Tests
         [Fact]
         public void ATaxRowWithoutHsnIsNotSaved()
         {
-            string name = Unique("Tax");
+            string name = Unique.Name("Tax");
             using (Screen s = Screen.Open("ucTaxList"))
             {
                 RadGridView grid = s.Get<RadGridView>("rgTaxList");
@@ -321,7 +308,7 @@ namespace BellaLix.Tests
         [Fact]
         public void RawMaterialGroupsTypesAndMaterialsAreKept()
         {
-            string group = Unique("Fabric"), type = Unique("Silk"), material = Unique("Raw silk");
+            string group = Unique.Name("Fabric"), type = Unique.Name("Silk"), material = Unique.Name("Raw silk");
             int groupId = NewRawMaterialGroup(group);
             Assert.Equal(1, Convert.ToInt32(Session.Scalar("SELECT RawMaterialGroupActive FROM tblRawMaterialGroup WHERE RawMaterialGroupID = @id", "@id", groupId)));
             int typeId = NewRawMaterialType(type, groupId);
@@ -345,8 +332,8 @@ namespace BellaLix.Tests
         [Fact]
         public void ARawMaterialTypeCanBeDeactivated()
         {
-            string type = Unique("Type");
-            int typeId = NewRawMaterialType(type, NewRawMaterialGroup(Unique("Group")));
+            string type = Unique.Name("Type");
+            int typeId = NewRawMaterialType(type, NewRawMaterialGroup(Unique.Name("Group")));
             using (Screen s = Screen.Open("ucRawMaterialType"))
             {
                 RadGridView grid = s.Get<RadGridView>("rgRawMaterialType");
@@ -359,15 +346,15 @@ namespace BellaLix.Tests
         [Fact]
         public void TheTypeOfARawMaterialIsChosenAmongItsGroupsTypes()
         {
-            int groupId = NewRawMaterialGroup(Unique("Group")), otherId = NewRawMaterialGroup(Unique("Group"));
-            int typeId = NewRawMaterialType(Unique("Type"), groupId);
-            NewRawMaterialType(Unique("Type"), otherId);
+            int groupId = NewRawMaterialGroup(Unique.Name("Group")), otherId = NewRawMaterialGroup(Unique.Name("Group"));
+            int typeId = NewRawMaterialType(Unique.Name("Type"), groupId);
+            NewRawMaterialType(Unique.Name("Type"), otherId);
             using (Screen s = Screen.Open("ucRawMaterial"))
             {
                 RadGridView grid = s.Get<RadGridView>("rgRawMaterial");
                 List<int> offered = Ui.Run(() =>
                 {
-                    AddRow(grid, "RawMaterialName", Unique("Material"), "RawMaterialGroupID", groupId);
+                    AddRow(grid, "RawMaterialName", Unique.Name("Material"), "RawMaterialGroupID", groupId);
                     grid.CurrentRow.Cells["RawMaterialTypeID"].BeginEdit();
                     RadDropDownListEditorElement element = (RadDropDownListEditorElement)((RadDropDownListEditor)grid.ActiveEditor).EditorElement;
                     List<int> ids = ((IEnumerable<BellaLix.Business.Models.RawMaterialType>)element.DataSource).Select(x => x.RawMaterialTypeID).ToList();
@@ -383,7 +370,7 @@ namespace BellaLix.Tests
         [Fact]
         public void RawMaterialProcessesAreKept()
         {
-            string name = Unique("Dyeing");
+            string name = Unique.Name("Dyeing");
             using (Screen s = Screen.Open("ucRMProcess"))
             {
                 RadGridView grid = s.Get<RadGridView>("rgProcessDetails");
@@ -429,7 +416,7 @@ namespace BellaLix.Tests
                     contact.Click("Required");
                     Assert.Equal(1, Convert.ToInt32(Session.Scalar("SELECT ReferenceRequired FROM tblReference WHERE ReferenceID = @id", "@id", ContactCompanyName)));
 
-                    string firstName = Unique("First");
+                    string firstName = Unique.Name("First");
                     contact.Click("Add");
                     contact.Do(() =>
                     {
@@ -502,7 +489,7 @@ namespace BellaLix.Tests
         [Fact]
         public void AStateIsAddedUnderIndiaAndListedWithTheStates()
         {
-            string state = Unique("State");
+            string state = Unique.Name("State");
             using (Screen s = Screen.Open("GeoLocationControl"))
             {
                 s.Click("Add");
@@ -522,7 +509,7 @@ namespace BellaLix.Tests
         [Fact]
         public void CitiesAreAddedFoundRenamedAndDeleted()
         {
-            string city = Unique("City");
+            string city = Unique.Name("City");
             using (Screen s = Screen.Open("GeoLocationControl"))
             {
                 s.Click("Add");

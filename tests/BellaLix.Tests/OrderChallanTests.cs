@@ -9,11 +9,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Text;
-using System.Text.RegularExpressions;
-using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Telerik.WinControls.UI;
@@ -34,15 +29,10 @@ namespace BellaLix.Tests
             public int ProductID, ColorID, ColorID2;
         }
 
-        private static string Unique()
-        {
-            return Guid.NewGuid().ToString("N").Substring(0, 8);
-        }
-
         private static Goods NewGoods()
         {
             Session.Start();
-            string key = Unique();
+            string key = Unique.Tag();
             Goods goods = new Goods { Number = "OC" + key, Hsn = (BitConverter.ToUInt32(Guid.NewGuid().ToByteArray(), 0) % 90000000 + 10000000).ToString() };
             Size size = new Size { SizeCode = "Z" + key, SizeDescription = "Z" + key, Size1 = "S", Size2 = "M", SizeActive = true };
             new SizeDC().SaveSize(size);
@@ -63,7 +53,7 @@ namespace BellaLix.Tests
         {
             Session.Start();
             GeneralDC generalDC = new GeneralDC();
-            string name = "Shop " + Unique();
+            string name = "Shop " + Unique.Tag();
             return new ContactDC().SaveContact(new Contact
             {
                 ContactCompanyName = name, ContactBillingName = name, ContactEmail = email, ContactActive = true,
@@ -108,23 +98,6 @@ namespace BellaLix.Tests
             return orderID;
         }
 
-        /// <summary>Types a value into a grid cell: opens its editor, sets the value, ends the edit.</summary>
-        private static void Edit(Screen s, string grid, Func<RadGridView, GridViewCellInfo> cell, object value)
-        {
-            RadGridView view = s.Get<RadGridView>(grid);
-            s.Do(() =>
-            {
-                cell(view).BeginEdit();
-                view.ActiveEditor.Value = value;
-                view.EndEdit();
-            });
-        }
-
-        private static void Choose(Screen s, string comboBox, object value)
-        {
-            s.Do(() => s.Get<RadDropDownList>(comboBox).SelectedValue = value);
-        }
-
         private static string Text(Screen s, string control)
         {
             return Ui.Run(() => s.Get<Control>(control).Text);
@@ -147,7 +120,7 @@ namespace BellaLix.Tests
         private static string[] Mailed(Screen s)
         {
             string to = null;
-            using (MailCatcher mail = new MailCatcher())
+            using (MailServer mailServer = new MailServer())
             {
                 Ui.OnDialog("ucEmail", mailer =>
                 {
@@ -155,8 +128,17 @@ namespace BellaLix.Tests
                     mailer.Click("Email");
                 });
                 s.Click("Email");
-                return new[] { to, mail.Message() };
+                return new[] { to, mailServer.Messages().Single() };
             }
+        }
+
+        /// <summary>The text of the PDF attached to the message under the file name.</summary>
+        private static string AttachedPdf(string message, string fileName)
+        {
+            Assert.Contains(fileName, message);
+            string pdf = MailServer.AttachmentText(message);
+            Assert.StartsWith("%PDF", pdf);
+            return pdf;
         }
 
         private static string Lines(string sql, params object[] parameters)
@@ -168,23 +150,11 @@ namespace BellaLix.Tests
         private static void NewChallan(Screen s, int customerID, Goods goods, string small, string medium)
         {
             s.Click("Add");
-            Choose(s, "cmbCustomer", customerID);
-            Edit(s, "rgProduct", g => g.MasterView.TableAddNewRow.Cells["ProductNumber"], goods.Number);
-            Edit(s, "rgProduct", g => g.Rows[0].Cells["ProductColor"], goods.ColorID);
-            Edit(s, "rgSizeQuantity", g => g.Rows[0].Cells["Column1"], small);
-            Edit(s, "rgSizeQuantity", g => g.Rows[0].Cells["Column2"], medium);
-        }
-
-        /// <summary>Opens the customer's challan on the challan screen through its search.</summary>
-        private static void OpenChallan(Screen s, int customerID)
-        {
-            Ui.OnDialog("ucChallanSearch", search =>
-            {
-                Choose(search, "cmbCustomer", customerID);
-                search.Click("Search");
-                search.Click("Select");
-            });
-            s.Click("Search");
+            s.Choose("cmbCustomer", customerID);
+            Grid.Edit(s, "rgProduct", g => g.MasterView.TableAddNewRow.Cells["ProductNumber"], goods.Number);
+            Grid.Edit(s, "rgProduct", g => g.Rows[0].Cells["ProductColor"], goods.ColorID);
+            Grid.Edit(s, "rgSizeQuantity", g => g.Rows[0].Cells["Column1"], small);
+            Grid.Edit(s, "rgSizeQuantity", g => g.Rows[0].Cells["Column2"], medium);
         }
 
         // ------------------------------------------------------------------ orders
@@ -198,12 +168,12 @@ namespace BellaLix.Tests
             using (Screen s = Screen.Open("ucOrderBook"))
             {
                 s.Click("Add");
-                Choose(s, "cmbCustomer", customerID);
+                s.Choose("cmbCustomer", customerID);
                 s.Do(() => s.Get<RadTextBox>("txtPreparedBy").Text = "Ravi");
-                Edit(s, "rgProduct", g => g.MasterView.TableAddNewRow.Cells["ProductNumber"], goods.Number);
-                Edit(s, "rgProduct", g => g.Rows[0].Cells["ProductColor"], goods.ColorID);
-                Edit(s, "rgDetails", g => g.Rows[0].Cells["OrderQuantity"], "3");
-                Edit(s, "rgDetails", g => g.Rows[1].Cells["OrderQuantity"], "2");
+                Grid.Edit(s, "rgProduct", g => g.MasterView.TableAddNewRow.Cells["ProductNumber"], goods.Number);
+                Grid.Edit(s, "rgProduct", g => g.Rows[0].Cells["ProductColor"], goods.ColorID);
+                Grid.Edit(s, "rgDetails", g => g.Rows[0].Cells["OrderQuantity"], "3");
+                Grid.Edit(s, "rgDetails", g => g.Rows[1].Cells["OrderQuantity"], "2");
                 s.Click("Save");
                 int orderID = int.Parse(Text(s, "lblOrderBookID"));
                 Assert.Equal(customerID + "|Ravi|5|540.00", Lines("SELECT CustomerID, OrderBy, TotalQuantity, GrossAmount FROM tblOrderBook WHERE OrderBookID = @o", "@o", orderID));
@@ -212,7 +182,7 @@ namespace BellaLix.Tests
 
                 s.Click("Edit");
                 s.Do(() => s.Get<RadGridView>("rgProduct").ClickCell(s.Get<RadGridView>("rgProduct").Rows[0].Cells["ProductNumber"]));
-                Edit(s, "rgDetails", g => g.Rows[0].Cells["OrderQuantity"], "4");
+                Grid.Edit(s, "rgDetails", g => g.Rows[0].Cells["OrderQuantity"], "4");
                 s.Click("Save");
                 Assert.Equal("6|640.00", Lines("SELECT TotalQuantity, GrossAmount FROM tblOrderBook WHERE OrderBookID = @o", "@o", orderID));
                 Assert.Equal("S|4 M|2", Lines("SELECT ProductLength, OrderQuantity FROM tblOrderBookDetail WHERE OrderBookID = @o ORDER BY OrderBookDetailID", "@o", orderID));
@@ -233,7 +203,7 @@ namespace BellaLix.Tests
         {
             Goods goods = NewGoods();
             int customerID = NewCustomer();
-            string name = "Branch " + Unique();
+            string name = "Branch " + Unique.Tag();
             int companyID = new GeneralDC().InsertModuleItem("Company", new XElement("module", new XElement("field", new XAttribute("type", ""), new XElement("name", "CompanyName"), new XElement("value", name))));
             int chosen = GlobalClass.SelectedCompanyID;
             try
@@ -242,9 +212,9 @@ namespace BellaLix.Tests
                 using (Screen s = Screen.Open("ucOrderBook"))
                 {
                     s.Click("Add");
-                    Choose(s, "cmbCustomer", customerID);
-                    Edit(s, "rgProduct", g => g.MasterView.TableAddNewRow.Cells["ProductNumber"], goods.Number);
-                    Edit(s, "rgDetails", g => g.Rows[0].Cells["OrderQuantity"], "1");
+                    s.Choose("cmbCustomer", customerID);
+                    Grid.Edit(s, "rgProduct", g => g.MasterView.TableAddNewRow.Cells["ProductNumber"], goods.Number);
+                    Grid.Edit(s, "rgDetails", g => g.Rows[0].Cells["OrderQuantity"], "1");
                     s.Click("Save");
                 }
                 Assert.Equal((long)companyID, Convert.ToInt64(Session.Scalar("SELECT CompanyID FROM tblOrderBook WHERE CustomerID = @c", "@c", customerID)));
@@ -264,14 +234,14 @@ namespace BellaLix.Tests
             Goods goods = NewGoods();
             int customerID = NewCustomer();
             int first = SavedOrder(customerID, goods, 1, 2), second = SavedOrder(customerID, goods, 3, 4);
-            string file = Path.Combine(Path.GetTempPath(), "orders-" + Unique() + ".xml");
+            string file = Path.Combine(Path.GetTempPath(), "orders-" + Unique.Tag() + ".xml");
             Session.TakeMessages();
             using (Screen s = Screen.Open("ucOrderBook"))
             {
                 int[] found = null;
                 Ui.OnDialog("ucOrderBookSearch", search =>
                 {
-                    Choose(search, "cmbCustomer", customerID);
+                    search.Choose("cmbCustomer", customerID);
                     search.Click("Search");
                     RadGridView list = search.Get<RadGridView>("rgOrderBookList");
                     found = list.Rows.Select(r => Convert.ToInt32(r.Cells["OrderBookID"].Value)).ToArray();
@@ -287,11 +257,11 @@ namespace BellaLix.Tests
 
             using (Screen search = Screen.Open("ucOrderBookSearch"))
             {
-                Choose(search, "cmbCustomer", customerID);
+                search.Choose("cmbCustomer", customerID);
                 search.Click("Search");
                 RadGridView list = search.Get<RadGridView>("rgOrderBookList");
                 search.Do(() => list.ClickCell(list.Rows[0].Cells["OrderCheck"]));
-                OnSaveFileDialog(file);
+                Ui.OnFileDialog(file);
                 search.Click("ExportXML");
             }
             Assert.Equal(new[] { "|Order(s) exported successfully." }, Session.TakeMessages());
@@ -302,39 +272,13 @@ namespace BellaLix.Tests
             File.Delete(file);
         }
 
-        /// <summary>
-        /// Answers the next save-file dialog (a form of its own under Mono) as a person would: types
-        /// the file name and presses Save.
-        /// </summary>
-        private static void OnSaveFileDialog(string fileName)
-        {
-            Ui.Run(() =>
-            {
-                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-                timer.Tick += (sender, e) =>
-                {
-                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm" && f.Visible);
-                    if (dialog == null) return;
-                    timer.Stop();
-                    timer.Dispose();
-                    List<Control> controls = new List<Control>();
-                    Action<Control> collect = null;
-                    collect = c => { foreach (Control child in c.Controls) { controls.Add(child); collect(child); } };
-                    collect(dialog);
-                    controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
-                    controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
-                };
-                timer.Start();
-            });
-        }
-
         // ------------------------------------------------------------------ challans
 
         [Fact]
         public void AChallanIsMadeEditedPrintedMailedAndDeletedOnItsScreen()
         {
             Goods goods = NewGoods();
-            string email = "buyer-" + Unique() + "@shop.example";
+            string email = "buyer-" + Unique.Tag() + "@shop.example";
             int customerID = NewCustomer(email: email);
             Session.TakeMessages();
             using (Screen s = Screen.Open("ucChallan"))
@@ -349,8 +293,8 @@ namespace BellaLix.Tests
                 Assert.Equal(line + "|S|3|60.00|100.00|150.00 " + line + "|M|2|70.00|120.00|180.00", Lines("SELECT ProductID, ProductColorID, ProductLength, ChallanQuantity, ChallanCostPrice, ChallanSalePrice, ChallanMRP FROM tblChallanDetail WHERE ChallanID = @c ORDER BY ChallanDetailID", "@c", challanID));
 
                 s.Click("Edit");
-                Edit(s, "rgSizeQuantity", g => g.Rows[0].Cells["Column1"], "4");
-                Edit(s, "rgRate", g => g.Rows[1].Cells["Column2"], "125");
+                Grid.Edit(s, "rgSizeQuantity", g => g.Rows[0].Cells["Column1"], "4");
+                Grid.Edit(s, "rgRate", g => g.Rows[1].Cells["Column2"], "125");
                 s.Click("Save");
                 Assert.Equal("6|650.00", Lines("SELECT TotalQuantity, GrossAmount FROM tblChallan WHERE ChallanID = @c", "@c", challanID));
                 Assert.Equal("S|4|100.00 M|2|125.00", Lines("SELECT ProductLength, ChallanQuantity, ChallanSalePrice FROM tblChallanDetail WHERE ChallanID = @c ORDER BY ChallanDetailID", "@c", challanID));
@@ -362,7 +306,7 @@ namespace BellaLix.Tests
                 string[] mail = Mailed(s);
                 Assert.Equal(email, mail[0]);
                 Assert.Contains("Subject: Challan - [" + challanNo + "]", mail[1]);
-                Assert.Contains(goods.Number, MailCatcher.Pdf(mail[1], "Challan - [" + challanNo + "].pdf"));
+                Assert.Contains(goods.Number, AttachedPdf(mail[1], "Challan - [" + challanNo + "].pdf"));
 
                 s.Click("Delete");
                 Assert.Equal(0L, Session.Scalar("SELECT COUNT(*) FROM tblChallan WHERE ChallanID = @c", "@c", challanID));
@@ -377,7 +321,7 @@ namespace BellaLix.Tests
             Goods goods = NewGoods();
             NewTax(goods.Hsn, "TaxTypeLocal", 2.5);
             NewTax(goods.Hsn, "TaxTypeCentral", 2.5);
-            string email = "buyer-" + Unique() + "@shop.example";
+            string email = "buyer-" + Unique.Tag() + "@shop.example";
             int customerID = NewCustomer(email: email);
             // An install for ZenraRio names the add-on's folder in the challan's registry row.
             UIControl registry = GlobalClass.ControlList.Find(x => x.UIControlName == "ucChallan");
@@ -390,13 +334,13 @@ namespace BellaLix.Tests
                 {
                     Assert.Equal("BellaLix.UI.Controls.AddOn_ZenraRio.ucChallan", s.Control.GetType().FullName);
                     s.Click("Add");
-                    Choose(s, "cmbCustomer", customerID);
+                    s.Choose("cmbCustomer", customerID);
                     foreach (var row in new[] { new { Size = "S", Quantity = "3" }, new { Size = "M", Quantity = "2" } })
                     {
-                        Edit(s, "rgProduct", g => g.MasterView.TableAddNewRow.Cells["ProductNumber"], goods.Number);
-                        Edit(s, "rgProduct", g => g.Rows.Last().Cells["ProductColor"], goods.ColorID);
-                        Edit(s, "rgProduct", g => g.Rows.Last().Cells["ProductLength"], row.Size);
-                        Edit(s, "rgProduct", g => g.Rows.Last().Cells["ProductQuantity"], row.Quantity);
+                        Grid.Edit(s, "rgProduct", g => g.MasterView.TableAddNewRow.Cells["ProductNumber"], goods.Number);
+                        Grid.Edit(s, "rgProduct", g => g.Rows.Last().Cells["ProductColor"], goods.ColorID);
+                        Grid.Edit(s, "rgProduct", g => g.Rows.Last().Cells["ProductLength"], row.Size);
+                        Grid.Edit(s, "rgProduct", g => g.Rows.Last().Cells["ProductQuantity"], row.Quantity);
                     }
                     s.Click("Save");
                     int challanID = int.Parse(Text(s, "lblChallanID"));
@@ -406,10 +350,10 @@ namespace BellaLix.Tests
                     Assert.Equal(line + "|S|3|100.00 " + line + "|M|2|120.00", Lines("SELECT ProductID, ProductColorID, ProductLength, ChallanQuantity, ChallanSalePrice FROM tblChallanDetail WHERE ChallanID = @c ORDER BY ChallanDetailID", "@c", challanID));
 
                     s.Click("Cancel");
-                    OpenChallan(s, customerID);
+                    s.FindAndOpen("ucChallanSearch", "cmbCustomer", customerID);
                     Assert.Equal(challanNo, Text(s, "txtChallanNumber"));
                     s.Click("Edit");
-                    Edit(s, "rgProduct", g => g.Rows[0].Cells["ProductQuantity"], "4");
+                    Grid.Edit(s, "rgProduct", g => g.Rows[0].Cells["ProductQuantity"], "4");
                     s.Click("Save");
                     Assert.Equal("6|640.00", Lines("SELECT TotalQuantity, GrossAmount FROM tblChallan WHERE ChallanID = @c", "@c", challanID));
                     Assert.Equal("S|4 M|2", Lines("SELECT ProductLength, ChallanQuantity FROM tblChallanDetail WHERE ChallanID = @c ORDER BY ChallanDetailID", "@c", challanID));
@@ -417,7 +361,7 @@ namespace BellaLix.Tests
                     Assert.Contains(goods.Number, Printed(s));
                     string[] mail = Mailed(s);
                     Assert.Equal(email, mail[0]);
-                    Assert.Contains(goods.Number, MailCatcher.Pdf(mail[1], "Challan - [" + challanNo + "].pdf"));
+                    Assert.Contains(goods.Number, AttachedPdf(mail[1], "Challan - [" + challanNo + "].pdf"));
 
                     s.Click("Invoice");
                     int invoiceID = Convert.ToInt32(Session.Scalar("SELECT InvoiceID FROM tblChallan WHERE ChallanID = @c", "@c", challanID));
@@ -446,11 +390,11 @@ namespace BellaLix.Tests
             using (Screen s = Screen.Open("ucChallan"))
             {
                 s.Click("Add");
-                Choose(s, "cmbCustomer", customerID);
-                Edit(s, "rgProduct", g => g.MasterView.TableAddNewRow.Cells["ProductNumber"], goods.Number);
-                Edit(s, "rgProduct", g => g.Rows[0].Cells["ProductColor"], goods.ColorID2);
-                Edit(s, "rgRate", g => g.Rows[1].Cells["Column1"], "110");
-                Edit(s, "rgSizeQuantity", g => g.Rows[0].Cells["Column1"], "3");
+                s.Choose("cmbCustomer", customerID);
+                Grid.Edit(s, "rgProduct", g => g.MasterView.TableAddNewRow.Cells["ProductNumber"], goods.Number);
+                Grid.Edit(s, "rgProduct", g => g.Rows[0].Cells["ProductColor"], goods.ColorID2);
+                Grid.Edit(s, "rgRate", g => g.Rows[1].Cells["Column1"], "110");
+                Grid.Edit(s, "rgSizeQuantity", g => g.Rows[0].Cells["Column1"], "3");
                 Assert.Equal("330.00", Text(s, "txtGrossAmount"));
                 s.Click("Save");
                 Assert.Equal(goods.ProductID + "|" + goods.ColorID2 + "|S|3|110.00|1", Lines("SELECT ProductID, ProductColorID, ProductLength, ChallanQuantity, ChallanSalePrice, RowIndex FROM tblChallanDetail WHERE ChallanID = @c", "@c", int.Parse(Text(s, "lblChallanID"))));
@@ -465,15 +409,15 @@ namespace BellaLix.Tests
             using (Screen s = Screen.Open("ucChallan"))
             {
                 s.Click("Add");
-                Choose(s, "cmbCustomer", customerID);
-                Edit(s, "rgProduct", g => g.MasterView.TableAddNewRow.Cells["ProductNumber"], goods.Number);
-                Edit(s, "rgProduct", g => g.Rows[0].Cells["ProductColor"], goods.ColorID);
-                Edit(s, "rgSizeQuantity", g => g.Rows[0].Cells["Column1"], "1");
+                s.Choose("cmbCustomer", customerID);
+                Grid.Edit(s, "rgProduct", g => g.MasterView.TableAddNewRow.Cells["ProductNumber"], goods.Number);
+                Grid.Edit(s, "rgProduct", g => g.Rows[0].Cells["ProductColor"], goods.ColorID);
+                Grid.Edit(s, "rgSizeQuantity", g => g.Rows[0].Cells["Column1"], "1");
                 // Each new row starts as a copy of the row above; a change of colour makes it a row of its own.
-                Edit(s, "rgProduct", g => g.MasterView.TableAddNewRow.Cells["ProductColor"], goods.ColorID2);
-                Edit(s, "rgSizeQuantity", g => g.Rows[0].Cells["Column1"], "2");
-                Edit(s, "rgProduct", g => g.MasterView.TableAddNewRow.Cells["ProductColor"], goods.ColorID);
-                Edit(s, "rgSizeQuantity", g => g.Rows[0].Cells["Column2"], "3");
+                Grid.Edit(s, "rgProduct", g => g.MasterView.TableAddNewRow.Cells["ProductColor"], goods.ColorID2);
+                Grid.Edit(s, "rgSizeQuantity", g => g.Rows[0].Cells["Column1"], "2");
+                Grid.Edit(s, "rgProduct", g => g.MasterView.TableAddNewRow.Cells["ProductColor"], goods.ColorID);
+                Grid.Edit(s, "rgSizeQuantity", g => g.Rows[0].Cells["Column2"], "3");
                 Assert.Equal("6", Text(s, "txtTotalQty"));
                 s.Click("Save");
                 Assert.Equal(goods.ColorID + "|S|1 " + goods.ColorID2 + "|S|2 " + goods.ColorID + "|M|3", Lines("SELECT ProductColorID, ProductLength, ChallanQuantity FROM tblChallanDetail WHERE ChallanID = @c ORDER BY ChallanDetailID", "@c", int.Parse(Text(s, "lblChallanID"))));
@@ -507,7 +451,7 @@ namespace BellaLix.Tests
                 Ui.OnDialog("ucChallanSearch", search =>
                 {
                     RadGridView list = search.Get<RadGridView>("rgChallanDetails");
-                    Choose(search, "cmbCustomer", customerID);
+                    search.Choose("cmbCustomer", customerID);
                     search.Do(() => search.Get<RadDropDownList>("rcbPaymentFlag").SelectedIndex = 1);
                     search.Click("Search");
                     paid = list.Rows.Select(r => Convert.ToInt32(r.Cells["ChallanID"].Value)).ToList();
@@ -568,7 +512,7 @@ namespace BellaLix.Tests
             int challanID = SavedChallan(customerID, goods, 3, 2);
             using (Screen s = Screen.Open("ucChallan"))
             {
-                OpenChallan(s, customerID);
+                s.FindAndOpen("ucChallanSearch", "cmbCustomer", customerID);
                 s.Click("Invoice");
             }
             object invoiceID = Session.Scalar("SELECT InvoiceID FROM tblChallan WHERE ChallanID = @c", "@c", challanID);
@@ -585,7 +529,7 @@ namespace BellaLix.Tests
             Session.TakeMessages();
             using (Screen s = Screen.Open("ucChallan"))
             {
-                OpenChallan(s, customerID);
+                s.FindAndOpen("ucChallanSearch", "cmbCustomer", customerID);
                 s.Click("Invoice");
                 Assert.StartsWith("Error|", Session.TakeMessages().Single());
                 Assert.Equal(0L, Session.Scalar("SELECT COUNT(*) FROM tblInvoice WHERE CustomerID = @c", "@c", customerID));
@@ -598,98 +542,6 @@ namespace BellaLix.Tests
                 Assert.Equal("Warning !|This challan is already converted to invoice", Session.TakeMessages().Last());
             }
             Assert.Equal(1L, Session.Scalar("SELECT COUNT(*) FROM tblInvoice WHERE CustomerID = @c", "@c", customerID));
-        }
-
-        /// <summary>
-        /// An SMTP server on the port the config names, for one message; it waits while another
-        /// run's server holds the port.
-        /// </summary>
-        private sealed class MailCatcher : IDisposable
-        {
-            private readonly TcpListener listener;
-            private readonly Thread thread;
-            private string message;
-
-            public MailCatcher()
-            {
-                int port = int.Parse(System.Configuration.ConfigurationManager.AppSettings["SmtpPort"]);
-                for (int i = 0; ; i++)
-                {
-                    try
-                    {
-                        listener = new TcpListener(IPAddress.Loopback, port);
-                        listener.Start();
-                        break;
-                    }
-                    catch (SocketException)
-                    {
-                        if (i == 600) throw;
-                        Thread.Sleep(200);
-                    }
-                }
-                thread = new Thread(Serve) { IsBackground = true };
-                thread.Start();
-            }
-
-            private void Serve()
-            {
-                try
-                {
-                    using (TcpClient client = listener.AcceptTcpClient())
-                    using (NetworkStream stream = client.GetStream())
-                    {
-                        StreamReader reader = new StreamReader(stream, Encoding.ASCII);
-                        StreamWriter writer = new StreamWriter(stream, Encoding.ASCII) { AutoFlush = true, NewLine = "\r\n" };
-                        writer.WriteLine("220 localhost");
-                        string line;
-                        while ((line = reader.ReadLine()) != null)
-                        {
-                            string command = line.ToUpperInvariant();
-                            if (command.StartsWith("DATA"))
-                            {
-                                writer.WriteLine("354 End with <CRLF>.<CRLF>");
-                                StringBuilder data = new StringBuilder();
-                                while ((line = reader.ReadLine()) != null && line != ".")
-                                    data.Append(line).Append("\r\n");
-                                message = data.ToString();
-                                writer.WriteLine("250 OK");
-                            }
-                            else if (command.StartsWith("QUIT"))
-                            {
-                                writer.WriteLine("221 Bye");
-                                break;
-                            }
-                            else writer.WriteLine(command.StartsWith("EHLO") || command.StartsWith("HELO") ? "250 localhost" : "250 OK");
-                        }
-                    }
-                }
-                catch (Exception)
-                {
-                    // The test finds no message.
-                }
-            }
-
-            /// <summary>The message taken, or null when none came.</summary>
-            public string Message()
-            {
-                thread.Join(TimeSpan.FromSeconds(30));
-                return message;
-            }
-
-            /// <summary>The text of the PDF attached to the message under the file name.</summary>
-            public static string Pdf(string message, string fileName)
-            {
-                Match part = Regex.Match(message, Regex.Escape(fileName) + @".*?\r\n\r\n(?<data>[A-Za-z0-9+/=\r\n]+)", RegexOptions.Singleline);
-                Assert.True(part.Success, message);
-                string pdf = Encoding.ASCII.GetString(Convert.FromBase64String(Regex.Replace(part.Groups["data"].Value, @"\s", "")));
-                Assert.StartsWith("%PDF", pdf);
-                return pdf;
-            }
-
-            public void Dispose()
-            {
-                listener.Stop();
-            }
         }
     }
 }

@@ -25,7 +25,7 @@ namespace BellaLix.Tests
         private static void NewPayment(Screen s, int customerID, int[] invoiceIDs, int[] saleReturnIDs, decimal cash, decimal discount)
         {
             s.Click("Add");
-            s.Do(() => s.Get<RadDropDownList>("cmbCustomer").SelectedValue = customerID);
+            s.Choose("cmbCustomer", customerID);
             foreach (int id in invoiceIDs) Tick(s, "rgInvoiceList", "InvoiceCheck", id, "InvoiceID");
             foreach (int id in saleReturnIDs) Tick(s, "rgSaleReturnList", "SaleReturnCheck", id, "SaleReturnID");
             s.Do(() => s.Get<RadSpinEditor>("txtCash").Value = cash);
@@ -41,7 +41,7 @@ namespace BellaLix.Tests
         [Fact]
         public void APaymentIsSpreadOverTheTickedInvoicesFoundAgainAndDeleted()
         {
-            string tag = SalesData.Tag();
+            string tag = Unique.Tag();
             int customerID = SalesData.Customer("Pay " + tag);
             int first = SalesData.Invoice(customerID, DateTime.Today.AddDays(-9), 100);
             int second = SalesData.Invoice(customerID, DateTime.Today.AddDays(-8), 300);
@@ -65,13 +65,7 @@ namespace BellaLix.Tests
                 Assert.Empty(new PaymentDC().GetSaleReturnListByCustomer(customerID));
 
                 s.Click("Cancel");
-                Ui.OnDialog("ucPaymentSearch", dlg =>
-                {
-                    dlg.Do(() => dlg.Get<RadDropDownList>("cmbCustomer").SelectedValue = customerID);
-                    dlg.Click("Search");
-                    dlg.Click("Select");
-                });
-                s.Click("Search");
+                s.FindAndOpen("ucPaymentSearch", "cmbCustomer", customerID);
                 Assert.Equal(slip, Ui.Run(() => s.Get<Control>("txtSlipNo").Text));
                 Assert.Equal(300m, Ui.Run(() => s.Get<RadSpinEditor>("txtCash").Value));
                 RadGridView invoices = s.Get<RadGridView>("rgInvoiceList");
@@ -87,7 +81,7 @@ namespace BellaLix.Tests
         [Fact]
         public void DiscountAndGoodsReturnAreSpentFirstThenCashAndWhatIsPaidOverIsKeptAsANegativeBalance()
         {
-            string tag = SalesData.Tag();
+            string tag = Unique.Tag();
             int customerID = SalesData.Customer("Alloc " + tag);
             int first = SalesData.Invoice(customerID, DateTime.Today.AddDays(-3), 100);
             int second = SalesData.Invoice(customerID, DateTime.Today.AddDays(-2), 300);
@@ -114,7 +108,7 @@ namespace BellaLix.Tests
         [Fact]
         public void APaymentNeedsACustomerAndATickedInvoice()
         {
-            string tag = SalesData.Tag();
+            string tag = Unique.Tag();
             int customerID = SalesData.Customer("Need " + tag);
             SalesData.Invoice(customerID, DateTime.Today, 100);
             Session.TakeMessages();
@@ -124,7 +118,7 @@ namespace BellaLix.Tests
                 s.Click("Add");
                 s.Do(() => s.Get<RadSpinEditor>("txtCash").Value = 100);
                 s.Click("Save");
-                s.Do(() => s.Get<RadDropDownList>("cmbCustomer").SelectedValue = customerID);
+                s.Choose("cmbCustomer", customerID);
                 s.Click("Save");
                 Assert.True(s.IsEnabled("Save"));
             }
@@ -135,7 +129,7 @@ namespace BellaLix.Tests
         [Fact]
         public void OverdueAndDueSoonInvoicesAreShownFromTheBellAndTheTickedCustomersAreMailedAReminder()
         {
-            string tag = SalesData.Tag();
+            string tag = Unique.Tag();
             int late = SalesData.Customer("Late " + tag, email: "late-" + tag + "@example.com", creditDays: 30);
             int slow = SalesData.Customer("Slow " + tag, email: "slow-" + tag + "@example.com");
             // Due 30 days after the invoice by the customer's terms, 15 by the invoice's, 7 by the invoice's.
@@ -149,7 +143,7 @@ namespace BellaLix.Tests
             Func<int, string> number = id => new InvoiceDC().GetInvoiceByID(id).InvoiceNo;
             Session.TakeMessages();
 
-            using (LocalMailbox mailbox = new LocalMailbox())
+            using (MailServer mailServer = new MailServer())
             {
                 string shown = null;
                 Ui.OnDialog("ucOSReminder", dlg =>
@@ -168,13 +162,13 @@ namespace BellaLix.Tests
                     .Controls.OfType<StatusStrip>().First().Items["btnOSReminder"].PerformClick());
 
                 Assert.Equal(string.Format("{0}:10 {1}:5  {2}:4 TRD-{3}", number(lateInvoice), number(slowInvoice), number(soonInvoice), tag), shown);
-                List<string> mails = mailbox.Messages.OrderBy(x => x.Contains("To: slow-")).ToList();
+                List<string> mails = mailServer.Messages().OrderBy(x => x.Contains("To: slow-")).ToList();
                 Assert.Equal(2, mails.Count);
                 Assert.Contains("To: late-" + tag + "@example.com", mails[0]);
-                Assert.Contains("Late " + tag, LocalMailbox.Attachment(mails[0]));
-                Assert.DoesNotContain("Slow " + tag, LocalMailbox.Attachment(mails[0]));
+                Assert.Contains("Late " + tag, MailServer.AttachmentText(mails[0]));
+                Assert.DoesNotContain("Slow " + tag, MailServer.AttachmentText(mails[0]));
                 Assert.Contains("To: slow-" + tag + "@example.com", mails[1]);
-                Assert.Contains("Slow " + tag, LocalMailbox.Attachment(mails[1]));
+                Assert.Contains("Slow " + tag, MailServer.AttachmentText(mails[1]));
             }
             Assert.Equal(new[] { "|Email sent successfully." }, Session.TakeMessages());
         }
@@ -187,7 +181,7 @@ namespace BellaLix.Tests
         [Fact]
         public void ADispatchIsRecordedFoundAgainAndChanged()
         {
-            string tag = SalesData.Tag();
+            string tag = Unique.Tag();
             int customerID = SalesData.Customer("Ship " + tag);
             int transporterID = Transporter("Carrier " + tag);
 
@@ -210,13 +204,7 @@ namespace BellaLix.Tests
                     new[] { saved["TransportDocNo"], saved["TransportDocDate"], saved["TransportParcelCount"], saved["TransportTransporterID"], saved["TransportLRNo"], saved["TransportLRDate"], saved["TransportCourierDate"] });
 
                 s.Click("Cancel");
-                Ui.OnDialog("ucTransportList", dlg =>
-                {
-                    dlg.Do(() => dlg.Get<RadDropDownList>("cmbCustomer").SelectedValue = customerID);
-                    dlg.Click("Search");
-                    dlg.Click("Select");
-                });
-                s.Click("Search");
+                s.FindAndOpen("ucTransportList", "cmbCustomer", customerID);
                 Assert.Equal("DOC-" + tag + "|3|" + transporterID, Ui.Run(() => s.Get<RadTextBox>("txtDocNo").Text + "|" + s.Get<RadSpinEditor>("txtParcelCount").Value + "|" + s.Get<RadDropDownList>("rcbTransporter").SelectedValue));
 
                 s.Click("Edit");
@@ -230,7 +218,7 @@ namespace BellaLix.Tests
         [Fact]
         public void ADispatchWithoutDatesIsKeptWithoutThemListedAndDeleted()
         {
-            string tag = SalesData.Tag();
+            string tag = Unique.Tag();
             int customerID = SalesData.Customer("Bare " + tag);
             Session.TakeMessages();
 
@@ -242,13 +230,7 @@ namespace BellaLix.Tests
                 Assert.Equal(new object[] { DBNull.Value, DBNull.Value, DBNull.Value },
                     Session.Query("SELECT TransportDocDate, TransportLRDate, TransportCourierDate FROM tblTransport WHERE TransportCustomerID = @c", "@c", customerID).Rows[0].ItemArray);
 
-                Ui.OnDialog("ucTransportList", dlg =>
-                {
-                    dlg.Do(() => dlg.Get<RadDropDownList>("cmbCustomer").SelectedValue = customerID);
-                    dlg.Click("Search");
-                    dlg.Click("Select");
-                });
-                s.Click("Search");
+                s.FindAndOpen("ucTransportList", "cmbCustomer", customerID);
                 Assert.Equal("BARE-" + tag, Ui.Run(() => s.Get<RadTextBox>("txtDocNo").Text));
                 s.Click("Delete");
             }

@@ -8,15 +8,11 @@ using CrystalDecisions.Shared;
 using Screen = BellaLix.Tests.Harness.Screen;
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Xunit;
@@ -38,7 +34,7 @@ namespace BellaLix.Tests
         [Fact]
         public void ReportViewerShowsTheChallanOfTheScreen()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             int color = ReportData.Color("Red " + tag);
             int product = ReportData.Product("VW" + tag, 0, "M");
             int customer = ReportData.Contact("Customer", "Shop " + tag, office1: "0261-555", mobile1: "98250");
@@ -61,7 +57,7 @@ namespace BellaLix.Tests
         [Fact]
         public void ReportViewerShowsEachDocumentItIsOpenedFor()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             int color = ReportData.Color("Red " + tag);
             int product = ReportData.Product("VD" + tag, 0, "M");
             int customer = ReportData.Contact("Customer", "Shop " + tag);
@@ -92,7 +88,7 @@ namespace BellaLix.Tests
         [Fact]
         public void MailerSendsThePdfToTheCustomerOfTheDocument()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             int color = ReportData.Color("Red " + tag);
             int product = ReportData.Product("EM" + tag, 0, "M");
             int customer = ReportData.Contact("Customer", "Shop " + tag, email: "shop" + tag + "@example.com");
@@ -108,7 +104,7 @@ namespace BellaLix.Tests
                 mailer.Do(() => mailer.Get<RadTextBox>("txtMessage").Text = "Goods sent today.");
                 mailer.Click("Email");
 
-                string mail = server.Single();
+                string mail = server.Messages().Single();
                 Assert.Contains("To: shop" + tag + "@example.com", mail);
                 Assert.Contains("From: \"BellaLix Garments\" <accounts@bellalix.example>", mail);
                 Assert.Contains("Subject: Challan - [" + tag + "]", mail);
@@ -133,8 +129,8 @@ namespace BellaLix.Tests
 
                 // No server listens on the port.
                 mailer.Do(() => mailer.Get<RadTextBox>("txtTo").Text = "someone@example.com");
-                using (new MailServer(listen: false))
-                    mailer.Click("Email");
+                MailServer.WaitWhilePortIsHeld();
+                mailer.Click("Email");
                 string error = Session.TakeMessages().Single();
                 Assert.StartsWith("Error|", error);
                 Assert.EndsWith("Connection refused", error);
@@ -145,7 +141,7 @@ namespace BellaLix.Tests
         [Fact]
         public void ReminderMailsEachCustomerAPdfOfItsTickedOverdueInvoices()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             int color = ReportData.Color("Red " + tag);
             int product = ReportData.Product("OR" + tag, 0, "M");
             int first = ReportData.Contact("Customer", "A Shop " + tag, email: "a" + tag + "@example.com", creditDays: 30);
@@ -170,7 +166,7 @@ namespace BellaLix.Tests
                 }
                 Assert.Equal(new[] { "|Email sent successfully." }, Session.TakeMessages());
 
-                string[] mails = server.All();
+                string[] mails = server.Messages();
                 Assert.Equal(2, mails.Length);
                 string firstPdf = PdfText(new MemoryStream(MailServer.Attachment(mails.Single(x => x.Contains("To: a" + tag + "@example.com")))));
                 string secondPdf = PdfText(new MemoryStream(MailServer.Attachment(mails.Single(x => x.Contains("To: b" + tag + "@example.com")))));
@@ -186,7 +182,7 @@ namespace BellaLix.Tests
         [Fact]
         public void InvoiceLayoutsOfEachCustomerCarryTheInvoice()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             int color = ReportData.Color("Red " + tag);
             int product = ReportData.Product("IL" + tag, 0, "M", "L", "XL");
             int customer = ReportData.Contact("Customer", "Shop " + tag, office1: "111", mobile1: "333", mobile2: "444");
@@ -223,7 +219,7 @@ namespace BellaLix.Tests
         [Fact]
         public void ChallanLayoutsOfEachCustomerCarryTheChallan()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             int color = ReportData.Color("Red " + tag);
             int product = ReportData.Product("CL" + tag, 0, "M", "L");
             int customer = ReportData.Contact("Customer", "Shop " + tag, email: "shop" + tag + "@example.com", office1: "111", mobile1: "333", mobile2: "444");
@@ -247,7 +243,7 @@ namespace BellaLix.Tests
         [Fact]
         public void ReturnLayoutsCarryTheReturnedQuantities()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             int color = ReportData.Color("Red " + tag);
             int product = ReportData.Product("RL" + tag, 0, "M", "L");
             int customer = ReportData.Contact("Customer", "Shop " + tag, office1: "111", mobile2: "444");
@@ -272,7 +268,7 @@ namespace BellaLix.Tests
         [Fact]
         public void OrderAndDebitNoteLayoutsCarryTheirLines()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             int color = ReportData.Color("Red " + tag);
             int product = ReportData.Product("OL" + tag, 0, "M", "L");
             int order = ReportData.Order(ReportData.Contact("Customer", "Shop " + tag), DateTime.Today, new DocLine(product, color, "M", 10, 250), new DocLine(product, color, "L", 5, 300));
@@ -297,7 +293,7 @@ namespace BellaLix.Tests
         [Fact]
         public void StickerSheetKeepsTheStickersInTheirOrder()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             int color = ReportData.Color("Teal " + tag);
             ReportDC reportDC = new ReportDC();
 
@@ -357,76 +353,6 @@ namespace BellaLix.Tests
                 Assert.Equal(0, process.ExitCode);
                 return text.Replace("\n", " ");
             }
-        }
-    }
-
-    /// <summary>
-    /// An SMTP server of Debian's python3-aiosmtpd on 127.0.0.1:2526 that keeps each message in a
-    /// mail folder; the program's SmtpPort points at it while it is in use.
-    /// </summary>
-    public class MailServer : IDisposable
-    {
-        private const int Port = 2526;
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "bellalix-mail-" + Guid.NewGuid().ToString("N"));
-        private readonly Process process;
-        private readonly string oldPort;
-
-        public MailServer(bool listen = true)
-        {
-            oldPort = ConfigurationManager.AppSettings["SmtpPort"];
-            SetPort(Port.ToString());
-            if (!listen) return;
-            process = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m aiosmtpd -n -l 127.0.0.1:" + Port + " -c aiosmtpd.handlers.Mailbox " + folder) { UseShellExecute = false });
-            for (int i = 0; i < 100; i++)
-            {
-                try { using (new TcpClient("127.0.0.1", Port)) return; }
-                catch (SocketException) { Thread.Sleep(100); }
-            }
-            throw new InvalidOperationException("The SMTP server did not start.");
-        }
-
-        /// <summary>
-        /// The messages received, as their text.
-        /// </summary>
-        public string[] All()
-        {
-            string received = Path.Combine(folder, "new");
-            return Directory.Exists(received) ? Directory.GetFiles(received).Select(File.ReadAllText).ToArray() : new string[0];
-        }
-
-        public string Single()
-        {
-            return All().Single();
-        }
-
-        /// <summary>
-        /// The decoded bytes of the message's base64 attachment.
-        /// </summary>
-        public static byte[] Attachment(string mail)
-        {
-            string part = mail.Replace("\r", "");
-            part = part.Substring(part.IndexOf("Content-Disposition: attachment", StringComparison.OrdinalIgnoreCase));
-            part = part.Substring(part.IndexOf("\n\n", StringComparison.Ordinal) + 2);
-            return Convert.FromBase64String(string.Concat(part.Split('\n').TakeWhile(x => x.Length > 0 && !x.StartsWith("--"))));
-        }
-
-        // Mono builds AppSettings anew on every read from the config that its config system keeps
-        // (field cfg); the port is set there for as long as the server is in use.
-        private static void SetPort(string port)
-        {
-            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            Configuration config = (Configuration)system.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(system);
-            config.AppSettings.Settings["SmtpPort"].Value = port;
-        }
-
-        public void Dispose()
-        {
-            SetPort(oldPort);
-            if (process == null) return;
-            if (!process.HasExited) process.Kill();
-            process.WaitForExit();
-            process.Dispose();
-            if (Directory.Exists(folder)) Directory.Delete(folder, true);
         }
     }
 }

@@ -19,15 +19,10 @@ namespace BellaLix.Tests
     /// </summary>
     internal static class Stock
     {
-        public static string Tag()
-        {
-            return Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
-        }
-
         /// <summary>An active item group over a new size set; returns the group's ID.</summary>
         public static int ItemGroup(string hsn, params string[] sizes)
         {
-            string tag = Tag();
+            string tag = Unique.Tag();
             Size size = new Size { SizeCode = "SZ" + tag, SizeDescription = "Sizes " + tag, SizeActive = true };
             for (int i = 0; i < sizes.Length; i++)
                 typeof(Size).GetProperty("Size" + (i + 1)).SetValue(size, sizes[i]);
@@ -38,7 +33,7 @@ namespace BellaLix.Tests
 
         public static Color Color()
         {
-            string tag = Tag();
+            string tag = Unique.Tag();
             Color color = new Color { ColorCode = "C" + tag, ColorName = "Colour " + tag };
             color.ColorID = new ColorDC().SaveColor(color);
             return color;
@@ -85,7 +80,7 @@ namespace BellaLix.Tests
 
         public static int Brand()
         {
-            return new BrandDC().SaveBrand(new Brand { BrandName = "Brand " + Tag(), BrandIsPrimary = false });
+            return new BrandDC().SaveBrand(new Brand { BrandName = "Brand " + Unique.Tag(), BrandIsPrimary = false });
         }
 
         /// <summary>
@@ -112,47 +107,13 @@ namespace BellaLix.Tests
             public void Dispose() { action(); }
         }
 
-        /// <summary>Types a value into a grid cell as a person would: open its editor, type, leave it.</summary>
-        public static void Type(RadGridView grid, GridViewCellInfo cell, object value)
+        /// <summary>A small picture file of its own; returns its path.</summary>
+        public static string ImageFile()
         {
-            cell.BeginEdit();
-            Assert.True(grid.ActiveEditor != null, grid.Name + "." + cell.ColumnInfo.Name + " takes no edit");
-            grid.ActiveEditor.Value = value;
-            grid.EndEdit();
-        }
-
-        /// <summary>
-        /// A small picture file, and a person who picks it in the next file dialog the screen
-        /// opens; call before the click that opens it.
-        /// </summary>
-        public static string PickImageInFileDialog()
-        {
-            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bellalix-" + Tag() + ".png");
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bellalix-" + Unique.Tag() + ".png");
             using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(4, 4))
                 bitmap.Save(path, System.Drawing.Imaging.ImageFormat.Png);
-            Ui.Run(() =>
-            {
-                Timer timer = new Timer { Interval = 50 };
-                timer.Tick += (sender, e) =>
-                {
-                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm");
-                    if (dialog == null) return;
-                    timer.Stop();
-                    timer.Dispose();
-                    dialog.Controls.OfType<ComboBox>().First(x => x.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                    dialog.Controls.OfType<Button>().First(x => x.Text == "Open").PerformClick();
-                };
-                timer.Start();
-            });
             return path;
-        }
-
-        /// <summary>Types a value into a cell of the grid's new row, which adds the row.</summary>
-        public static void TypeNew(RadGridView grid, string column, object value)
-        {
-            grid.MasterView.TableAddNewRow.Cells[column].BeginEdit();
-            grid.ActiveEditor.Value = value;
-            grid.EndEdit();
         }
     }
 
@@ -163,12 +124,23 @@ namespace BellaLix.Tests
             Session.Start();
         }
 
+        /// <summary>Opens the product of the number through the screen's Search (ucProductSelect).</summary>
+        private static void OpenProduct(Screen s, string number)
+        {
+            Ui.OnDialog("ucProductSelect", dlg =>
+            {
+                dlg.Do(() => dlg.Get<RadTextBox>("txtProductNumber").Text = number);
+                dlg.Click("Select");
+            });
+            s.Click("Search");
+        }
+
         [Fact]
         public void AProductIsCreatedWithRatesColoursAndOpeningStockThenFoundEditedAndDeleted()
         {
             int groupID = Stock.ItemGroup("", "S", "M", "L");
             Color red = Stock.Color(), blue = Stock.Color();
-            string number = "P" + Stock.Tag();
+            string number = "P" + Unique.Tag();
             Session.TakeMessages();
             using (Screen s = Screen.Open("ucProductAddEdit"))
             {
@@ -179,18 +151,19 @@ namespace BellaLix.Tests
                     s.Get<RadTextBox>("txtProductNumber").Text = number;
                     s.Get<RadTextBox>("txtProductName").Text = "Kurta";
                     s.Get<RadDropDownList>("cmbItemGroup").SelectedValue = groupID;
-                    Stock.Type(rate, rate.Rows[0].Cells["Column2"], "410");
-                    Stock.Type(rate, rate.Rows[1].Cells["Column2"], "600");
-                    Stock.Type(rate, rate.Rows[2].Cells["Column2"], "799");
-                    Stock.TypeNew(colours, "ColorID", red.ColorID);
-                    Stock.TypeNew(colours, "ColorID", blue.ColorID);
+                    Grid.Edit(rate, rate.Rows[0].Cells["Column2"], "410");
+                    Grid.Edit(rate, rate.Rows[1].Cells["Column2"], "600");
+                    Grid.Edit(rate, rate.Rows[2].Cells["Column2"], "799");
+                    Grid.Edit(colours, colours.MasterView.TableAddNewRow.Cells["ColorID"], red.ColorID);
+                    Grid.Edit(colours, colours.MasterView.TableAddNewRow.Cells["ColorID"], blue.ColorID);
                 });
-                string image = Stock.PickImageInFileDialog();
+                string image = Stock.ImageFile();
+                Ui.OnFileDialog(image);
                 s.Do(() =>
                 {
                     colours.ClickCell(colours.Rows[0].Cells["BrowseImage"]);
-                    Stock.Type(qty, qty.Rows[0].Cells["Column2"], "5");
-                    Stock.Type(qty, qty.Rows[1].Cells["Column3"], "2");
+                    Grid.Edit(qty, qty.Rows[0].Cells["Column2"], "5");
+                    Grid.Edit(qty, qty.Rows[1].Cells["Column3"], "2");
                 });
                 s.Click("Save");
                 Assert.Empty(Session.TakeMessages());
@@ -213,12 +186,7 @@ namespace BellaLix.Tests
                 Assert.NotEqual("", barcodes.Rows[0]["BarCode"]);
 
                 s.Click("Cancel");
-                Ui.OnDialog("ucProductSelect", dlg =>
-                {
-                    dlg.Do(() => dlg.Get<RadTextBox>("txtProductNumber").Text = number);
-                    dlg.Click("Select");
-                });
-                s.Click("Search");
+                OpenProduct(s, number);
                 Assert.Equal(productID.ToString(), s.Get<Label>("lblProductID").Text);
                 Assert.Equal("Kurta", s.Get<RadTextBox>("txtProductName").Text);
                 s.Do(() =>
@@ -232,8 +200,8 @@ namespace BellaLix.Tests
                 s.Click("Edit");
                 s.Do(() =>
                 {
-                    Stock.Type(rate, rate.Rows[1].Cells["Column2"], "650");
-                    Stock.Type(qty, qty.Rows[0].Cells["Column2"], "7");
+                    Grid.Edit(rate, rate.Rows[1].Cells["Column2"], "650");
+                    Grid.Edit(qty, qty.Rows[0].Cells["Column2"], "7");
                 });
                 s.Click("Save");
                 Assert.Empty(Session.TakeMessages());
@@ -253,7 +221,7 @@ namespace BellaLix.Tests
         {
             int groupID = Stock.ItemGroup("", "32", "34");
             Color green = Stock.Color();
-            string tag = Stock.Tag(), dno = "D" + tag;
+            string tag = Unique.Tag(), dno = "D" + tag;
             int supplierID = Stock.Supplier("Z" + tag, true);
             Session.TakeMessages();
             using (Stock.AddOn("AddOn_ZenraRio", "ucProductAddEdit", "ucProductSelect"))
@@ -268,17 +236,18 @@ namespace BellaLix.Tests
                     s.Get<RadTextBox>("txtSupplierDNo").Text = dno;
                     s.Get<RadTextBox>("txtProductName").Text = "Saree";
                     s.Get<RadDropDownList>("cmbItemGroup").SelectedValue = groupID;
-                    Stock.Type(rate, rate.Rows[0].Cells["Column1"], "900");
-                    Stock.Type(rate, rate.Rows[2].Cells["Column1"], "1500");
-                    Stock.TypeNew(colours, "ColorID", green.ColorID);
+                    Grid.Edit(rate, rate.Rows[0].Cells["Column1"], "900");
+                    Grid.Edit(rate, rate.Rows[2].Cells["Column1"], "1500");
+                    Grid.Edit(colours, colours.MasterView.TableAddNewRow.Cells["ColorID"], green.ColorID);
                 });
                 string number = s.Get<RadTextBox>("txtProductNumber").Text;
                 Assert.Equal("Z" + tag + "0001", number);
-                string image = Stock.PickImageInFileDialog();
+                string image = Stock.ImageFile();
+                Ui.OnFileDialog(image);
                 s.Do(() =>
                 {
                     colours.ClickCell(colours.Rows[0].Cells["BrowseImage"]);
-                    Stock.Type(qty, qty.Rows[0].Cells["Column1"], "4");
+                    Grid.Edit(qty, qty.Rows[0].Cells["Column1"], "4");
                 });
                 s.Click("Save");
                 Assert.Empty(Session.TakeMessages());
@@ -330,7 +299,7 @@ namespace BellaLix.Tests
         public void AProductNumberMustBeGivenAndMustNotBeInUse()
         {
             int groupID = Stock.ItemGroup("", "S");
-            string taken = "P" + Stock.Tag();
+            string taken = "P" + Unique.Tag();
             Stock.Product(taken, groupID, new Dictionary<string, double[]>(), new int[0]);
             Session.TakeMessages();
             using (Screen s = Screen.Open("ucProductAddEdit"))
@@ -353,17 +322,12 @@ namespace BellaLix.Tests
         public void DeleteRemovesTheProductOnScreenNotTheOneSearchedBefore()
         {
             int groupID = Stock.ItemGroup("", "S");
-            string searched = "P" + Stock.Tag(), added = "P" + Stock.Tag();
+            string searched = "P" + Unique.Tag(), added = "P" + Unique.Tag();
             int searchedID = Stock.Product(searched, groupID, new Dictionary<string, double[]>(), new int[0]);
             Session.TakeMessages();
             using (Screen s = Screen.Open("ucProductAddEdit"))
             {
-                Ui.OnDialog("ucProductSelect", dlg =>
-                {
-                    dlg.Do(() => dlg.Get<RadTextBox>("txtProductNumber").Text = searched);
-                    dlg.Click("Select");
-                });
-                s.Click("Search");
+                OpenProduct(s, searched);
                 s.Click("Add");
                 s.Do(() => s.Get<RadTextBox>("txtProductNumber").Text = added);
                 s.Click("Save");
@@ -377,7 +341,7 @@ namespace BellaLix.Tests
         public void ProductSearchFiltersByNumberAndBrandOrBySupplierAndDesignNumber()
         {
             int groupID = Stock.ItemGroup("", "S");
-            string tag = Stock.Tag();
+            string tag = Unique.Tag();
             int brandID = Stock.Brand(), supplierID = Stock.Supplier("S" + tag, true);
             Dictionary<string, double[]> none = new Dictionary<string, double[]>();
             int first = Stock.Product(tag + "-1", groupID, none, new int[0], brandID, supplierID, "D" + tag + "A");
@@ -389,7 +353,7 @@ namespace BellaLix.Tests
             {
                 s.Do(() => s.Get<RadTextBox>("txtProductNumber").Text = tag);
                 Assert.Equal(new[] { first, second }, listed(s));
-                s.Do(() => s.Get<RadDropDownList>("cmbBrand").SelectedValue = brandID);
+                s.Choose("cmbBrand", brandID);
                 Assert.Equal(new[] { first }, listed(s));
                 GlobalClass.IsSelectedProductChanged = false;
                 s.Click("Select");
@@ -399,7 +363,7 @@ namespace BellaLix.Tests
             using (Stock.AddOn("AddOn_ZenraRio", "ucProductSelect"))
             using (Screen s = Screen.Open("ucProductSelect"))
             {
-                s.Do(() => s.Get<RadDropDownList>("cmbSupplier").SelectedValue = supplierID);
+                s.Choose("cmbSupplier", supplierID);
                 Assert.Equal(new[] { first, second }, listed(s));
                 s.Do(() => s.Get<RadTextBox>("txtProductNumber").Text = "D" + tag + "B");
                 Assert.Equal(new[] { second }, listed(s));
@@ -413,7 +377,7 @@ namespace BellaLix.Tests
         {
             int groupID = Stock.ItemGroup("", "S", "M", "L");
             Color red = Stock.Color(), blue = Stock.Color();
-            string number = "P" + Stock.Tag();
+            string number = "P" + Unique.Tag();
             Dictionary<string, double[]> rates = new Dictionary<string, double[]> { { "S", new double[] { 100, 150, 200 } }, { "M", new double[] { 100, 150, 200 } }, { "L", new double[] { 100, 150, 200 } } };
             int productID = Stock.Product(number, groupID, rates, new[] { red.ColorID, blue.ColorID });
             new ProductColorDC().SaveProductColor(new ProductColor { ProductID = productID, ColorID = red.ColorID, ProductColorLength = "M", ProductColorOpeningQty = 6 }, null);
@@ -441,7 +405,7 @@ namespace BellaLix.Tests
                 order.Do(() =>
                 {
                     RadGridView products = order.Get<RadGridView>("rgProduct");
-                    Stock.TypeNew(products, "ProductNumber", number);
+                    Grid.Edit(products, products.MasterView.TableAddNewRow.Cells["ProductNumber"], number);
                     Message key = Message.Create(order.Control.Handle, 0x100, (IntPtr)Keys.F3, IntPtr.Zero);
                     typeof(Control).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(order.Control, new object[] { key, Keys.F3 });
                 });
@@ -449,7 +413,7 @@ namespace BellaLix.Tests
             Assert.Equal(expected, fromOrder);
             using (Screen s = Screen.Open("ucCurrentStock"))
             {
-                s.Do(() => s.Get<RadDropDownList>("rcbProducts").SelectedValue = productID);
+                s.Choose("rcbProducts", productID);
                 Assert.Equal(expected, shown(s));
             }
         }
@@ -459,7 +423,7 @@ namespace BellaLix.Tests
         {
             int groupID = Stock.ItemGroup("", "S", "M");
             Color red = Stock.Color();
-            string number = "P" + Stock.Tag();
+            string number = "P" + Unique.Tag();
             Dictionary<string, double[]> rates = new Dictionary<string, double[]> { { "S", new double[] { 125, 300, 450 } }, { "M", new double[] { 130, 320, 475 } } };
             int productID = Stock.Product(number, groupID, rates, new[] { red.ColorID });
             ProductDC productDC = new ProductDC();
@@ -471,12 +435,7 @@ namespace BellaLix.Tests
             Session.TakeMessages();
             using (Screen s = Screen.Open("ucProductAddEdit"))
             {
-                Ui.OnDialog("ucProductSelect", dlg =>
-                {
-                    dlg.Do(() => dlg.Get<RadTextBox>("txtProductNumber").Text = number);
-                    dlg.Click("Select");
-                });
-                s.Click("Search");
+                OpenProduct(s, number);
                 string[] rows = null;
                 Ui.OnDialog("ucBarcodeSticker", dlg =>
                 {
@@ -484,7 +443,7 @@ namespace BellaLix.Tests
                     dlg.Do(() =>
                     {
                         rows = grid.Rows.Select(x => x.Cells["ProductLength"].Value + " " + x.Cells["ProductQty"].Value + " " + Convert.ToInt32(x.Cells["ProductPrice"].Value)).ToArray();
-                        Stock.Type(grid, grid.Rows[1].Cells["ProductQty"], "3");
+                        Grid.Edit(grid, grid.Rows[1].Cells["ProductQty"], "3");
                         dlg.Get<NumericUpDown>("numericUpDown1").Value = 2;
                     });
                     Ui.OnDialog("ucReportViewer", viewer =>
@@ -512,7 +471,7 @@ namespace BellaLix.Tests
         {
             int groupID = Stock.ItemGroup("", "S", "M");
             Color red = Stock.Color();
-            string number = "P" + Stock.Tag();
+            string number = "P" + Unique.Tag();
             Dictionary<string, double[]> rates = new Dictionary<string, double[]> { { "S", new double[] { 125, 300, 450 } }, { "M", new double[] { 130, 320, 475 } } };
             int productID = Stock.Product(number, groupID, rates, new[] { red.ColorID });
             new ProductDC().AssignBarcode(productID, red.ColorID, "S", 2, 125, 300, 450, 0, 0, 0);
@@ -523,11 +482,11 @@ namespace BellaLix.Tests
                 RadGridView grid = s.Get<RadGridView>("rgSticker");
                 s.Do(() =>
                 {
-                    Stock.TypeNew(grid, "ProductNumber", number);
-                    Stock.Type(grid, grid.Rows[0].Cells["ProductLength"], "M");
-                    Stock.Type(grid, grid.Rows[0].Cells["ProductQty"], "1");
-                    Stock.TypeNew(grid, "ProductBarcode", barcodeID);
-                    Stock.Type(grid, grid.Rows[1].Cells["ProductQty"], "1");
+                    Grid.Edit(grid, grid.MasterView.TableAddNewRow.Cells["ProductNumber"], number);
+                    Grid.Edit(grid, grid.Rows[0].Cells["ProductLength"], "M");
+                    Grid.Edit(grid, grid.Rows[0].Cells["ProductQty"], "1");
+                    Grid.Edit(grid, grid.MasterView.TableAddNewRow.Cells["ProductBarcode"], barcodeID);
+                    Grid.Edit(grid, grid.Rows[1].Cells["ProductQty"], "1");
                     Assert.Equal(new[] { "M 475 130 320", "S 450 125 300" }, grid.Rows.Select(x => string.Join(" ", new[] { "ProductLength", "ProductPrice", "ProductWholesalePrice", "ProductSalePrice" }.Select(c => Convert.ToString(x.Cells[c].Value)))));
                     Assert.Equal(productID, Convert.ToInt32(grid.Rows[0].Cells["ProductID"].Value));
                     Assert.Equal(red.ColorID, Convert.ToInt32(grid.Rows[1].Cells["ProductColor"].Value));

@@ -25,7 +25,7 @@ namespace BellaLix.Tests
         /// </summary>
         private class Goods
         {
-            public readonly string Tag = Stock.Tag();
+            public readonly string Tag = Unique.Tag();
             public readonly int SupplierID;
             public readonly Color Red = Stock.Color(), Blue = Stock.Color();
             public readonly string Number;
@@ -59,11 +59,11 @@ namespace BellaLix.Tests
             RadGridView products = s.Get<RadGridView>("rgProduct"), sizes = s.Get<RadGridView>("rgDetails");
             s.Do(() =>
             {
-                Stock.TypeNew(products, "ProductNumber", number);
+                Grid.Edit(products, products.MasterView.TableAddNewRow.Cells["ProductNumber"], number);
                 GridViewRowInfo row = products.Rows[products.Rows.Count - 1];
-                Stock.Type(products, row.Cells["ProductColor"], colorID);
+                Grid.Edit(products, row.Cells["ProductColor"], colorID);
                 for (int i = 0; i < quantities.Length; i++)
-                    Stock.Type(sizes, sizes.Rows[i].Cells["ProductQuantity"], quantities[i].ToString());
+                    Grid.Edit(sizes, sizes.Rows[i].Cells["ProductQuantity"], quantities[i].ToString());
             });
         }
 
@@ -94,13 +94,7 @@ namespace BellaLix.Tests
                 Assert.Equal(new object[] { "S 2 473.00", "M 1 300.00" }, Session.Query("SELECT CONCAT(ProductLength, ' ', ProductQuantity, ' ', ProductCostPrice) FROM tblBarcode WHERE PurchaseID = @p ORDER BY BarcodeID", "@p", purchaseID).Rows.Cast<DataRow>().Select(x => x[0]).ToArray());
 
                 s.Click("Cancel");
-                Ui.OnDialog("ucPurchaseSearch", dlg =>
-                {
-                    dlg.Do(() => dlg.Get<RadDropDownList>("cmbSupplier").SelectedValue = goods.SupplierID);
-                    dlg.Click("Search");
-                    dlg.Click("Select");
-                });
-                s.Click("Search");
+                s.FindAndOpen("ucPurchaseSearch", "cmbSupplier", goods.SupplierID);
                 Assert.Equal(purchaseID.ToString(), s.Get<RadLabel>("lblPurchaseID").Text);
                 Assert.Equal("1,178.10", s.Get<RadTextBox>("txtNetAmount").Text);
                 s.Do(() => Assert.Equal(new[] { "S 2", "M 1" }, s.Get<RadGridView>("rgDetails").Rows.Select(x => x.Cells["ProductLength"].Value + " " + x.Cells["ProductQuantity"].Value)));
@@ -109,7 +103,7 @@ namespace BellaLix.Tests
                 s.Do(() =>
                 {
                     RadGridView sizes = s.Get<RadGridView>("rgDetails");
-                    Stock.Type(sizes, sizes.Rows[1].Cells["ProductQuantity"], "4");
+                    Grid.Edit(sizes, sizes.Rows[1].Cells["ProductQuantity"], "4");
                 });
                 s.Click("Save");
                 Assert.Empty(Session.TakeMessages());
@@ -148,10 +142,10 @@ namespace BellaLix.Tests
                 {
                     s.Get<RadDropDownList>("cmbSupplier").SelectedValue = goods.SupplierID;
                     s.Get<RadTextBox>("txtPurchaseReturnNumber").Text = number;
-                    Stock.TypeNew(products, "ProductNumber", goods.Number);
-                    Stock.Type(products, products.Rows[0].Cells["ProductColor"], goods.Blue.ColorID);
-                    Stock.Type(products, products.Rows[0].Cells["PurchaseBillNo"], purchaseID);
-                    Stock.Type(qty, qty.Rows[0].Cells["Column1"], "2");
+                    Grid.Edit(products, products.MasterView.TableAddNewRow.Cells["ProductNumber"], goods.Number);
+                    Grid.Edit(products, products.Rows[0].Cells["ProductColor"], goods.Blue.ColorID);
+                    Grid.Edit(products, products.Rows[0].Cells["PurchaseBillNo"], purchaseID);
+                    Grid.Edit(qty, qty.Rows[0].Cells["Column1"], "2");
                 });
                 Assert.Equal("946.00", s.Get<RadTextBox>("txtGrossAmount").Text);
                 s.Click("Save");
@@ -162,19 +156,13 @@ namespace BellaLix.Tests
                 Assert.Equal(new object[] { purchaseID, goods.ProductID, goods.Blue.ColorID, "S", 2, 473m, 700m, 999m }, Session.Query("SELECT PurchaseID, ProductID, ProductColorID, ProductLength, PurchaseReturnQuantity, PurchaseReturnCostPrice, PurchaseReturnSalePrice, PurchaseReturnMRP FROM tblPurchaseReturnDetail WHERE PurchaseReturnID = @r", "@r", returnID).Rows[0].ItemArray);
 
                 s.Click("Cancel");
-                Ui.OnDialog("ucPurchaseReturnSearch", dlg =>
-                {
-                    dlg.Do(() => dlg.Get<RadDropDownList>("cmbCustomer").SelectedValue = goods.SupplierID);
-                    dlg.Click("Search");
-                    dlg.Click("Select");
-                });
-                s.Click("Search");
+                s.FindAndOpen("ucPurchaseReturnSearch", "cmbCustomer", goods.SupplierID);
                 Assert.Equal(returnID.ToString(), s.Get<RadLabel>("lblPurchaseReturnID").Text);
                 Assert.Equal(number, s.Get<RadTextBox>("txtPurchaseReturnNumber").Text);
                 s.Do(() => Assert.Equal(2, Convert.ToInt32(qty.Rows[0].Cells["Column1"].Value)));
 
                 s.Click("Edit");
-                s.Do(() => Stock.Type(qty, qty.Rows[0].Cells["Column1"], "3"));
+                s.Do(() => Grid.Edit(qty, qty.Rows[0].Cells["Column1"], "3"));
                 s.Click("Save");
                 Assert.Empty(Session.TakeMessages());
                 Assert.Equal(new object[] { number, 3, 1419m }, Session.Query("SELECT PurchaseReturnNumber, TotalQuantity, GrossAmount FROM tblPurchaseReturn WHERE PurchaseReturnID = @r", "@r", returnID).Rows[0].ItemArray);
@@ -243,7 +231,7 @@ namespace BellaLix.Tests
             Func<Screen, string, string, int[]> listed = (dlg, grid, column) => Ui.Run(() => dlg.Get<RadGridView>(grid).Rows.Select(x => Convert.ToInt32(x.Cells[column].Value)).ToArray());
             using (Screen s = Screen.Open("ucPurchaseSearch"))
             {
-                s.Do(() => s.Get<RadDropDownList>("cmbSupplier").SelectedValue = goods.SupplierID);
+                s.Choose("cmbSupplier", goods.SupplierID);
                 s.Click("Search");
                 Assert.Equal(new[] { second, first }, listed(s, "rgPurchaseList", "PurchaseID"));
                 s.Do(() => s.Get<RadTextBox>("txtProductNumber").Text = other.Number);
@@ -254,7 +242,7 @@ namespace BellaLix.Tests
             }
             using (Screen s = Screen.Open("ucPurchaseReturnSearch"))
             {
-                s.Do(() => s.Get<RadDropDownList>("cmbCustomer").SelectedValue = goods.SupplierID);
+                s.Choose("cmbCustomer", goods.SupplierID);
                 s.Click("Search");
                 Assert.Equal(new[] { returnID }, listed(s, "rgPurchaseReturnList", "PurchaseReturnID"));
                 s.Click("Select");
@@ -275,11 +263,11 @@ namespace BellaLix.Tests
                 {
                     s.Get<RadDropDownList>("cmbSupplier").SelectedValue = goods.SupplierID;
                     s.Get<RadTextBox>("txtPurchaseReturnNumber").Text = "R" + goods.Tag;
-                    Stock.TypeNew(products, "ProductNumber", goods.Number);
-                    Stock.Type(products, products.Rows[0].Cells["ProductColor"], goods.Blue.ColorID);
-                    Stock.Type(products, products.Rows[0].Cells["PurchaseBillNo"], purchaseID);
-                    Stock.Type(rate, rate.Rows[1].Cells["Column2"], "420");
-                    Stock.Type(qty, qty.Rows[0].Cells["Column2"], "2");
+                    Grid.Edit(products, products.MasterView.TableAddNewRow.Cells["ProductNumber"], goods.Number);
+                    Grid.Edit(products, products.Rows[0].Cells["ProductColor"], goods.Blue.ColorID);
+                    Grid.Edit(products, products.Rows[0].Cells["PurchaseBillNo"], purchaseID);
+                    Grid.Edit(rate, rate.Rows[1].Cells["Column2"], "420");
+                    Grid.Edit(qty, qty.Rows[0].Cells["Column2"], "2");
                 });
                 s.Click("Save");
             }

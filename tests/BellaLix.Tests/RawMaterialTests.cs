@@ -3,7 +3,6 @@ using BellaLix.Data.Controllers;
 using BellaLix.Tests.Harness;
 using Screen = BellaLix.Tests.Harness.Screen;
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -13,38 +12,12 @@ using Xunit;
 
 namespace BellaLix.Tests
 {
-    public class RawMaterialTests : IDisposable
+    public class RawMaterialTests
     {
-        // Message boxes go to a log of this test's own: the shared one is read and emptied by other
-        // test runs at the same time.
-        private readonly string sharedLog;
-        private readonly string messageLog = Path.Combine(Path.GetTempPath(), "bellalix-rm-messages-" + Guid.NewGuid().ToString("N") + ".log");
-
         public RawMaterialTests()
         {
             Session.Start();
-            sharedLog = Environment.GetEnvironmentVariable("BELLALIX_MESSAGEBOX_LOG");
-            Environment.SetEnvironmentVariable("BELLALIX_MESSAGEBOX_LOG", messageLog);
-        }
-
-        public void Dispose()
-        {
-            Environment.SetEnvironmentVariable("BELLALIX_MESSAGEBOX_LOG", sharedLog);
-            File.Delete(messageLog);
-        }
-
-        /// <summary>The message boxes shown since the last call, as "caption|text" lines.</summary>
-        private string[] Messages()
-        {
-            if (!File.Exists(messageLog)) return new string[0];
-            string[] lines = File.ReadAllLines(messageLog).Where(x => x.Length > 0).ToArray();
-            File.Delete(messageLog);
-            return lines;
-        }
-
-        private static string Unique(string prefix)
-        {
-            return prefix + "-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Session.TakeMessages();
         }
 
         /// <summary>A supplier of the given customer type (CustomerTypeLocal or CustomerTypeInterState).</summary>
@@ -53,7 +26,7 @@ namespace BellaLix.Tests
             GeneralDC generalDC = new GeneralDC();
             return new ContactDC().SaveContact(new Contact
             {
-                ContactCompanyName = Unique("Supplier"),
+                ContactCompanyName = Unique.Name("Supplier"),
                 ContactType = generalDC.GetReferenceIdByName("ContactTypeSupplier"),
                 ContactCustomerType = generalDC.GetReferenceIdByName(customerType),
                 ContactActive = true
@@ -74,11 +47,11 @@ namespace BellaLix.Tests
         /// <summary>A bill of one line of a new material: qty at rate, 5% IGST, as the purchase screen saves it.</summary>
         private static RMPurchase Purchase(Contact supplier, string hsn, double qty, double rate)
         {
-            RawMaterial material = new RawMaterial { RawMaterialName = Unique("RM"), RawMaterialDescription = "", RawMaterialMeasureUnit = "MTRS",
+            RawMaterial material = new RawMaterial { RawMaterialName = Unique.Name("RM"), RawMaterialDescription = "", RawMaterialMeasureUnit = "MTRS",
                 RawMaterialWidth = "", RawMaterialHSN = hsn, RawMaterialActive = true };
             material.RawMaterialID = new RawMaterialDC().SaveRawMaterial(material);
             double price = qty * rate, tax = Math.Round(price * 0.05, 2);
-            RMPurchase bill = new RMPurchase { RMSupplierID = supplier.ContactID, RMPurchaseBillNo = Unique("B"), RMPurchaseBillDate = DateTime.Today,
+            RMPurchase bill = new RMPurchase { RMSupplierID = supplier.ContactID, RMPurchaseBillNo = Unique.Name("B"), RMPurchaseBillDate = DateTime.Today,
                 RMPurchaseGrossAmount = price, RMPurchaseTaxableAmount = price, RMPurchaseIGSTAmount = tax, RMPurchaseBillAmount = price + tax,
                 RMPurchaseNetAmount = price + tax, RMPurchaseNotes = "" };
             RMPurchaseDC dc = new RMPurchaseDC();
@@ -90,48 +63,6 @@ namespace BellaLix.Tests
                 RMPurchaseDetailImage = "" });
             dc.SaveRMPurchaseDetail(bill.RMPurchaseDetails[0]);
             return bill;
-        }
-
-        /// <summary>
-        /// Picks the file in the next file dialog shown: types its path into the file name box and
-        /// presses Open, as a person would. Mono's file dialog is a form of its own.
-        /// </summary>
-        private static void OnFileDialog(string path)
-        {
-            Ui.Run(() =>
-            {
-                Timer timer = new Timer { Interval = 50 };
-                timer.Tick += (sender, e) =>
-                {
-                    foreach (Form form in Application.OpenForms)
-                    {
-                        Button open = Controls(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Open");
-                        if (open == null || !form.Visible) continue;
-                        timer.Stop();
-                        timer.Dispose();
-                        Controls(form).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                        open.PerformClick();
-                        return;
-                    }
-                };
-                timer.Start();
-            });
-        }
-
-        private static IEnumerable<Control> Controls(Control parent)
-        {
-            foreach (Control child in parent.Controls)
-            {
-                yield return child;
-                foreach (Control grandChild in Controls(child)) yield return grandChild;
-            }
-        }
-
-        private static void Edit(RadGridView grid, GridViewCellInfo cell, object value)
-        {
-            cell.BeginEdit();
-            grid.ActiveEditor.Value = value;
-            grid.EndEdit();
         }
 
         /// <summary>Types text into a combo cell, as a person does for a name the list lacks.</summary>
@@ -147,7 +78,7 @@ namespace BellaLix.Tests
         {
             Contact supplier = Supplier("CustomerTypeInterState");
             string hsn = TaxedHSN();
-            string billNo = Unique("B"), material = Unique("RM"), group = Unique("G"), type = Unique("T");
+            string billNo = Unique.Name("B"), material = Unique.Name("RM"), group = Unique.Name("G"), type = Unique.Name("T");
             using (Screen s = Screen.Open("ucRMPurchase"))
             {
                 RadGridView grid = s.Get<RadGridView>("rgRMPurchaseDetail");
@@ -159,14 +90,14 @@ namespace BellaLix.Tests
                     GridViewRowInfo row = grid.Rows[0];
                     Type(grid, row.Cells["RMPurchaseDetailGroup"], group);
                     Type(grid, row.Cells["RMPurchaseDetailType"], type);
-                    Edit(grid, row.Cells["RMPurchaseDetailQtyPerUnit"], "10");
-                    Edit(grid, row.Cells["RMPurchaseDetailTotalUnits"], "2");
-                    Edit(grid, row.Cells["RMPurchaseDetailHSN"], hsn);
-                    Edit(grid, row.Cells["RMPurchaseDetailRatePer"], "50");
+                    Grid.Edit(grid, row.Cells["RMPurchaseDetailQtyPerUnit"], "10");
+                    Grid.Edit(grid, row.Cells["RMPurchaseDetailTotalUnits"], "2");
+                    Grid.Edit(grid, row.Cells["RMPurchaseDetailHSN"], hsn);
+                    Grid.Edit(grid, row.Cells["RMPurchaseDetailRatePer"], "50");
                     s.Get<RadDropDownList>("cmbSupplier").SelectedValue = supplier.ContactID;
                 });
                 s.Click("Save");
-                Assert.Empty(Messages());
+                Assert.Empty(Session.TakeMessages());
                 int id = Convert.ToInt32(Session.Scalar("SELECT RMPurchaseID FROM tblRMPurchase WHERE RMPurchaseBillNo = @No", "@No", billNo));
                 DataRow line = Session.Query("SELECT d.*, m.RawMaterialName, m.RawMaterialGroupID, g.RawMaterialGroupName, t.RawMaterialTypeName, t.RawMaterialTypeGroupID "
                     + "FROM tblRMPurchaseDetail d JOIN tblRawMaterial m ON m.RawMaterialID = d.RMPurchaseDetailRawMaterialID "
@@ -180,16 +111,16 @@ namespace BellaLix.Tests
                 Assert.Equal(1050m, Session.Scalar("SELECT RMPurchaseNetAmount FROM tblRMPurchase WHERE RMPurchaseID = @ID", "@ID", id));
 
                 s.Click("Edit");
-                s.Do(() => Edit(grid, grid.Rows[0].Cells["RMPurchaseDetailRatePer"], "60"));
+                s.Do(() => Grid.Edit(grid, grid.Rows[0].Cells["RMPurchaseDetailRatePer"], "60"));
                 s.Click("Save");
-                Assert.Empty(Messages());
+                Assert.Empty(Session.TakeMessages());
                 DataTable lines = Session.Query("SELECT RMPurchaseDetailPrice FROM tblRMPurchaseDetail WHERE RMPurchaseID = @ID", "@ID", id);
                 Assert.Equal(1200m, lines.Rows.Cast<DataRow>().Single()[0]);
                 Assert.Equal(1260m, Session.Scalar("SELECT RMPurchaseNetAmount FROM tblRMPurchase WHERE RMPurchaseID = @ID", "@ID", id));
                 Assert.Equal(1L, Convert.ToInt64(Session.Scalar("SELECT COUNT(*) FROM tblRawMaterial WHERE RawMaterialName = @N", "@N", material)));
 
                 s.Click("Delete");
-                Assert.Equal("Confirm Delete", Messages().Single().Split('|')[0]);
+                Assert.Equal("Confirm Delete", Session.TakeMessages().Single().Split('|')[0]);
                 Assert.Equal(1, Convert.ToInt32(Session.Scalar("SELECT RMPurchaseDeleted FROM tblRMPurchase WHERE RMPurchaseID = @ID", "@ID", id)));
             }
         }
@@ -198,11 +129,11 @@ namespace BellaLix.Tests
         public void PurchaseBillsAreImportedFromATallyExportFile()
         {
             Contact supplier = Supplier("CustomerTypeLocal");
-            string billNo = Unique("T"), file = Path.Combine(Path.GetTempPath(), billNo + ".xml");
+            string billNo = Unique.Name("T"), file = Path.Combine(Path.GetTempPath(), billNo + ".xml");
             File.WriteAllText(file, TallyExport(supplier.ContactCompanyName, billNo));
             using (Screen s = Screen.Open("ucRMPurchase"))
             {
-                OnFileDialog(file);
+                Ui.OnFileDialog(file);
                 s.Click("TallyImport");
             }
             File.Delete(file);
@@ -213,7 +144,7 @@ namespace BellaLix.Tests
             Assert.Equal(25m, bill["RMPurchaseCGSTAmount"]);
             Assert.Equal(25m, bill["RMPurchaseSGSTAmount"]);
             Assert.Equal(1050m, bill["RMPurchaseNetAmount"]);
-            Assert.Empty(Messages());
+            Assert.Empty(Session.TakeMessages());
         }
 
         private static string TallyExport(string party, string reference)
@@ -238,7 +169,7 @@ namespace BellaLix.Tests
             {
                 Ui.OnDialog("ucRMPurchaseSearch", dlg =>
                 {
-                    dlg.Do(() => dlg.Get<RadDropDownList>("cmbSupplier").SelectedValue = supplier.ContactID);
+                    dlg.Choose("cmbSupplier", supplier.ContactID);
                     dlg.Click("Search");
                     Assert.Equal(1, Ui.Run(() => dlg.Get<RadGridView>("rgRMPurchaseList").Rows.Count));
                     dlg.Click("Select");
@@ -251,7 +182,7 @@ namespace BellaLix.Tests
                     ? ((GridViewComboBoxColumn)grid.Columns["RMPurchaseDetailDNo"]).GetLookupValue(id) : null));
                 Assert.True(s.IsEnabled("Edit"));
             }
-            Assert.Empty(Messages());
+            Assert.Empty(Session.TakeMessages());
         }
 
         [Fact]
@@ -267,14 +198,14 @@ namespace BellaLix.Tests
                 {
                     s.Get<RadDropDownList>("cmbSupplier").SelectedValue = supplier.ContactID;
                     s.Get<RadDropDownList>("rcbPurchaseList").SelectedValue = bill.RMPurchaseID;
-                    Edit(grid, grid.Rows.Single().Cells["RMPurchaseReturnDetailTotalQty"], "4");
+                    Grid.Edit(grid, grid.Rows.Single().Cells["RMPurchaseReturnDetailTotalQty"], "4");
                 });
                 s.Click("Save");
                 int id = Convert.ToInt32(Session.Scalar("SELECT RMPurchaseReturnID FROM tblRMPurchaseReturn WHERE RMPurchaseID = @ID", "@ID", bill.RMPurchaseID));
                 Assert.Equal(210m, Session.Scalar("SELECT RMPurchaseReturnNetAmount FROM tblRMPurchaseReturn WHERE RMPurchaseReturnID = @ID", "@ID", id));
 
                 s.Click("Edit");
-                s.Do(() => Edit(grid, grid.Rows.Single().Cells["RMPurchaseReturnDetailTotalQty"], "6"));
+                s.Do(() => Grid.Edit(grid, grid.Rows.Single().Cells["RMPurchaseReturnDetailTotalQty"], "6"));
                 s.Click("Save");
                 DataRow line = Session.Query("SELECT * FROM tblRMPurchaseReturnDetail WHERE RMPurchaseReturnID = @ID", "@ID", id).Rows.Cast<DataRow>().Single();
                 Assert.Equal(6m, line["RMPurchaseReturnDetailTotalQty"]);
@@ -287,21 +218,15 @@ namespace BellaLix.Tests
                 Assert.Contains(bill.RMPurchaseBillNo, File.ReadAllText(report));
 
                 s.Click("Cancel");
-                Ui.OnDialog("ucRMPurchaseReturnSearch", dlg =>
-                {
-                    dlg.Do(() => dlg.Get<RadDropDownList>("cmbSupplier").SelectedValue = supplier.ContactID);
-                    dlg.Click("Search");
-                    dlg.Click("Select");
-                });
-                s.Click("Search");
+                s.FindAndOpen("ucRMPurchaseReturnSearch", "cmbSupplier", supplier.ContactID);
                 Assert.Equal(315m, Ui.Run(() => s.Get<RadSpinEditor>("txtNetAmount").Value));
                 Assert.Equal(6d, Ui.Run(() => grid.Rows.Single().Cells["RMPurchaseReturnDetailTotalQty"].Value));
 
                 s.Click("Delete");
-                Assert.Equal("Confirm Delete", Messages().Single().Split('|')[0]);
+                Assert.Equal("Confirm Delete", Session.TakeMessages().Single().Split('|')[0]);
                 Assert.Equal(1, Convert.ToInt32(Session.Scalar("SELECT RMPurchaseReturnDeleted FROM tblRMPurchaseReturn WHERE RMPurchaseReturnID = @ID", "@ID", id)));
             }
-            Assert.Empty(Messages());
+            Assert.Empty(Session.TakeMessages());
         }
 
         [Fact]
@@ -310,7 +235,7 @@ namespace BellaLix.Tests
             Contact supplier = Supplier("CustomerTypeInterState");
             RMPurchase bill = Purchase(supplier, TaxedHSN(), 10, 100);
             RMPurchaseReturn debitNote = new RMPurchaseReturn { RMPurchaseReturnSupplierID = supplier.ContactID, RMPurchaseID = bill.RMPurchaseID,
-                RMPurchaseReturnNo = Unique("DN"), RMPurchaseReturnDate = DateTime.Today, RMPurchaseReturnLRDate = DateTime.Today,
+                RMPurchaseReturnNo = Unique.Name("DN"), RMPurchaseReturnDate = DateTime.Today, RMPurchaseReturnLRDate = DateTime.Today,
                 RMPurchaseReturnCreditNoteDate = DateTime.Today, RMPurchaseReturnNetAmount = 105, RMPurchaseReturnNotes = "" };
             debitNote.RMPurchaseReturnID = new RMPurchaseReturnDC().SaveRMPurchaseReturn(debitNote);
             using (Screen s = Screen.Open("ucRMPayment"))
@@ -337,29 +262,23 @@ namespace BellaLix.Tests
                 Assert.Equal(payment["RMPaymentID"], Session.Scalar("SELECT PaymentID FROM tblRMPurchaseReturn WHERE RMPurchaseReturnID = @ID", "@ID", debitNote.RMPurchaseReturnID));
 
                 s.Click("Cancel");
-                Ui.OnDialog("ucRMPaymentSearch", dlg =>
-                {
-                    dlg.Do(() => dlg.Get<RadDropDownList>("cmbCustomer").SelectedValue = supplier.ContactID);
-                    dlg.Click("Search");
-                    dlg.Click("Select");
-                });
-                s.Click("Search");
+                s.FindAndOpen("ucRMPaymentSearch", "cmbCustomer", supplier.ContactID);
                 Assert.Equal(Convert.ToString(payment["PaymentNo"]), Ui.Run(() => s.Get<Control>("txtSlipNo").Text));
                 Assert.Equal(true, Ui.Run(() => bills.Rows.Single().Cells["RMPurchaseCheck"].Value));
 
                 s.Click("Delete");
-                Assert.Equal("Confirm Delete", Messages().Single().Split('|')[0]);
+                Assert.Equal("Confirm Delete", Session.TakeMessages().Single().Split('|')[0]);
                 Assert.Equal(1, Convert.ToInt32(Session.Scalar("SELECT RMPaymentDeleted FROM tblRMPayment WHERE RMPaymentID = @ID", "@ID", payment["RMPaymentID"])));
                 Assert.Equal(0L, Convert.ToInt64(Session.Scalar("SELECT COUNT(*) FROM tblRMPaymentDetail WHERE RMPurchaseID = @ID", "@ID", bill.RMPurchaseID)));
             }
-            Assert.Empty(Messages());
+            Assert.Empty(Session.TakeMessages());
         }
 
         [Fact]
         public void RawMaterialIsEnteredForAJobberAndTheScreenSearchesAndClears()
         {
             GeneralDC generalDC = new GeneralDC();
-            Contact jobber = new ContactDC().SaveContact(new Contact { ContactCompanyName = Unique("Jobber"), ContactType = generalDC.GetReferenceIdByName("ContactTypeLabour"), ContactActive = true });
+            Contact jobber = new ContactDC().SaveContact(new Contact { ContactCompanyName = Unique.Name("Jobber"), ContactType = generalDC.GetReferenceIdByName("ContactTypeLabour"), ContactActive = true });
             Contact supplier = Supplier("CustomerTypeInterState");
             string hsn = TaxedHSN();
             RMPurchase bill = Purchase(supplier, hsn, 10, 50);
@@ -370,7 +289,7 @@ namespace BellaLix.Tests
                 s.Do(() =>
                 {
                     s.Get<RadDropDownList>("rcbJobber").SelectedValue = jobber.ContactID;
-                    Edit(grid, grid.MasterView.TableAddNewRow.Cells["RMIssueDetailDNo"], bill.RMPurchaseDetails[0].RMPurchaseDetailRawMaterialID);
+                    Grid.Edit(grid, grid.MasterView.TableAddNewRow.Cells["RMIssueDetailDNo"], bill.RMPurchaseDetails[0].RMPurchaseDetailRawMaterialID);
                 });
                 Assert.Equal(jobber.ContactID, Ui.Run(() => s.Get<RadDropDownList>("rcbJobber").SelectedValue));
                 GridViewRowInfo row = Ui.Run(() => grid.Rows.Single());
@@ -381,20 +300,14 @@ namespace BellaLix.Tests
                 Assert.Equal(0, Ui.Run(() => grid.Rows.Count));
 
                 s.Click("Cancel");
-                Ui.OnDialog("ucRMPurchaseSearch", dlg =>
-                {
-                    dlg.Do(() => dlg.Get<RadDropDownList>("cmbSupplier").SelectedValue = supplier.ContactID);
-                    dlg.Click("Search");
-                    dlg.Click("Select");
-                });
-                s.Click("Search");
+                s.FindAndOpen("ucRMPurchaseSearch", "cmbSupplier", supplier.ContactID);
                 Assert.True(s.IsEnabled("Edit"));
                 s.Click("Delete");
-                Assert.Equal("Confirm Delete", Messages().Single().Split('|')[0]);
+                Assert.Equal("Confirm Delete", Session.TakeMessages().Single().Split('|')[0]);
                 Assert.False(s.IsEnabled("Edit"));
             }
             Assert.Equal(0, Convert.ToInt32(Session.Scalar("SELECT RMPurchaseDeleted FROM tblRMPurchase WHERE RMPurchaseID = @ID", "@ID", bill.RMPurchaseID)));
-            Assert.Empty(Messages());
+            Assert.Empty(Session.TakeMessages());
         }
 
         [Fact]
@@ -411,13 +324,13 @@ namespace BellaLix.Tests
                 {
                     foreach (var line in new[] { new { Qty = "10", Units = "2", Rate = "50", Calc = 0 }, new { Qty = "4", Units = "3", Rate = "30", Calc = onUnits } })
                     {
-                        Type(grid, grid.MasterView.TableAddNewRow.Cells["RMPurchaseDetailDNo"], Unique("RM"));
+                        Type(grid, grid.MasterView.TableAddNewRow.Cells["RMPurchaseDetailDNo"], Unique.Name("RM"));
                         GridViewRowInfo row = grid.Rows.Last();
-                        Edit(grid, row.Cells["RMPurchaseDetailHSN"], hsn);
-                        if (line.Calc > 0) Edit(grid, row.Cells["RMPurchaseDetailCalc"], line.Calc);
-                        Edit(grid, row.Cells["RMPurchaseDetailQtyPerUnit"], line.Qty);
-                        Edit(grid, row.Cells["RMPurchaseDetailTotalUnits"], line.Units);
-                        Edit(grid, row.Cells["RMPurchaseDetailRatePer"], line.Rate);
+                        Grid.Edit(grid, row.Cells["RMPurchaseDetailHSN"], hsn);
+                        if (line.Calc > 0) Grid.Edit(grid, row.Cells["RMPurchaseDetailCalc"], line.Calc);
+                        Grid.Edit(grid, row.Cells["RMPurchaseDetailQtyPerUnit"], line.Qty);
+                        Grid.Edit(grid, row.Cells["RMPurchaseDetailTotalUnits"], line.Units);
+                        Grid.Edit(grid, row.Cells["RMPurchaseDetailRatePer"], line.Rate);
                     }
                     s.Get<RadDropDownList>("cmbSupplier").SelectedValue = supplier.ContactID;
                     s.Get<RadSpinEditor>("txtDiscountPercent").Value = 10;
@@ -435,14 +348,14 @@ namespace BellaLix.Tests
                 Assert.Equal(new[] { 1090m, 109m, 981m, 24.52m, 24.52m, -0.04m, 1030m, 1000m },
                     new[] { "txtGrossAmount", "txtDiscountAmount", "txtTaxableAmount", "txtCGSTAmount", "txtSGSTAmount", "txtRoundOff", "txtBillAmount", "txtNetAmount" }.Select(total));
             }
-            Assert.Empty(Messages());
+            Assert.Empty(Session.TakeMessages());
         }
 
         [Fact]
         public void ARepeatedBillIsRefusedAndOnlyLinesWithAQuantityAreSavedUnderOneNewMaterial()
         {
             Contact supplier = Supplier("CustomerTypeInterState");
-            string hsn = TaxedHSN(), material = Unique("RM");
+            string hsn = TaxedHSN(), material = Unique.Name("RM");
             RMPurchase existing = Purchase(supplier, hsn, 10, 50);
             using (Screen s = Screen.Open("ucRMPurchase"))
             {
@@ -454,20 +367,20 @@ namespace BellaLix.Tests
                     foreach (string qty in new[] { "5", "2", "0" })
                     {
                         Type(grid, grid.MasterView.TableAddNewRow.Cells["RMPurchaseDetailDNo"], material);
-                        Edit(grid, grid.Rows.Last().Cells["RMPurchaseDetailHSN"], hsn);
-                        Edit(grid, grid.Rows.Last().Cells["RMPurchaseDetailQtyPerUnit"], qty);
-                        Edit(grid, grid.Rows.Last().Cells["RMPurchaseDetailRatePer"], "10");
+                        Grid.Edit(grid, grid.Rows.Last().Cells["RMPurchaseDetailHSN"], hsn);
+                        Grid.Edit(grid, grid.Rows.Last().Cells["RMPurchaseDetailQtyPerUnit"], qty);
+                        Grid.Edit(grid, grid.Rows.Last().Cells["RMPurchaseDetailRatePer"], "10");
                     }
                     s.Get<RadDropDownList>("cmbSupplier").SelectedValue = supplier.ContactID;
                 });
                 s.Click("Save");
-                Assert.Equal(new[] { "Duplicate Purchase.|This purchase has already been entered." }, Messages());
+                Assert.Equal(new[] { "Duplicate Purchase.|This purchase has already been entered." }, Session.TakeMessages());
                 Assert.Equal(1L, Convert.ToInt64(Session.Scalar("SELECT COUNT(*) FROM tblRMPurchase WHERE RMPurchaseBillNo = @No", "@No", existing.RMPurchaseBillNo)));
 
-                string billNo = Unique("B");
+                string billNo = Unique.Name("B");
                 s.Do(() => s.Get<RadTextBox>("txtBillNumber").Text = billNo);
                 s.Click("Save");
-                Assert.Empty(Messages());
+                Assert.Empty(Session.TakeMessages());
                 DataTable lines = Session.Query("SELECT d.RMPurchaseDetailQtyPerUnit, d.RMPurchaseDetailRawMaterialID FROM tblRMPurchaseDetail d "
                     + "JOIN tblRMPurchase p ON p.RMPurchaseID = d.RMPurchaseID WHERE p.RMPurchaseBillNo = @No ORDER BY d.RMPurchaseDetailID", "@No", billNo);
                 Assert.Equal(new[] { 5m, 2m }, lines.Rows.Cast<DataRow>().Select(x => (decimal)x[0]));
@@ -496,7 +409,7 @@ namespace BellaLix.Tests
                 Assert.Equal(200m, Ui.Run(() => s.Get<RadSpinEditor>("txtBalance").Value));
                 s.Click("Save");
             }
-            Assert.Empty(Messages());
+            Assert.Empty(Session.TakeMessages());
             // 105 is covered by discount; the 25 of discount left and all 300 of cash go to 525, leaving 200.
             Func<RMPurchase, decimal[]> line = bill => Session.Query("SELECT PaymentAmount, PaymentDiscount, PaymentBalance FROM tblRMPaymentDetail WHERE RMPurchaseID = @ID",
                 "@ID", bill.RMPurchaseID).Rows.Cast<DataRow>().Single().ItemArray.Cast<decimal>().ToArray();
@@ -515,10 +428,10 @@ namespace BellaLix.Tests
                 s.Click("Add");
                 s.Do(() => s.Get<RadSpinEditor>("txtCash").Value = 100);
                 s.Click("Save");
-                Assert.Equal(new[] { "|Please select Customer" }, Messages());
-                s.Do(() => s.Get<RadDropDownList>("cmbSupplier").SelectedValue = supplier.ContactID);
+                Assert.Equal(new[] { "|Please select Customer" }, Session.TakeMessages());
+                s.Choose("cmbSupplier", supplier.ContactID);
                 s.Click("Save");
-                Assert.Equal(new[] { "|No records selected. Please select atleast 1 invoice." }, Messages());
+                Assert.Equal(new[] { "|No records selected. Please select atleast 1 invoice." }, Session.TakeMessages());
             }
             Assert.Equal(0L, Convert.ToInt64(Session.Scalar("SELECT COUNT(*) FROM tblRMPayment WHERE SupplierID = @S", "@S", supplier.ContactID)));
         }
@@ -526,7 +439,7 @@ namespace BellaLix.Tests
         [Fact]
         public void TheTallyReaderTakesPurchaseVouchersOnlyWithTheirPartyAmountsAndTaxes()
         {
-            string file = Path.Combine(Path.GetTempPath(), Unique("tally") + ".xml");
+            string file = Path.Combine(Path.GetTempPath(), Unique.Name("tally") + ".xml");
             File.WriteAllText(file, "<ENVELOPE><BODY><IMPORTDATA><REQUESTDATA>"
                 + "<TALLYMESSAGE><VOUCHER VCHTYPE=\"Sales\"><DATE>20240401</DATE><PARTYLEDGERNAME>Buyer</PARTYLEDGERNAME>"
                 + "<LEDGERENTRIES.LIST><LEDGERNAME>Buyer</LEDGERNAME><AMOUNT>-500</AMOUNT></LEDGERENTRIES.LIST></VOUCHER></TALLYMESSAGE>"
@@ -562,7 +475,7 @@ namespace BellaLix.Tests
                 {
                     s.Get<RadDropDownList>("cmbSupplier").SelectedValue = supplier.ContactID;
                     s.Get<RadDropDownList>("rcbPurchaseList").SelectedValue = bill.RMPurchaseID;
-                    Edit(grid, grid.Rows[0].Cells["RMPurchaseReturnDetailTotalQty"], "3");
+                    Grid.Edit(grid, grid.Rows[0].Cells["RMPurchaseReturnDetailTotalQty"], "3");
                 });
                 // 3 at 50 = 150 and 5% IGST 7.50: 157.50 rounds to 158 (half to even).
                 Assert.Equal(new[] { 150d, 7.5, 157.5 }, new[] { "Price", "IGSTAmount", "Total" }.Select(cell));
@@ -571,30 +484,24 @@ namespace BellaLix.Tests
                 // A new rate is carried to the amounts; transport is added before rounding.
                 s.Do(() =>
                 {
-                    Edit(grid, grid.Rows[0].Cells["RMPurchaseReturnDetailRatePer"], "40");
+                    Grid.Edit(grid, grid.Rows[0].Cells["RMPurchaseReturnDetailRatePer"], "40");
                     s.Get<RadSpinEditor>("txtTransportChgs").Value = 10.2m;
                 });
                 Assert.Equal(new[] { 40d, 120, 6, 126 }, new[] { "TaxableValue", "Price", "IGSTAmount", "Total" }.Select(cell));
                 Assert.Equal(new[] { -0.2m, 136m }, new[] { "txtRoundOff", "txtNetAmount" }.Select(total));
 
                 // A quantity below one unit returned is no return: the line is cleared.
-                s.Do(() => Edit(grid, grid.Rows[0].Cells["RMPurchaseReturnDetailTotalQty"], "-2"));
+                s.Do(() => Grid.Edit(grid, grid.Rows[0].Cells["RMPurchaseReturnDetailTotalQty"], "-2"));
                 Assert.Equal(new[] { 0d, 0, 0 }, new[] { "TotalQty", "Price", "Total" }.Select(cell));
                 Assert.Equal(new[] { 0m, 10m }, new[] { "txtGrossAmount", "txtNetAmount" }.Select(total));
             }
-            Assert.Empty(Messages());
+            Assert.Empty(Session.TakeMessages());
         }
 
-        /// <summary>Opens the screen's search, picks (or, with no supplier, leaves) and returns.</summary>
-        private static void SearchFrom(Screen s, string searchScreen, string supplierList, int supplierID)
+        /// <summary>Opens the screen's search and leaves it without a choice.</summary>
+        private static void CancelSearch(Screen s, string searchScreen)
         {
-            Ui.OnDialog(searchScreen, dlg =>
-            {
-                if (supplierID == 0) { dlg.Click("Cancel"); return; }
-                dlg.Do(() => dlg.Get<RadDropDownList>(supplierList).SelectedValue = supplierID);
-                dlg.Click("Search");
-                dlg.Click("Select");
-            });
+            Ui.OnDialog(searchScreen, dlg => dlg.Click("Cancel"));
             s.Click("Search");
         }
 
@@ -607,29 +514,29 @@ namespace BellaLix.Tests
                 Cash = 100, ChequeNo = "", BankBranch = "", Notes = "" });
             using (Screen s = Screen.Open("ucRMPurchase"))
             {
-                SearchFrom(s, "ucRMPurchaseSearch", "cmbSupplier", supplier.ContactID);
+                s.FindAndOpen("ucRMPurchaseSearch", "cmbSupplier", supplier.ContactID);
                 Assert.Equal(bill.RMPurchaseBillNo, Ui.Run(() => s.Get<RadTextBox>("txtBillNumber").Text));
                 s.Click("Cancel");
-                SearchFrom(s, "ucRMPurchaseSearch", "cmbSupplier", 0);
+                CancelSearch(s, "ucRMPurchaseSearch");
                 Assert.Equal("", Ui.Run(() => s.Get<RadTextBox>("txtBillNumber").Text));
             }
             using (Screen s = Screen.Open("ucRMPayment"))
             {
-                SearchFrom(s, "ucRMPaymentSearch", "cmbCustomer", supplier.ContactID);
+                s.FindAndOpen("ucRMPaymentSearch", "cmbCustomer", supplier.ContactID);
                 Assert.Equal(payment.PaymentNo, Ui.Run(() => s.Get<Control>("txtSlipNo").Text));
                 s.Click("Cancel");
-                SearchFrom(s, "ucRMPaymentSearch", "cmbCustomer", 0);
+                CancelSearch(s, "ucRMPaymentSearch");
                 Assert.Equal("", Ui.Run(() => s.Get<Control>("txtSlipNo").Text));
             }
             using (Screen s = Screen.Open("ucRMIssue"))
             {
-                SearchFrom(s, "ucRMPurchaseSearch", "cmbSupplier", supplier.ContactID);
+                s.FindAndOpen("ucRMPurchaseSearch", "cmbSupplier", supplier.ContactID);
                 Assert.True(s.IsEnabled("Edit"));
                 s.Click("Cancel");
-                SearchFrom(s, "ucRMPurchaseSearch", "cmbSupplier", 0);
+                CancelSearch(s, "ucRMPurchaseSearch");
                 Assert.False(s.IsEnabled("Edit"));
             }
-            Assert.Empty(Messages());
+            Assert.Empty(Session.TakeMessages());
         }
     }
 }

@@ -25,7 +25,7 @@ namespace BellaLix.Tests
         [Fact]
         public void ClosingStockGivesEachSizesStockAndTheShareSold()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             int color = ReportData.Color("Red " + tag);
             int product = ReportData.Product("CS" + tag, 0, "M");
             ReportData.Opening(product, color, "M", 40);
@@ -42,7 +42,7 @@ namespace BellaLix.Tests
         [Fact]
         public void SalePercentIsAllOrNothingWhenNothingOrEverythingIsLeft()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             int color = ReportData.Color("Teal " + tag);
             int product = ReportData.Product("SP" + tag, 0, "S", "M", "L");
             int customer = ReportData.Contact("Customer", "Shop " + tag);
@@ -61,7 +61,7 @@ namespace BellaLix.Tests
         [Fact]
         public void ClosingStockReportCountsTheDocumentsUpToTheStockDate()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             DateTime day = ReportData.Day();
             int red = ReportData.Color("Red " + tag), blue = ReportData.Color("Blue " + tag);
             int product = ReportData.Product("CR" + tag, 0, "M");
@@ -84,7 +84,7 @@ namespace BellaLix.Tests
         [Fact]
         public void GstReportSplitsEachInvoiceByRate()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             DateTime day = ReportData.Day();
             int color = ReportData.Color("Red " + tag);
             int product = ReportData.Product("GS" + tag, 0, "M");
@@ -103,7 +103,7 @@ namespace BellaLix.Tests
         [Fact]
         public void HsnSummarySumsTheInvoiceLinesOfEachCode()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             DateTime day = ReportData.Day();
             int color = ReportData.Color("Red " + tag);
             int kurti = ReportData.Product("HK" + tag, ReportData.ItemGroup("Kurti " + tag, "61" + tag), "M");
@@ -121,7 +121,7 @@ namespace BellaLix.Tests
         [Fact]
         public void OutstandingRunsABalanceForEachCustomer()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             DateTime day = ReportData.Day();
             int color = ReportData.Color("Red " + tag);
             int product = ReportData.Product("OS" + tag, 0, "M");
@@ -142,7 +142,7 @@ namespace BellaLix.Tests
         [Fact]
         public void OutstandingSummaryTotalsEachCustomerOnItsLastRow()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             DateTime day = ReportData.Day();
             int color = ReportData.Color("Red " + tag);
             int product = ReportData.Product("OU" + tag, 0, "M");
@@ -161,7 +161,7 @@ namespace BellaLix.Tests
         [Fact]
         public void SupplierOutstandingSummaryTakesPaymentsAndReturnsOff()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             DateTime day = ReportData.Day();
             int supplier = ReportData.Contact("Supplier", "Mill " + tag);
             int material = ReportData.RawMaterial("Cotton " + tag);
@@ -178,7 +178,7 @@ namespace BellaLix.Tests
         [Fact]
         public void ExpenseOutstandingSummaryTotalsEachVendor()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             DateTime day = ReportData.Day();
             int first = ReportData.Contact("Supplier", "A Vendor " + tag), second = ReportData.Contact("Supplier", "B Vendor " + tag);
             int expense = ReportData.Expense(first, day, 1180);
@@ -194,7 +194,7 @@ namespace BellaLix.Tests
         [Fact]
         public void AgentCommissionIsTheInvoicesPercentElseTheAgents()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             DateTime day = ReportData.Day();
             int color = ReportData.Color("Red " + tag);
             int product = ReportData.Product("AC" + tag, 0, "M");
@@ -212,7 +212,7 @@ namespace BellaLix.Tests
         [Fact]
         public void CommissionEstimateIsOnChallansNotYetInvoiced()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             DateTime day = ReportData.Day();
             int color = ReportData.Color("Red " + tag);
             int product = ReportData.Product("CE" + tag, 0, "M");
@@ -228,7 +228,7 @@ namespace BellaLix.Tests
         [Fact]
         public void SaleSummaryListsTheInvoicesAndTotalsThemByRate()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             DateTime day = ReportData.Day();
             int color = ReportData.Color("Red " + tag);
             int product = ReportData.Product("SS" + tag, 0, "M");
@@ -249,7 +249,7 @@ namespace BellaLix.Tests
         [Fact]
         public void SaleAnalysisSumsEachSizeAndAveragesItsRate()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             DateTime day = ReportData.Day();
             int color = ReportData.Color("Red " + tag);
             int product = ReportData.Product("SA" + tag, 0, "M", "L");
@@ -267,7 +267,7 @@ namespace BellaLix.Tests
         [Fact]
         public void ReceiptSummaryNamesTheInvoicesEachReceiptSettled()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             DateTime day = ReportData.Day();
             int color = ReportData.Color("Red " + tag);
             int product = ReportData.Product("RS" + tag, 0, "M");
@@ -286,7 +286,7 @@ namespace BellaLix.Tests
         [Fact]
         public void PaymentSummaryNamesTheBillsEachPaymentSettled()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             DateTime day = ReportData.Day();
             int supplier = ReportData.Contact("Supplier", "Mill " + tag);
             int first = ReportData.RMPurchase(supplier, day, "B1" + tag, 5000);
@@ -302,7 +302,7 @@ namespace BellaLix.Tests
         [Fact]
         public void LedgerOpensWithTheEarlierBalanceAndRunsOn()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             DateTime day = ReportData.Day();
             int color = ReportData.Color("Red " + tag);
             int product = ReportData.Product("LG" + tag, 0, "M");
@@ -320,7 +320,7 @@ namespace BellaLix.Tests
         [Fact]
         public void LedgerOfASupplierOrAVendorRunsWhatIsOwedToThem()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             DateTime day = ReportData.Day();
             int supplier = ReportData.Contact("Supplier", "Mill " + tag), vendor = ReportData.Contact("Supplier", "Vendor " + tag);
             int purchase = ReportData.RMPurchase(supplier, day.AddDays(-1), "B1" + tag, 5000);
@@ -340,7 +340,7 @@ namespace BellaLix.Tests
         [Fact]
         public void PurchaseTaxReportListsTheBillsOfTheRange()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             DateTime day = ReportData.Day();
             int color = ReportData.Color("Red " + tag);
             int product = ReportData.Product("PT" + tag, 0, "M");
@@ -357,7 +357,7 @@ namespace BellaLix.Tests
         [Fact]
         public void ContactListHoldsTheContactsOfTheType()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             int agent = ReportData.Contact("Agent", "Agent " + tag, office1: "0261-111");
             int customer = ReportData.Contact("Customer", "Shop " + tag);
 
@@ -370,7 +370,7 @@ namespace BellaLix.Tests
         [Fact]
         public void MailingLabelAddressesTheCustomerWithTheInvoicesSent()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             DateTime day = ReportData.Day();
             int color = ReportData.Color("Red " + tag);
             int product = ReportData.Product("ML" + tag, 0, "M");
@@ -391,7 +391,7 @@ namespace BellaLix.Tests
         [Fact]
         public void ProductBrochureListsEachProductsSizes()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             int product = ReportData.Product("PB" + tag, ReportData.ItemGroup("Kurti " + tag, "61" + tag), "S", "M", "XL");
 
             DataRow row = reportDC.GetProductBrochureReport(product.ToString()).Tables["tblProductBrochure"].Rows.Cast<DataRow>().Single();
@@ -404,7 +404,7 @@ namespace BellaLix.Tests
         [Fact]
         public void OrderSummaryPutsEachSizesQuantityUnderItsSize()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             DateTime day = ReportData.Day();
             int color = ReportData.Color("Red " + tag);
             int size = ReportData.SizeSet("SZ" + tag, "S", "M", "L");
@@ -422,7 +422,7 @@ namespace BellaLix.Tests
         [Fact]
         public void TransactionReportIsMadeForADocumentThatExists()
         {
-            string tag = ReportData.Tag();
+            string tag = Unique.Tag();
             int color = ReportData.Color("Red " + tag);
             int product = ReportData.Product("TR" + tag, 0, "M");
             int invoice = ReportData.Invoice(ReportData.Contact("Customer", "Shop " + tag), DateTime.Today, new DocLine(product, color, "M", 1, 100));
@@ -464,11 +464,6 @@ namespace BellaLix.Tests
     public static class ReportData
     {
         private static readonly Random random = new Random();
-
-        public static string Tag()
-        {
-            return Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
-        }
 
         /// <summary>
         /// A day far ahead that no other test picks, so a report of that day holds only the
@@ -544,7 +539,7 @@ namespace BellaLix.Tests
             InvoiceDC invoiceDC = new InvoiceDC();
             Invoice invoice = new Invoice
             {
-                CompanyID = 1, CustomerID = customer, InvoiceNo = "INV-" + Tag(), InvoiceDate = date, Broker = broker, BrokerPercent = brokerPercent,
+                CompanyID = 1, CustomerID = customer, InvoiceNo = "INV-" + Unique.Tag(), InvoiceDate = date, Broker = broker, BrokerPercent = brokerPercent,
                 TotalQuantity = lines.Sum(x => x.Quantity), GrossAmount = lines.Sum(x => x.Value), TaxableAmount = lines.Sum(x => x.Value),
                 CGSTAmount = lines.Sum(x => x.Tax), SGSTAmount = lines.Sum(x => x.Tax), BillAmount = lines.Sum(x => x.Net), NetAmount = lines.Sum(x => x.Net)
             };
@@ -584,7 +579,7 @@ namespace BellaLix.Tests
             SaleReturnDC saleReturnDC = new SaleReturnDC();
             int saleReturn = saleReturnDC.SaveSaleReturn(new SaleReturn
             {
-                CompanyID = 1, CustomerID = customer, SaleReturnNo = "SR-" + Tag(), SaleReturnDate = date, InvoiceID = invoice, SaleReturnBy = "", DebitNoteNo = "", Remarks = "",
+                CompanyID = 1, CustomerID = customer, SaleReturnNo = "SR-" + Unique.Tag(), SaleReturnDate = date, InvoiceID = invoice, SaleReturnBy = "", DebitNoteNo = "", Remarks = "",
                 TotalQuantity = lines.Sum(x => x.Quantity), GrossAmount = lines.Sum(x => x.Value), TaxableAmount = lines.Sum(x => x.Value),
                 CGSTAmount = lines.Sum(x => x.Tax), SGSTAmount = lines.Sum(x => x.Tax), NetAmount = lines.Sum(x => x.Net)
             });
@@ -604,7 +599,7 @@ namespace BellaLix.Tests
             ChallanDC challanDC = new ChallanDC();
             int challan = challanDC.SaveChallan(new Challan
             {
-                CustomerID = customer, ChallanNo = "CH-" + Tag(), ChallanDate = date, Broker = broker,
+                CustomerID = customer, ChallanNo = "CH-" + Unique.Tag(), ChallanDate = date, Broker = broker,
                 TotalQuantity = lines.Sum(x => x.Quantity), GrossAmount = lines.Sum(x => x.Value), TaxableAmount = lines.Sum(x => x.Value),
                 CGSTAmount = lines.Sum(x => x.Tax), SGSTAmount = lines.Sum(x => x.Tax), BillAmount = lines.Sum(x => x.Net), NetAmount = lines.Sum(x => x.Net)
             });
@@ -625,7 +620,7 @@ namespace BellaLix.Tests
             ChallanReturnDC challanReturnDC = new ChallanReturnDC();
             int challanReturn = challanReturnDC.SaveChallanReturn(new ChallanReturn
             {
-                CompanyID = 1, CustomerID = customer, ChallanReturnNo = "CR-" + Tag(), ChallanReturnDate = date,
+                CompanyID = 1, CustomerID = customer, ChallanReturnNo = "CR-" + Unique.Tag(), ChallanReturnDate = date,
                 TotalQuantity = lines.Sum(x => x.Quantity), GrossAmount = lines.Sum(x => x.Value), NetAmount = lines.Sum(x => x.Net)
             });
             foreach (DocLine line in lines)
@@ -643,7 +638,7 @@ namespace BellaLix.Tests
             OrderBookDC orderBookDC = new OrderBookDC();
             int order = orderBookDC.SaveOrderBook(new OrderBook
             {
-                CustomerID = customer, OrderNo = "OB-" + Tag(), OrderDate = date, OrderBy = "", DeliveredAt = "", Notes = "",
+                CustomerID = customer, OrderNo = "OB-" + Unique.Tag(), OrderDate = date, OrderBy = "", DeliveredAt = "", Notes = "",
                 TotalQuantity = lines.Sum(x => x.Quantity), GrossAmount = lines.Sum(x => x.Value), TaxableAmount = lines.Sum(x => x.Value), NetAmount = lines.Sum(x => x.Value)
             });
             int row = 0;
@@ -661,7 +656,7 @@ namespace BellaLix.Tests
             PurchaseDC purchaseDC = new PurchaseDC();
             int purchase = purchaseDC.SavePurchase(new Purchase
             {
-                CompanyID = 1, SupplierID = supplier, PurchaseNumber = "PU-" + Tag(), PurchaseBillNo = "PB-" + Tag(), PurchaseDate = date,
+                CompanyID = 1, SupplierID = supplier, PurchaseNumber = "PU-" + Unique.Tag(), PurchaseBillNo = "PB-" + Unique.Tag(), PurchaseDate = date,
                 TotalQuantity = lines.Sum(x => x.Quantity), GrossAmount = lines.Sum(x => x.Value), CGSTAmount = lines.Sum(x => x.Tax), SGSTAmount = lines.Sum(x => x.Tax),
                 NetAmount = lines.Sum(x => x.Net)
             });
@@ -706,7 +701,7 @@ namespace BellaLix.Tests
             double price = quantity * rate, tax = Math.Round(price * 0.025, 2);
             int id = returnDC.SaveRMPurchaseReturn(new RMPurchaseReturn
             {
-                RMPurchaseReturnSupplierID = supplier, RMPurchaseID = purchase, RMPurchaseReturnNo = "DN-" + Tag(), RMPurchaseReturnDate = date,
+                RMPurchaseReturnSupplierID = supplier, RMPurchaseID = purchase, RMPurchaseReturnNo = "DN-" + Unique.Tag(), RMPurchaseReturnDate = date,
                 RMPurchaseReturnLRNo = "", RMPurchaseReturnLRDate = date, RMPurchaseReturnCreditNoteNo = "", RMPurchaseReturnCreditNoteDate = date,
                 RMPurchaseReturnGrossAmount = price, RMPurchaseReturnCGSTAmount = tax, RMPurchaseReturnSGSTAmount = tax, RMPurchaseReturnNetAmount = price + 2 * tax, RMPurchaseReturnNotes = ""
             });
@@ -723,7 +718,7 @@ namespace BellaLix.Tests
         public static int Expense(int vendor, DateTime date, double net)
         {
             ExpenseDC expenseDC = new ExpenseDC();
-            int expense = expenseDC.SaveExpense(new Expense { SupplierID = vendor, InvoiceNumber = "EX-" + Tag(), InvoiceDate = date, GrossAmount = net, NetAmount = net });
+            int expense = expenseDC.SaveExpense(new Expense { SupplierID = vendor, InvoiceNumber = "EX-" + Unique.Tag(), InvoiceDate = date, GrossAmount = net, NetAmount = net });
             expenseDC.SaveExpenseDetail(new ExpenseDetail { ExpenseID = expense, Particulars = "Freight", Qty = 1, Rate = net, GrossAmount = net, NetAmount = net });
             return expense;
         }

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Telerik.WinControls.UI;
 
 namespace BellaLix.Tests.Harness
 {
@@ -43,6 +44,27 @@ namespace BellaLix.Tests.Harness
         public void Do(Action action)
         {
             Ui.Run(() => { action(); Application.DoEvents(); });
+        }
+
+        /// <summary>Chooses the value in the named drop-down list.</summary>
+        public void Choose(string dropDownList, object value)
+        {
+            Do(() => Get<RadDropDownList>(dropDownList).SelectedValue = value);
+        }
+
+        /// <summary>
+        /// Opens a record through the screen's Search: in the search screen that opens, chooses
+        /// the value in the drop-down list, searches and selects the first record found.
+        /// </summary>
+        public void FindAndOpen(string searchScreen, string dropDownList, object value)
+        {
+            Ui.OnDialog(searchScreen, search =>
+            {
+                search.Choose(dropDownList, value);
+                search.Click("Search");
+                search.Click("Select");
+            });
+            Click("Search");
         }
 
         /// <summary>

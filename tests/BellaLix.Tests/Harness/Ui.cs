@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.ExceptionServices;
 using System.Threading;
@@ -59,6 +60,40 @@ namespace BellaLix.Tests.Harness
                 };
                 timer.Start();
             });
+        }
+
+        /// <summary>
+        /// Answers the next file dialog as a person would: types the path into its file-name box
+        /// and presses Open or Save. Mono shows the dialog as a form of its own, listed in
+        /// Application.OpenForms. Call before the click that opens it.
+        /// </summary>
+        public static void OnFileDialog(string path)
+        {
+            Run(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (sender, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm" && x.Visible);
+                    if (dialog == null) return;
+                    timer.Stop();
+                    timer.Dispose();
+                    List<Control> controls = AllControls(dialog).ToList();
+                    controls.OfType<ComboBox>().First(x => x.GetType() == typeof(ComboBox) && x.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                    controls.OfType<Button>().First(x => new[] { "Open", "Save" }.Contains(x.Text.Replace("&", ""))).PerformClick();
+                };
+                timer.Start();
+            });
+        }
+
+        private static IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control grandChild in AllControls(child))
+                    yield return grandChild;
+            }
         }
 
         private static void EnsureThread()
