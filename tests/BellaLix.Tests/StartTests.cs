@@ -3,6 +3,8 @@ using BellaLix.Data.Controllers;
 using BellaLix.Framework.Controllers;
 using BellaLix.Framework.DTO;
 using BellaLix.Tests.Harness;
+using BellaLix.Utility;
+using Telerik.WinControls.UI;
 using Screen = BellaLix.Tests.Harness.Screen;
 using System.Collections.Generic;
 using System.Linq;
@@ -57,6 +59,32 @@ namespace BellaLix.Tests
             Assert.Equal("Banks", Ui.Run(() => form.Text));
             new Screen(form).Dispose();
             Assert.Empty(Session.TakeMessages());
+        }
+
+        [Fact]
+        public void ChoosingACompanyAtTheStartLabelsTheMainFormWithIt()
+        {
+            Session.Start();
+            Ui.OnDialog("ucCompany", dlg =>
+            {
+                RadGridView companies = dlg.Get<RadGridView>("rgCompanyList");
+                companies.Rows.First(x => Common.ToInt(x.Cells["CompanyID"].Value) == 1).IsCurrent = true;
+                dlg.Click("Select");
+            });
+            string label = Ui.Run(() =>
+            {
+                GlobalClass.SelectedCompanyID = 0;
+                GlobalClass.IsSelectedCompanyChanged = false;
+                ApplicationController.FormController.ShowForm("ucCompany", "Select Company", true, "", new List<object>());
+                using (MainForm2 mainForm = new MainForm2())
+                {
+                    mainForm.Show();
+                    return mainForm.Controls.Find("radStatusStrip2", true).First().Controls.OfType<StatusStrip>().First().Items["lblCompanyName"].Text;
+                }
+            });
+            Assert.Equal(1, GlobalClass.SelectedCompanyID);
+            Assert.True(GlobalClass.IsSelectedCompanyChanged);
+            Assert.Equal("Company : " + new CompanyDC().GetCompanyByID(1).CompanyName, label);
         }
     }
 }
