@@ -11,7 +11,8 @@ trap 'bash scripts/services.sh stop' EXIT
 # The runner runs the tests in its own application domain (-noappdomain), so that no unload
 # aborts the UI thread at the end; the tests' configuration becomes the runner's.
 rm -rf .run/xunit
-cp -r ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48 .run/xunit
+packages="$(dotnet nuget locals global-packages --list | sed 's/^global-packages: *//')"
+cp -r "${packages%/}/xunit.runner.console/2.9.3/tools/net48" .run/xunit
 sed 's|<configuration>|<configuration>\n  <startup><supportedRuntime version="v4.0" sku=".NETFramework,Version=v4.8" /></startup>|' \
     tests/BellaLix.Tests/App.config > .run/xunit/xunit.console.exe.config
 set +e
