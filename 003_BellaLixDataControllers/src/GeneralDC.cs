@@ -88,10 +88,7 @@ namespace BellaLix.Data.Controllers
             List<SqlParameter> parameters = ToParameters(table, fields, dbTrans);
             string sql = "INSERT INTO " + table + " (" + string.Join(", ", fields.Select(f => "[" + f.Key + "]")) + ") VALUES ("
                 + string.Join(", ", parameters.Select(p => p.ParameterName)) + "); SELECT SCOPE_IDENTITY()";
-            object identity = dbTrans == null
-                ? SqlHelper.ExecuteScalar(ConfigurationReader.ConnectionString, CommandType.Text, sql, parameters.ToArray())
-                : SqlHelper.ExecuteScalar(dbTrans, CommandType.Text, sql, parameters.ToArray());
-            return Common.ToInt(identity);
+            return Common.ToInt(Scalar(dbTrans, sql, parameters.ToArray()));
         }
 
         /// <summary>
@@ -195,9 +192,7 @@ namespace BellaLix.Data.Controllers
             SqlParameter[] parameters = new SqlParameter[1];
             parameters[0] = SQLModHelper.CreateParameter("@t", SqlDbType.VarChar, 128, ParameterDirection.Input, table);
             string sql = "SELECT COLUMN_NAME, DATA_TYPE FROM information_schema.COLUMNS WHERE TABLE_NAME = @t AND TABLE_SCHEMA = DATABASE()";
-            DataSet ds = dbTrans == null
-                ? SqlHelper.ExecuteDataset(ConfigurationReader.ConnectionString, CommandType.Text, sql, parameters)
-                : SqlHelper.ExecuteDataset(dbTrans, CommandType.Text, sql, parameters);
+            DataSet ds = Dataset(dbTrans, sql, parameters);
 
             Dictionary<string, string> read = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             foreach (DataRow row in ds.Tables[0].Rows)
@@ -224,6 +219,13 @@ namespace BellaLix.Data.Controllers
             if (dbTrans == null)
                 return SqlHelper.ExecuteScalar(ConfigurationReader.ConnectionString, CommandType.Text, sql, parameters);
             return SqlHelper.ExecuteScalar(dbTrans, CommandType.Text, sql, parameters);
+        }
+
+        private static DataSet Dataset(SqlTransaction dbTrans, string sql, SqlParameter[] parameters)
+        {
+            if (dbTrans == null)
+                return SqlHelper.ExecuteDataset(ConfigurationReader.ConnectionString, CommandType.Text, sql, parameters);
+            return SqlHelper.ExecuteDataset(dbTrans, CommandType.Text, sql, parameters);
         }
 
         #endregion Module Writer
@@ -258,8 +260,7 @@ namespace BellaLix.Data.Controllers
                 + "SELECT SequenceValue FROM tblSequence WHERE SequenceModule = @SequenceModule", parameters);
             if (value != null && value != DBNull.Value) return Common.ToInt(value);
 
-            parameters = new SqlParameter[1];
-            parameters[0] = SQLModHelper.CreateParameter("@SequenceModule", SqlDbType.VarChar, 50, ParameterDirection.Input, sequenceModule);
+            // SqlHelper detaches the parameter after each call, so it serves the insert too.
             Execute(dbTrans, "INSERT INTO tblSequence (SequenceModule, SequenceValue) VALUES (@SequenceModule, 1)", parameters);
             return 1;
         }
@@ -351,9 +352,7 @@ namespace BellaLix.Data.Controllers
                 + string.Format(detailSum, m + "DetailSGSTAmount") + " AS SGSTAmount, "
                 + string.Format(detailSum, m + "DetailIGSTAmount") + " AS IGSTAmount "
                 + "FROM tbl" + m + " WHERE " + m + "ID = @ID AND " + m + "CompanyID = @CompanyID";
-            DataSet ds = dbTrans == null
-                ? SqlHelper.ExecuteDataset(ConfigurationReader.ConnectionString, CommandType.Text, sql, parameters)
-                : SqlHelper.ExecuteDataset(dbTrans, CommandType.Text, sql, parameters);
+            DataSet ds = Dataset(dbTrans, sql, parameters);
             if (ds.Tables[0].Rows.Count == 0) return;
 
             DataRow row = ds.Tables[0].Rows[0];

@@ -24,10 +24,10 @@ namespace BellaLix.UI.Controls
         private readonly ToolStrip toolStrip = new ToolStrip();
         private readonly Dictionary<string, ToolStripButton> buttons = new Dictionary<string, ToolStripButton>();
         private GroupPermission permission;
-        private DataEditMode mode = DataEditMode.Default;
-        private bool modeSet;
+        // Null until the screen first sets an editing state; until then every button is on.
+        private DataEditMode? mode;
 
-        // Buttons that need a record on screen, and the right each permission-gated button needs.
+        // Buttons that need a record on screen.
         private static readonly string[] RecordButtons = { "Edit", "Delete", "Print", "Email", "Invoice", "Barcode", "Duplicate", "WhatsApp", "ExportCSV" };
 
         public ToolStripControl()
@@ -119,7 +119,6 @@ namespace BellaLix.UI.Controls
         public void EnableDisableButtons(DataEditMode mode)
         {
             this.mode = mode;
-            modeSet = true;
             Apply();
         }
 
@@ -140,7 +139,7 @@ namespace BellaLix.UI.Controls
             foreach (KeyValuePair<string, ToolStripButton> pair in buttons)
             {
                 bool enabled = true;
-                if (modeSet)
+                if (mode.HasValue)
                 {
                     if (pair.Key == "Save") enabled = editing;
                     else if (pair.Key == "Cancel") enabled = editing || record;
