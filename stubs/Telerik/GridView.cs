@@ -11,9 +11,10 @@
 //   grid.CancelEdit();                       // drops the open edit without events
 // New row (AllowAddNewRow): grid.MasterView.TableAddNewRow.Cells["Code"].BeginEdit() enters the new
 //   row (DefaultValuesNeeded with the row, which grid.Rows does not hold yet; then SelectionChanged).
-//   An EndEdit that changed a value of it adds it: UserAddingRow (cancelable; e.Rows[0] and CurrentRow
-//   are the new row, Rows still without it), the row appended to Rows (and its item to the bound list),
-//   UserAddedRow. The added row stays current.
+//   Its typed values stay in it until it is committed, by Enter in it or by another row becoming
+//   current: UserAddingRow (cancelable; e.Rows[0] and CurrentRow are the new row with every typed cell,
+//   Rows still without it), the row appended to Rows (and its item to the bound list), UserAddedRow.
+//   Enter leaves the added row current. A new row left with nothing typed is dropped.
 // Delete: make the row current (row.IsCurrent = true), then grid.DeleteSelectedRows(), as the Delete key
 //   does: UserDeletingRow (cancelable, the row still present and current), removal, UserDeletedRow.
 // grid.ClickCell(cell) does what a click does: a command cell raises CommandCellClick, a check box
@@ -24,6 +25,9 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Windows.Forms;
+
+// The tests press the grid's keys through its key handler.
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("BellaLix.Tests")]
 
 namespace Telerik.WinControls.UI
 {
@@ -38,6 +42,7 @@ namespace Telerik.WinControls.UI
         private GridViewColumn currentColumn;
         private GridViewNewRowInfo newRow;
         private bool newRowEntered;
+        private bool newRowTyped;
         private BaseInputEditor activeEditor;
         private GridViewCellInfo editCell;
         private object editOldValue;
@@ -219,7 +224,7 @@ namespace Telerik.WinControls.UI
                 CellValueChanged?.Invoke(this, new GridViewCellEventArgs(row, column, editor));
             }
             CellEndEdit?.Invoke(this, new GridViewCellEventArgs(row, column, editor));
-            if (row == newRow && newRow != null && (changed || !GridBinding.SameValue(cell.Value, oldValue))) CommitNewRow();
+            if (row == newRow && newRow != null && (changed || !GridBinding.SameValue(cell.Value, oldValue))) newRowTyped = true;
             return true;
         }
 
@@ -327,6 +332,15 @@ namespace Telerik.WinControls.UI
                 DefaultValuesNeeded?.Invoke(this, new GridViewRowEventArgs(row));
             }
             bool leavingNewRow = currentRow != null && currentRow == newRow;
+            if (leavingNewRow && newRowTyped)
+            {
+                if (!CommitNewRow())
+                {
+                    SyncCurrent();
+                    return;
+                }
+                leavingNewRow = false;
+            }
             if (leavingNewRow)
             {
                 // A new row left without a change is dropped; the new-row line starts afresh.
@@ -389,6 +403,7 @@ namespace Telerik.WinControls.UI
             currentRow = null;
             newRow = null;
             newRowEntered = false;
+            newRowTyped = false;
             SyncRows();
         }
 
@@ -473,8 +488,13 @@ namespace Telerik.WinControls.UI
             if ((keyData & (Keys.Control | Keys.Alt)) != 0) return false;
             if (dialogKey)
             {
-                if (activeEditor == null) return false;
-                if (key == Keys.Escape) CancelEdit();
+                if (key == Keys.Enter && currentRow != null && currentRow == newRow)
+                {
+                    EndEdit();
+                    if (newRowTyped) CommitNewRow();
+                }
+                else if (activeEditor == null) return false;
+                else if (key == Keys.Escape) CancelEdit();
                 else if (key == Keys.Enter) EndEdit();
                 else if (key == Keys.Tab)
                 {
@@ -498,6 +518,7 @@ namespace Telerik.WinControls.UI
             currentRow = null;
             newRow = null;
             newRowEntered = false;
+            newRowTyped = false;
             Rows.Rebuilding = true;
             try
             {
@@ -562,15 +583,17 @@ namespace Telerik.WinControls.UI
             if (currentGone && Rows.Count > 0) SetCurrentRow(Rows[0]);
         }
 
-        private void CommitNewRow()
+        /// <summary>Adds the typed new row; a canceled one stays the new row, its values as the handler left them.</summary>
+        private bool CommitNewRow()
         {
             GridViewNewRowInfo row = newRow;
+            newRowTyped = false;
             GridViewRowCancelEventArgs adding = new GridViewRowCancelEventArgs(row);
             UserAddingRow?.Invoke(this, adding);
             if (adding.Cancel || row != newRow)
             {
                 view.Invalidate();
-                return;
+                return false;
             }
             newRow = null;
             newRowEntered = false;
@@ -578,6 +601,7 @@ namespace Telerik.WinControls.UI
             row.Selected = true;
             Rows.Add(row);
             UserAddedRow?.Invoke(this, new GridViewRowEventArgs(row));
+            return true;
         }
 
         private void Click(GridViewCellInfo cell, bool wasCurrent)

@@ -20,13 +20,13 @@ namespace BellaLix.Tests
     /// </summary>
     public class MasterTests
     {
-        /// <summary>Types into the new-row line; the first changed cell adds the row, the rest go to it.</summary>
+        /// <summary>Types each cell of the new-row line in turn; Enter on the last adds the row.</summary>
         private static void AddRow(RadGridView grid, params object[] columnValues)
         {
-            Grid.Edit(grid, grid.MasterView.TableAddNewRow.Cells[(string)columnValues[0]], columnValues[1]);
-            GridViewRowInfo row = grid.CurrentRow;
-            for (int i = 2; i < columnValues.Length; i += 2)
-                Grid.Edit(grid, row.Cells[(string)columnValues[i]], columnValues[i + 1]);
+            GridViewRowInfo row = grid.MasterView.TableAddNewRow;
+            for (int i = 0; i < columnValues.Length - 2; i += 2)
+                Grid.Type(grid, row.Cells[(string)columnValues[i]], columnValues[i + 1]);
+            Grid.Edit(grid, row.Cells[(string)columnValues[columnValues.Length - 2]], columnValues[columnValues.Length - 1]);
         }
 
         private static GridViewRowInfo Row(RadGridView grid, string column, string value)
@@ -123,12 +123,12 @@ namespace BellaLix.Tests
             using (Screen s = Screen.Open("ucColor"))
             {
                 RadGridView grid = s.Get<RadGridView>("rgColorList");
-                s.Do(() => AddRow(grid, "ColorName", name));
+                s.Do(() => AddRow(grid, "ColorCode", "D1", "ColorName", name));
                 s.Click("Save");
                 Session.TakeMessages();
 
                 int rows = Ui.Run(() => grid.Rows.Count);
-                s.Do(() => AddRow(grid, "ColorName", name));
+                s.Do(() => AddRow(grid, "ColorCode", "D1", "ColorName", name));
                 Assert.Contains("Warning|Duplicate record.", Session.TakeMessages());
                 Assert.Equal(rows, Ui.Run(() => grid.Rows.Count));
                 s.Click("Save");

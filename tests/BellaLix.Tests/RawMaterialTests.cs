@@ -86,15 +86,17 @@ namespace BellaLix.Tests
                 s.Do(() =>
                 {
                     s.Get<RadTextBox>("txtBillNumber").Text = billNo;
-                    Type(grid, grid.MasterView.TableAddNewRow.Cells["RMPurchaseDetailDNo"], material);
-                    GridViewRowInfo row = grid.Rows[0];
+                    s.Get<RadDropDownList>("cmbSupplier").SelectedValue = supplier.ContactID;
+                    // The line is typed whole into the new-row line; Enter on its last cell adds it.
+                    GridViewRowInfo row = grid.MasterView.TableAddNewRow;
+                    Type(grid, row.Cells["RMPurchaseDetailDNo"], material);
                     Type(grid, row.Cells["RMPurchaseDetailGroup"], group);
                     Type(grid, row.Cells["RMPurchaseDetailType"], type);
-                    Grid.Edit(grid, row.Cells["RMPurchaseDetailQtyPerUnit"], "10");
-                    Grid.Edit(grid, row.Cells["RMPurchaseDetailTotalUnits"], "2");
-                    Grid.Edit(grid, row.Cells["RMPurchaseDetailHSN"], hsn);
+                    Grid.Type(grid, row.Cells["RMPurchaseDetailQtyPerUnit"], "10");
+                    Grid.Type(grid, row.Cells["RMPurchaseDetailTotalUnits"], "2");
+                    Grid.Type(grid, row.Cells["RMPurchaseDetailHSN"], hsn);
                     Grid.Edit(grid, row.Cells["RMPurchaseDetailRatePer"], "50");
-                    s.Get<RadDropDownList>("cmbSupplier").SelectedValue = supplier.ContactID;
+                    Assert.Equal(1000d, Convert.ToDouble(grid.Rows.Single().Cells["RMPurchaseDetailPrice"].Value));
                 });
                 s.Click("Save");
                 Assert.Empty(Session.TakeMessages());
@@ -324,12 +326,12 @@ namespace BellaLix.Tests
                 {
                     foreach (var line in new[] { new { Qty = "10", Units = "2", Rate = "50", Calc = 0 }, new { Qty = "4", Units = "3", Rate = "30", Calc = onUnits } })
                     {
-                        Type(grid, grid.MasterView.TableAddNewRow.Cells["RMPurchaseDetailDNo"], Unique.Name("RM"));
-                        GridViewRowInfo row = grid.Rows.Last();
-                        Grid.Edit(grid, row.Cells["RMPurchaseDetailHSN"], hsn);
-                        if (line.Calc > 0) Grid.Edit(grid, row.Cells["RMPurchaseDetailCalc"], line.Calc);
-                        Grid.Edit(grid, row.Cells["RMPurchaseDetailQtyPerUnit"], line.Qty);
-                        Grid.Edit(grid, row.Cells["RMPurchaseDetailTotalUnits"], line.Units);
+                        GridViewRowInfo row = grid.MasterView.TableAddNewRow;
+                        Type(grid, row.Cells["RMPurchaseDetailDNo"], Unique.Name("RM"));
+                        Grid.Type(grid, row.Cells["RMPurchaseDetailHSN"], hsn);
+                        if (line.Calc > 0) Grid.Type(grid, row.Cells["RMPurchaseDetailCalc"], line.Calc);
+                        Grid.Type(grid, row.Cells["RMPurchaseDetailQtyPerUnit"], line.Qty);
+                        Grid.Type(grid, row.Cells["RMPurchaseDetailTotalUnits"], line.Units);
                         Grid.Edit(grid, row.Cells["RMPurchaseDetailRatePer"], line.Rate);
                     }
                     s.Get<RadDropDownList>("cmbSupplier").SelectedValue = supplier.ContactID;
@@ -366,10 +368,11 @@ namespace BellaLix.Tests
                     s.Get<RadTextBox>("txtBillNumber").Text = existing.RMPurchaseBillNo;
                     foreach (string qty in new[] { "5", "2", "0" })
                     {
-                        Type(grid, grid.MasterView.TableAddNewRow.Cells["RMPurchaseDetailDNo"], material);
-                        Grid.Edit(grid, grid.Rows.Last().Cells["RMPurchaseDetailHSN"], hsn);
-                        Grid.Edit(grid, grid.Rows.Last().Cells["RMPurchaseDetailQtyPerUnit"], qty);
-                        Grid.Edit(grid, grid.Rows.Last().Cells["RMPurchaseDetailRatePer"], "10");
+                        GridViewRowInfo row = grid.MasterView.TableAddNewRow;
+                        Type(grid, row.Cells["RMPurchaseDetailDNo"], material);
+                        Grid.Type(grid, row.Cells["RMPurchaseDetailHSN"], hsn);
+                        Grid.Type(grid, row.Cells["RMPurchaseDetailQtyPerUnit"], qty);
+                        Grid.Edit(grid, row.Cells["RMPurchaseDetailRatePer"], "10");
                     }
                     s.Get<RadDropDownList>("cmbSupplier").SelectedValue = supplier.ContactID;
                 });
