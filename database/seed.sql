@@ -206,7 +206,6 @@ INSERT INTO tblMenu (MenuID, MenuName, MenuLabel, MenuParentID, MenuNavigationFo
 (84, 'mnuExpensePaymentSearch', 'Search Expense Payments', 7, 'ucExpensePaymentSearch', 'Search Expense Payments', 1, 'Search expense payments', 5),
 
 (90, 'mnuOSReminder', 'Notifications', 8, 'ucOSReminder', 'Notifications', 1, 'Overdue invoices and trending products', 1),
-(91, 'mnuRequiredFields', 'Required Fields', 8, 'ucRequiredFields', 'Required Fields', 1, 'Required fields', 2),
 (92, 'mnuToolsSeparator1', '-', 8, NULL, NULL, 1, NULL, 3),
 (93, 'mnuBackupDatabase', 'Backup Database', 8, 'ucBackupDatabase', 'Backup Database', 1, 'Back up the database', 4),
 (94, 'mnuRestoreDatabase', 'Restore Database', 8, NULL, NULL, 1, 'Restore the database from a backup', 5);

@@ -152,13 +152,16 @@ namespace BellaLix
             GlobalClass.openForms.Add(dialog);
 
             ////To Rebuild Menu
-            //If there has been a change in the selected company then rebuild the menu
-            if (GlobalClass.IsSelectedCompanyChanged)
+            //If there has been a change in the selected company when the screen closes then rebuild the menu
+            dialog.FormClosed += (s, a) =>
             {
-                lblCompanyName.Text = "Company: " + companyDC.GetCompanyByID(GlobalClass.SelectedCompanyID).CompanyName;
-                lblUserName.Text = "User: " + GlobalClass.User.FirstName + " " + GlobalClass.User.LastName;
-                RebuildMenu();
-            }
+                if (GlobalClass.IsSelectedCompanyChanged)
+                {
+                    lblCompanyName.Text = "Company: " + companyDC.GetCompanyByID(GlobalClass.SelectedCompanyID).CompanyName;
+                    lblUserName.Text = "User: " + GlobalClass.User.FirstName + " " + GlobalClass.User.LastName;
+                    RebuildMenu();
+                }
+            };
         }
 
         /// <summary>
@@ -188,7 +191,7 @@ namespace BellaLix
                         {
                             menuItem.Enabled = MenuVisible;
                             var permission = GlobalClass.UserPermission.Find(x => x.MenuName == Common.ToString(menuItem.Name));
-                            menuItem.Enabled = permission.View;
+                            menuItem.Enabled = MenuVisible && permission.View;
                             break;
                         }
                     }
