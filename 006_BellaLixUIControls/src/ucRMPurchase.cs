@@ -421,6 +421,10 @@ namespace BellaLix.UI.Controls
                         obj.RMPurchaseDetailTotal = Common.ToDouble(dr.Cells["RMPurchaseDetailTotal"].Value);
                         obj.RMPurchaseDetailImage = Common.ToString(dr.Cells["RMPurchaseDetailImage"].Value);
                         rmPurchaseDC.SaveRMPurchaseDetail(obj);
+                        // The row takes the saved IDs in place of placeholders, as the lists are reloaded below.
+                        dr.Cells["RMPurchaseDetailDNo"].Value = dr.Cells["RMPurchaseDetailDescription"].Value = ProductID;
+                        dr.Cells["RMPurchaseDetailGroup"].Value = GroupID;
+                        dr.Cells["RMPurchaseDetailType"].Value = TypeID;
                     }
                     #endregion
                 }
@@ -429,6 +433,10 @@ namespace BellaLix.UI.Controls
                 // inserting it again.
                 lblRMPurchaseID.Text = rmPurchase.RMPurchaseID.ToString();
                 GlobalClass.SearchedRMPurchaseID = rmPurchase.RMPurchaseID;
+                PopulateRMProductNumberList(true);
+                PopulateRMProductDescList(true);
+                PopulateRMGroupList(true);
+                PopulateRMTypeList(true);
                 grpSupplier.Enabled = false;
                 grpBillDetails.Enabled = false;
                 grpTotals.Enabled = false;

@@ -128,6 +128,53 @@ namespace BellaLix.Tests
         }
 
         [Fact]
+        public void ABillOfNewlyTypedMastersKeepsItsLinesWhenSavedAgainAndTheNextBillReusesThem()
+        {
+            Contact supplier = Supplier("CustomerTypeInterState");
+            string hsn = TaxedHSN(), group = Unique.Name("G"), type = Unique.Name("T");
+            string[] materials = { Unique.Name("RM"), Unique.Name("RM") };
+            // A new material is typed whole; one the list holds is chosen by its name alone.
+            Action<RadGridView, string, bool> typeLine = (grid, material, isNew) =>
+            {
+                GridViewRowInfo row = grid.MasterView.TableAddNewRow;
+                Type(grid, row.Cells["RMPurchaseDetailDNo"], material);
+                if (isNew)
+                {
+                    Type(grid, row.Cells["RMPurchaseDetailDescription"], material + " silk");
+                    Type(grid, row.Cells["RMPurchaseDetailGroup"], group);
+                    Type(grid, row.Cells["RMPurchaseDetailType"], type);
+                    Grid.Type(grid, row.Cells["RMPurchaseDetailHSN"], hsn);
+                }
+                Grid.Type(grid, row.Cells["RMPurchaseDetailQtyPerUnit"], "10");
+                Grid.Edit(grid, row.Cells["RMPurchaseDetailRatePer"], "50");
+            };
+            Func<string, long> count = sql => Convert.ToInt64(Session.Scalar(sql, "@a", materials[0], "@b", materials[1]));
+            using (Screen s = Screen.Open("ucRMPurchase"))
+            {
+                RadGridView grid = s.Get<RadGridView>("rgRMPurchaseDetail");
+                Action<string[]> addBill = bill =>
+                {
+                    s.Click("Add");
+                    s.Do(() =>
+                    {
+                        s.Get<RadTextBox>("txtBillNumber").Text = Unique.Name("B");
+                        s.Get<RadDropDownList>("cmbSupplier").SelectedValue = supplier.ContactID;
+                        foreach (string material in bill)
+                            typeLine(grid, material, bill.Length > 1);
+                    });
+                    s.Click("Save");
+                };
+                addBill(materials);
+                s.Click("Edit");
+                s.Click("Save");
+                addBill(new[] { materials[0] });
+                Assert.Empty(Session.TakeMessages());
+                Assert.Equal(2L, count("SELECT COUNT(*) FROM tblRawMaterial WHERE RawMaterialName IN (@a, @b)"));
+                Assert.Equal(3L, count("SELECT COUNT(*) FROM tblRMPurchaseDetail d JOIN tblRawMaterial m ON m.RawMaterialID = d.RMPurchaseDetailRawMaterialID WHERE m.RawMaterialName IN (@a, @b)"));
+            }
+        }
+
+        [Fact]
         public void PurchaseBillsAreImportedFromATallyExportFile()
         {
             Contact supplier = Supplier("CustomerTypeLocal");
