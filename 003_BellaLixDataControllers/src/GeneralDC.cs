@@ -191,7 +191,7 @@ namespace BellaLix.Data.Controllers
 
             SqlParameter[] parameters = new SqlParameter[1];
             parameters[0] = SQLModHelper.CreateParameter("@t", SqlDbType.VarChar, 128, ParameterDirection.Input, table);
-            string sql = "SELECT COLUMN_NAME, DATA_TYPE FROM information_schema.COLUMNS WHERE TABLE_NAME = @t AND TABLE_SCHEMA = DATABASE()";
+            string sql = "SELECT COLUMN_NAME, DATA_TYPE FROM information_schema.COLUMNS WHERE TABLE_NAME = @t AND TABLE_CATALOG = DB_NAME()";
             DataSet ds = Dataset(dbTrans, sql, parameters);
 
             Dictionary<string, string> read = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
@@ -437,17 +437,21 @@ namespace BellaLix.Data.Controllers
             string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Backup");
             Directory.CreateDirectory(folder);
             string file = Path.Combine(folder, databaseName + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".bak");
-            Execute(null, "BACKUP DATABASE [" + databaseName.Replace("]", "]]") + "] TO DISK = '" + file.Replace("'", "''") + "'", null);
+            Execute(null, "BACKUP DATABASE @DatabaseName TO DISK = @FileName", new[] { new SqlParameter("@DatabaseName", databaseName), new SqlParameter("@FileName", file) });
         }
 
         /// <summary>
-        /// Replaces the database with the backup in bakFilePath. Pooled connections and the
-        /// cached column types belong to the old database, so both are dropped.
+        /// Replaces the database with the backup in bakFilePath. SQL Server restores no database
+        /// that the connection uses (Msg 3102) or that other connections hold open, so the restore
+        /// runs on a connection to master and the pooled connections are closed first. The cached
+        /// column types belong to the old database and are dropped.
         /// </summary>
         public void RestoreDatabase(string databaseName, string bakFilePath)
         {
-            Execute(null, "RESTORE DATABASE [" + databaseName.Replace("]", "]]") + "] FROM DISK = '" + bakFilePath.Replace("'", "''") + "'", null);
+            string master = new SqlConnectionStringBuilder(ConfigurationReader.ConnectionString) { InitialCatalog = "master" }.ConnectionString;
             SqlConnection.ClearAllPools();
+            SqlHelper.ExecuteNonQuery(master, CommandType.Text, "RESTORE DATABASE @DatabaseName FROM DISK = @FileName WITH REPLACE",
+                new[] { new SqlParameter("@DatabaseName", databaseName), new SqlParameter("@FileName", bakFilePath) });
             lock (columnTypes) columnTypes.Clear();
         }
 

@@ -26,8 +26,8 @@ sealed class Session
     const byte SqlBatch = 0x01, Rpc = 0x03, Attention = 0x06, TransactionManager = 0x0E, Login7 = 0x10, PreLogin = 0x12;
     const int ProcIdExecuteSql = 10;
     static readonly ConcurrentDictionary<string, List<ProcParam>> procCache = new();
-    static readonly Regex Backup = new(@"^\s*BACKUP\s+DATABASE\s+\[?(\w+)\]?\s+TO\s+DISK\s*=\s*N?'([^']*)'(\s+WITH\b[^;]*)?;?\s*$", RegexOptions.IgnoreCase);
-    static readonly Regex Restore = new(@"^\s*RESTORE\s+DATABASE\s+\[?(\w+)\]?\s+FROM\s+DISK\s*=\s*N?'([^']*)'(\s+WITH\b[^;]*)?;?\s*$", RegexOptions.IgnoreCase);
+    static readonly Regex Backup = new(@"^\s*BACKUP\s+DATABASE\s+(@\w+)\s+TO\s+DISK\s*=\s*(@\w+)(\s+WITH\b[^;]*)?;?\s*$", RegexOptions.IgnoreCase);
+    static readonly Regex Restore = new(@"^\s*RESTORE\s+DATABASE\s+(@\w+)\s+FROM\s+DISK\s*=\s*(@\w+)(\s+WITH\b[^;]*)?;?\s*$", RegexOptions.IgnoreCase);
 
     readonly TcpClient client;
     readonly Stream net;
@@ -161,7 +161,7 @@ sealed class Session
         database = Encoding.Unicode.GetString(d, BitConverter.ToUInt16(d, 68), BitConverter.ToUInt16(d, 70) * 2);
         var csb = new MySqlConnectionStringBuilder(mysql)
         {
-            Database = database, AllowUserVariables = true, ConvertZeroDateTime = true,
+            Database = database.Equals("master", StringComparison.OrdinalIgnoreCase) ? "" : database, AllowUserVariables = true, ConvertZeroDateTime = true,
             GuidFormat = MySqlGuidFormat.None, Pooling = false, DefaultCommandTimeout = 0,
         };
         try
@@ -237,12 +237,12 @@ sealed class Session
         }
     }
 
-    /// <summary>Runs SQL text (rewritten for MariaDB) with its @parameters; BACKUP and RESTORE DATABASE are done with the MariaDB tools.</summary>
+    /// <summary>Runs SQL text (rewritten for MariaDB) with its @parameters; BACKUP and RESTORE DATABASE @name TO/FROM DISK = @file are done with the MariaDB tools.</summary>
     long Text(string sql, List<Param> ps, TdsWriter o, byte doneToken)
     {
         Match b = Backup.Match(sql), rs = Restore.Match(sql);
-        if (b.Success) { BackupDatabase(b.Groups[1].Value, b.Groups[2].Value); return -1; }
-        if (rs.Success) { RestoreDatabase(rs.Groups[1].Value, rs.Groups[2].Value); return -1; }
+        if (b.Success) { BackupDatabase(Name(ps, b.Groups[1].Value), Arg(ps, b.Groups[2].Value)); return -1; }
+        if (rs.Success) { RestoreDatabase(Name(ps, rs.Groups[1].Value), Arg(ps, rs.Groups[2].Value)); return -1; }
         if (sql.Contains("PROCEDURE", StringComparison.OrdinalIgnoreCase)) procCache.Clear();
         using var cmd = new MySqlCommand(SqlRewrite.Rewrite(sql), db);
         foreach (Param p in ps) cmd.Parameters.AddWithValue(p.Name.StartsWith('@') ? p.Name : "@" + p.Name, p.Value);
@@ -389,6 +389,18 @@ sealed class Session
         cmd.ExecuteNonQuery();
     }
 
+    /// <summary>The text value of a request parameter named in the statement.</summary>
+    static string Arg(List<Param> ps, string name) =>
+        ps.FirstOrDefault(p => p.Name.TrimStart('@').Equals(name.TrimStart('@'), StringComparison.OrdinalIgnoreCase))?.Value as string
+        ?? throw new SqlError(137, $"Must declare the scalar variable \"{name}\".");
+
+    /// <summary>A database name given in a parameter; only plain names stand for a MariaDB database.</summary>
+    static string Name(List<Param> ps, string name)
+    {
+        string value = Arg(ps, name);
+        return Regex.IsMatch(value, @"^\w+$") ? value : throw new SqlError(911, $"Database '{value}' does not exist.");
+    }
+
     void BackupDatabase(string name, string file)
     {
         Tool(null, "mariadb-dump", "--routines", "--single-transaction", "--result-file=" + file.Replace('\\', '/'), name);
@@ -397,11 +409,16 @@ sealed class Session
     void RestoreDatabase(string name, string file)
     {
         string path = file.Replace('\\', '/');
+        using (var current = new MySqlCommand("SELECT DATABASE()", db))
+            if (name.Equals(current.ExecuteScalar() as string, StringComparison.OrdinalIgnoreCase))
+                throw new SqlError(3102, $"RESTORE cannot process database '{name}' because it is in use by this session. It is recommended that the master database be used when performing this operation.");
         if (!File.Exists(path)) throw new SqlError(3201, $"Cannot open backup device '{file}'.");
+        // Only a file that mariadb-dump wrote is loaded; anything else leaves the database as it is.
+        if (!File.ReadLines(path).Take(3).Any(l => l.StartsWith("-- MariaDB dump")))
+            throw new SqlError(3241, $"The media family on device '{file}' is incorrectly formed. SQL Server cannot process this media family.");
         Run($"DROP DATABASE IF EXISTS `{name}`; CREATE DATABASE `{name}`");
         procCache.Clear();
         Tool(path, "mariadb", name);
-        if (name.Equals(database, StringComparison.OrdinalIgnoreCase)) Run($"USE `{database}`");
     }
 
     /// <summary>Runs a MariaDB client tool against the server this stand-in uses.</summary>

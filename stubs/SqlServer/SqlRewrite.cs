@@ -21,6 +21,7 @@ static class SqlRewrite
         s = Regex.Replace(s, @"\bISNULL\s*\(", "IFNULL(", I);
         s = Regex.Replace(s, @"\bSCOPE_IDENTITY\s*\(\s*\)", "LAST_INSERT_ID()", I);
         s = Regex.Replace(s, @"\bGETDATE\s*\(\s*\)", "NOW()", I);
+        s = Regex.Replace(s, @"\bTABLE_CATALOG\s*=\s*DB_NAME\s*\(\s*\)", "TABLE_SCHEMA = DATABASE()", I); // MariaDB names the database in TABLE_SCHEMA
         s = Regex.Replace(s, @"(?<![\w.@$`])(\d+)(AND|OR|ORDER|GROUP|WHERE|HAVING|UNION|THEN|ELSE|END|WHEN|FROM)\b", "$1 $2", I);
         s = string.Join(";", s.Split(';').Select(st => UpdateFrom(TopToLimit(st))));
         return Placeholder.Replace(s, m => literals[int.Parse(m.Groups[1].Value)]);
