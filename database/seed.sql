@@ -98,7 +98,21 @@ INSERT INTO tblReference (ReferenceID, ParentReferenceID, ReferenceName, Referen
 (206, 200, 'txtEmail', 'Email', 'RadTextBox', 0, 1),
 (207, 200, 'txtPhoneMobile1', 'Mobile', 'RadTextBox', 0, 1),
 (208, 200, 'txtPAN', 'PAN', 'RadTextBox', 0, 1),
-(209, 200, 'txtCreditDays', 'Credit Days', 'RadSpinEditor', 0, 1);
+(209, 200, 'txtCreditDays', 'Credit Days', 'RadSpinEditor', 0, 1),
+(220, 0, 'Invoice', 'Invoice', NULL, 0, 1),
+(221, 220, 'cmbCustomer', 'Customer', 'RadDropDownList', 1, 1),
+(222, 220, 'dtpInvoiceDate', 'Invoice Date', 'RadDateTimePicker', 1, 1),
+(223, 220, 'txtPreparedBy', 'Prepared By', 'RadTextBox', 0, 1),
+(224, 220, 'txtDeliveredAt', 'Delivered At', 'RadTextBox', 0, 1),
+(225, 220, 'cmbTransportType', 'Transport Type', 'RadDropDownList', 0, 1),
+(226, 220, 'cmbTransporter', 'Transporter', 'RadDropDownList', 0, 1),
+(227, 220, 'txtLRNo', 'LR Number', 'RadTextBox', 0, 1),
+(228, 220, 'dtpLRDate', 'LR Date', 'RadDateTimePicker', 0, 1),
+(229, 220, 'txtEWayBillNo', 'E-Way Bill Number', 'RadTextBox', 0, 1),
+(230, 220, 'dtpEWayBillDate', 'E-Way Bill Date', 'RadDateTimePicker', 0, 1),
+(231, 220, 'txtPOBillNo', 'PO Bill Number', 'RadTextBox', 0, 1),
+(232, 220, 'dtpPOBillDate', 'PO Bill Date', 'RadDateTimePicker', 0, 1),
+(233, 220, 'cmbBroker', 'Agent', 'RadDropDownList', 0, 1);
 
 -- ---------------------------------------------------------------------------------------------
 -- Places: India (ID 1) with states (LocationTypeState = 32) and their cities (LocationTypeCity = 33).

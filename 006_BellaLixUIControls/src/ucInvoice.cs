@@ -1053,7 +1053,7 @@ namespace BellaLix.UI.Controls
                 var rpt = GlobalClass.ReportList.Find(x => x.ReportName == ReportType.InvoiceReportGST.ToString());
                 var reportData = new ReportDC().GetInvoiceReport((rpt != null) ? rpt.ReportCustomer : "", invoiceID, "");
 
-                var invoiceReport = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
+                var invoiceReport = new BellaLix.Reports.Crystal.InvoiceReportGST();
                 invoiceReport.SetDataSource(reportData);
                 invoiceReport.VerifyDatabase();
 
@@ -1174,7 +1174,32 @@ namespace BellaLix.UI.Controls
 
         private void toolStripControl1_ActionWhatsAppClick(object sender, EventArgs e)
         {
-            // No messaging service exists (SMSMessage has no sender), so there is nothing to send through yet.
+            try
+            {
+                var mobile = contactDC.GetContactByID(Common.ToInt(cmbCustomer.SelectedValue)).ContactPhone.Mobile1;
+                // In international form: digits only, no leading 0, and a 10-digit (Indian) number takes 91.
+                mobile = new string(Array.FindAll(mobile.ToCharArray(), char.IsDigit)).TrimStart('0');
+                if (mobile.Length < 10)
+                {
+                    RadMessageBox.Show("Invalid recipient mobile number", "", MessageBoxButtons.OK, RadMessageIcon.Exclamation);
+                    return;
+                }
+                if (mobile.Length == 10)
+                    mobile = "91" + mobile;
+
+                var message = "Invoice - [" + txtInvoiceNumber.Text + "] dated " + dtpInvoiceDate.Value.ToString("dd-MMM-yyyy") + ", net amount " + txtNetAmount.Value.ToString("0.00");
+                var url = "https://wa.me/" + mobile + "?text=" + Uri.EscapeDataString(message);
+                // WhatsApp's click-to-chat link goes to the system's URL handler. Mono 6 on Linux no longer
+                // hands a URL on to xdg-open, so there the link goes to xdg-open itself.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdg-open", url) { UseShellExecute = false });
+                else
+                    System.Diagnostics.Process.Start(url);
+            }
+            catch (Exception ex)
+            {
+                RadMessageBox.Show(ex.Message, "", MessageBoxButtons.OK, RadMessageIcon.Error);
+            }
         }
 
         #endregion

@@ -164,6 +164,7 @@ namespace BellaLix.Tests
                 string mail = mailServer.Messages().Single();
                 Assert.Contains("To: buyer-" + tag + "@example.com", mail);
                 Assert.Contains("Subject: Invoice - [" + number + "]", mail);
+                Assert.Contains("/Title (InvoiceReportGST)", MailServer.AttachmentText(mail));
                 Assert.Contains("INV-" + tag, MailServer.AttachmentText(mail));
 
                 Ui.OnFileDialog(csv);
@@ -272,6 +273,68 @@ namespace BellaLix.Tests
                 Assert.Empty(Ui.Run(() => Application.OpenForms.OfType<BaseForm2>().Where(f => f.CtrlName == "ucEmail").ToList()));
             }
             Assert.Equal(new[] { "|Please search an invoice to export.", "|Invalid recipient email address" }, Session.TakeMessages());
+        }
+
+        [Fact]
+        public void AnInvoiceWithoutACustomerIsRefusedAndTheRequiredButtonListsTheInvoicesFields()
+        {
+            using (Screen s = Screen.Open("ucInvoice"))
+            {
+                string[] fields = null;
+                Ui.OnDialog("ucRequiredFields", dlg =>
+                {
+                    fields = dlg.Get<RadGridView>("rgReferenceList").Rows.Select(r => r.Cells["ReferenceLabel"].Value + (Convert.ToBoolean(r.Cells["ReferenceRequired"].Value) ? " *" : "")).ToArray();
+                    dlg.Click("Cancel");
+                });
+                s.Click("Required");
+                Assert.Equal(new[] { "Customer *", "Invoice Date *", "Prepared By", "Delivered At", "Transport Type", "Transporter", "LR Number", "LR Date",
+                    "E-Way Bill Number", "E-Way Bill Date", "PO Bill Number", "PO Bill Date", "Agent" }, fields);
+
+                Func<object[]> invoicesAndNumber = () => new[] { Session.Scalar("SELECT COUNT(*) FROM tblInvoice"), Session.Scalar("SELECT SequenceValue FROM tblSequence WHERE SequenceModule = 'InvoiceNo'") };
+                object[] before = invoicesAndNumber();
+                Session.TakeMessages();
+                s.Click("Add");
+                s.Click("Save");
+                Assert.Equal(new[] { "|Please specify Customer" }, Session.TakeMessages());
+                Assert.Equal(before, invoicesAndNumber());
+            }
+        }
+
+        [Fact]
+        public void WhatsAppHandsTheInvoicesLinkToTheURLHandlerAndRefusesACustomerWithoutAMobile()
+        {
+            string tag = Unique.Tag();
+            int customerID = SalesData.Customer("WA " + tag), noMobileID = SalesData.Customer("NoWA " + tag);
+            new ContactDC().SaveContactPhone(customerID, new ContactPhone { Mobile1 = "98765 43210" });
+            SalesData.Product("WAP-" + tag);
+            // With no desktop, xdg-open hands the link to the program BROWSER names: here a script that keeps it.
+            string link = Path.Combine(Path.GetTempPath(), "wa-" + tag + ".txt"), browser = Path.Combine(Path.GetTempPath(), "wa-" + tag + ".sh");
+            File.WriteAllText(browser, "#!/bin/sh\nprintf '%s' \"$1\" > " + link + ".new && mv " + link + ".new " + link + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + browser).WaitForExit();
+            Environment.SetEnvironmentVariable("BROWSER", browser);
+            Session.TakeMessages();
+
+            try
+            {
+                using (Screen s = Screen.Open("ucInvoice"))
+                {
+                    NewInvoice(s, customerID, "WAP-" + tag, "2", "500");
+                    s.Click("Save");
+                    string text = "Invoice - [" + Ui.Run(() => s.Get<Control>("txtInvoiceNumber").Text) + "] dated " + DateTime.Today.ToString("dd-MMM-yyyy") + ", net amount 1050.00";
+                    s.Click("WhatsApp");
+                    for (int i = 0; i < 100 && !File.Exists(link); i++) System.Threading.Thread.Sleep(100);
+                    Assert.Equal("https://wa.me/919876543210?text=" + Uri.EscapeDataString(text), File.ReadAllText(link));
+
+                    NewInvoice(s, noMobileID, "WAP-" + tag, "1", "100");
+                    s.Click("Save");
+                    s.Click("WhatsApp");
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("BROWSER", null);
+            }
+            Assert.Equal(new[] { "|Invalid recipient mobile number" }, Session.TakeMessages());
         }
 
         private static int ChallanReturn(int customerID, string number)
