@@ -26,7 +26,8 @@ namespace BellaLix.Data.Controllers
         /// <summary>
         /// A new header is inserted when ChallanID is zero or negative, and updated in place when
         /// it is positive. Pass dbTrans to enlist every statement in the caller's transaction. With
-        /// null, each call commits on its own connection.
+        /// null, each call commits on its own connection. Every save deletes the challan's lines,
+        /// for the caller to save afresh.
         /// </summary>
         public int SaveChallan(Challan challan, SqlTransaction dbTrans)
         {

@@ -45,25 +45,18 @@ namespace BellaLix.UI.Controls
         }
 
         /// <summary>
-        /// The email address of the customer of the record the document is for, or "" when there
-        /// is none to be found; the user then types it.
+        /// The email address of the customer of the record the document is for, or "" when the
+        /// record has no customer; the user then types it.
         /// </summary>
         private string GetRecipient()
         {
-            try
-            {
-                int customerID = 0;
-                if (reportType == ReportType.ChallanReport && GlobalClass.SearchedChallanID > 0)
-                    customerID = new ChallanDC().GetChallanByID(GlobalClass.SearchedChallanID).CustomerID;
-                else if (reportType == ReportType.InvoiceReportGST && GlobalClass.SearchedInvoiceID > 0)
-                    customerID = new InvoiceDC().GetInvoiceByID(GlobalClass.SearchedInvoiceID).CustomerID;
+            int customerID = 0;
+            if (reportType == ReportType.ChallanReport && GlobalClass.SearchedChallanID > 0)
+                customerID = new ChallanDC().GetChallanByID(GlobalClass.SearchedChallanID).CustomerID;
+            else if (reportType == ReportType.InvoiceReportGST && GlobalClass.SearchedInvoiceID > 0)
+                customerID = new InvoiceDC().GetInvoiceByID(GlobalClass.SearchedInvoiceID).CustomerID;
 
-                return customerID > 0 ? Common.ToString(contactDC.GetContactByID(customerID).ContactEmail) : "";
-            }
-            catch (Exception)
-            {
-                return "";
-            }
+            return customerID > 0 ? Common.ToString(contactDC.GetContactByID(customerID).ContactEmail) : "";
         }
 
         private void toolStripControl1_ActionEmailClick(object sender, EventArgs e)

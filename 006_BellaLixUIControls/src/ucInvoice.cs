@@ -104,15 +104,6 @@ namespace BellaLix.UI.Controls
         private RadCheckBox chkPrintMRP;
         private System.ComponentModel.IContainer components = null;
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #endregion
 
         #region MODULE LEVEL VARIABLES

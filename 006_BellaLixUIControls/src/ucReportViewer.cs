@@ -9,7 +9,6 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls;
 
@@ -54,7 +53,7 @@ namespace BellaLix.UI.Controls
                 throw new InvalidOperationException("The report " + GlobalClass.ReportType + " is not registered.");
 
             int recordID = GetRecordID();
-            DataSet ds = Arguments.OfType<DataSet>().FirstOrDefault() ?? GetReportData(report.ReportCustomer, recordID);
+            DataSet ds = GetReportData(report.ReportCustomer, recordID);
 
             // The report class is found the way the screens are: Namespace[.Folder].Name, here in
             // the reports assembly.

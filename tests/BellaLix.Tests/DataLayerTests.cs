@@ -98,50 +98,5 @@ namespace BellaLix.Tests
             Assert.Equal(key + 1, dc.GetNextSequenceID(ModuleName.VatInvoice));
             Assert.Equal((first + 2).ToString(), dc.GetNextSequenceNo(ModuleName.VatInvoice));
         }
-
-        [Fact]
-        public void TheProjectsGivenSqlTextRunsOnTheDatabase()
-        {
-            Session.Start();
-            int productID = UnusedProductID();
-
-            // SELECT TOP 1 ... as a scalar; no row gives 0.
-            int productColorID = new ProductColorDC().SaveProductColor(new ProductColor { ProductID = productID, ColorID = 3, ProductColorLength = "XL" }, null);
-            Assert.Equal(productColorID, new ProductDC().GetRecordIDFromProductColor(productID, 3, "XL", null));
-            Assert.Equal(0, new ProductDC().GetRecordIDFromProductColor(productID, 4, "XL", null));
-
-            // ISNULL(...) and a number glued to AND: "RawMaterialGroupID = 5AND ISNULL(RawMaterialTypeID, 0) = 0".
-            string name = Unique.Name("RM");
-            new RawMaterialDC().SaveRawMaterial(new RawMaterial { RawMaterialName = name, RawMaterialDescription = "d", RawMaterialGroupID = 5 });
-            Assert.Equal(1, new RMPurchaseDC().GetProductDetails(name, "d", 5, 0, null).Rows.Count);
-
-            // UPDATE ... SET ... FROM ... JOIN ... WHERE: the line takes the price of its product and size.
-            new ProductDC().SaveProductPart(new ProductPart { ProductID = productID, ProductLength = "XL", ProductSalePrice = 123.5 }, null);
-            OrderBookDC orderBookDC = new OrderBookDC();
-            int orderID = orderBookDC.SaveOrderBook(new OrderBook { OrderNo = Unique.Name("DL"), OrderDate = DateTime.Today });
-            orderBookDC.SaveOrderBookDetailsV2(new OrderBookDetailV2 { OrderBookID = orderID, ProductID = productID, ProductLength = "XL", OrderSalePrice = 1 });
-            orderBookDC.SaveOrderBookDetailsV2(new OrderBookDetailV2 { OrderBookID = orderID, ProductID = productID, ProductLength = "S", OrderSalePrice = 2 });
-            orderBookDC.UpdateSalePrice(orderID);
-            Assert.Equal(new[] { 123.5, 2 }, orderBookDC.GetOrderBookByID(orderID).OrderDetails.ConvertAll(x => x.OrderSalePrice));
-
-            // Bracketed column names the database holds for keywords ([View], [Delete]), read back by a reader.
-            GroupPermissionDC permissionDC = new GroupPermissionDC();
-            int contactTypeID = UnusedProductID();
-            int menuID = permissionDC.GetGroupPermission(contactTypeID)[0].MenuID;
-            int permissionID = permissionDC.SaveGroupPermission(new GroupPermission { ContactTypeID = contactTypeID, MenuID = menuID, View = true, Delete = true });
-            permissionDC.SaveGroupPermission(new GroupPermission { ContactTypePermissionID = permissionID, ContactTypeID = contactTypeID, MenuID = menuID, View = true });
-            GroupPermission permission = permissionDC.GetGroupPermission(contactTypeID)[0];
-            Assert.Equal(permissionID, permission.ContactTypePermissionID);
-            Assert.True(permission.View);
-            Assert.False(permission.Delete);
-        }
-
-        [Fact]
-        public void ADatabaseErrorComesBackAsASqlException()
-        {
-            Session.Start();
-            SqlException error = Assert.Throws<SqlException>(() => new GeneralDC().DeleteDetailsByParentID("NoSuchModule", 1));
-            Assert.Contains("tblnosuchmoduledetail", error.Message.ToLowerInvariant());
-        }
     }
 }

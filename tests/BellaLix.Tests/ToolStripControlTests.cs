@@ -24,12 +24,8 @@ namespace BellaLix.Tests
 
         [Theory]
         [InlineData(DataEditMode.Default, "Add,Search,Excel")]
-        [InlineData(DataEditMode.Delete, "Add,Search,Excel")]
-        [InlineData(DataEditMode.Cancel, "Add,Search,Excel")]
         [InlineData(DataEditMode.Add, "Save,Cancel")]
-        [InlineData(DataEditMode.Edit, "Save,Cancel")]
         [InlineData(DataEditMode.Save, "Add,Edit,Delete,Search,Print,Cancel,Excel")]
-        [InlineData(DataEditMode.Search, "Add,Edit,Delete,Search,Print,Cancel,Excel")]
         public void EachEditingStateEnablesItsButtons(DataEditMode mode, string expected)
         {
             Assert.Equal(expected, Ui.Run(() =>

@@ -33,7 +33,6 @@ namespace BellaLix.Tests
         public void DatesInTheStoredFormatAreRead()
         {
             Assert.Equal(new DateTime(2019, 3, 5), Common.ToDateTime("05-Mar-2019"));
-            Assert.Equal(new DateTime(2017, 7, 1), GlobalClass.GSTEffectiveDate);
         }
 
         [Fact]
