@@ -108,8 +108,12 @@ namespace BellaLix.UI.Controls
             if (string.IsNullOrEmpty(lblReportFile.Text)) return;
             try
             {
-                // The system's PDF viewer opens the file and prints it.
-                Process.Start(new ProcessStartInfo(lblReportFile.Text) { UseShellExecute = true });
+                // The system's PDF viewer opens the file and prints it. Mono 6 hands no file on to
+                // xdg-open, so off Windows the file goes to xdg-open itself.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    Process.Start(new ProcessStartInfo("xdg-open", "\"" + lblReportFile.Text + "\"") { UseShellExecute = false });
+                else
+                    Process.Start(new ProcessStartInfo(lblReportFile.Text) { UseShellExecute = true });
             }
             catch (Exception ex)
             {

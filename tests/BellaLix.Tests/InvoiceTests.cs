@@ -307,32 +307,18 @@ namespace BellaLix.Tests
             int customerID = SalesData.Customer("WA " + tag), noMobileID = SalesData.Customer("NoWA " + tag);
             new ContactDC().SaveContactPhone(customerID, new ContactPhone { Mobile1 = "98765 43210" });
             SalesData.Product("WAP-" + tag);
-            // With no desktop, xdg-open hands the link to the program BROWSER names: here a script that keeps it.
-            string link = Path.Combine(Path.GetTempPath(), "wa-" + tag + ".txt"), browser = Path.Combine(Path.GetTempPath(), "wa-" + tag + ".sh");
-            File.WriteAllText(browser, "#!/bin/sh\nprintf '%s' \"$1\" > " + link + ".new && mv " + link + ".new " + link + "\n");
-            System.Diagnostics.Process.Start("chmod", "+x " + browser).WaitForExit();
-            Environment.SetEnvironmentVariable("BROWSER", browser);
             Session.TakeMessages();
 
-            try
+            using (Screen s = Screen.Open("ucInvoice"))
             {
-                using (Screen s = Screen.Open("ucInvoice"))
-                {
-                    NewInvoice(s, customerID, "WAP-" + tag, "2", "500");
-                    s.Click("Save");
-                    string text = "Invoice - [" + Ui.Run(() => s.Get<Control>("txtInvoiceNumber").Text) + "] dated " + DateTime.Today.ToString("dd-MMM-yyyy") + ", net amount 1050.00";
-                    s.Click("WhatsApp");
-                    for (int i = 0; i < 100 && !File.Exists(link); i++) System.Threading.Thread.Sleep(100);
-                    Assert.Equal("https://wa.me/919876543210?text=" + Uri.EscapeDataString(text), File.ReadAllText(link));
+                NewInvoice(s, customerID, "WAP-" + tag, "2", "500");
+                s.Click("Save");
+                string text = "Invoice - [" + Ui.Run(() => s.Get<Control>("txtInvoiceNumber").Text) + "] dated " + DateTime.Today.ToString("dd-MMM-yyyy") + ", net amount 1050.00";
+                Assert.Equal("https://wa.me/919876543210?text=" + Uri.EscapeDataString(text), UrlHandler.Catch(() => s.Click("WhatsApp")));
 
-                    NewInvoice(s, noMobileID, "WAP-" + tag, "1", "100");
-                    s.Click("Save");
-                    s.Click("WhatsApp");
-                }
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("BROWSER", null);
+                NewInvoice(s, noMobileID, "WAP-" + tag, "1", "100");
+                s.Click("Save");
+                s.Click("WhatsApp");
             }
             Assert.Equal(new[] { "|Invalid recipient mobile number" }, Session.TakeMessages());
         }

@@ -44,7 +44,12 @@ namespace BellaLix.Tests
             GlobalClass.ReportType = ReportType.ChallanReport;
             string text;
             using (Screen viewer = Screen.Open("ucReportViewer"))
-                text = PdfText(viewer.Get<Label>("lblReportFile").Text);
+            {
+                string file = viewer.Get<Label>("lblReportFile").Text;
+                text = PdfText(file);
+                // Print hands the file to the system's PDF viewer.
+                Assert.Equal(file, UrlHandler.Catch(() => viewer.Click("Print")));
+            }
 
             Assert.Empty(Session.TakeMessages());
             Assert.Contains("ChallanReport", text);
