@@ -1180,12 +1180,8 @@ namespace BellaLix.UI.Controls
 
                 var message = "Invoice - [" + txtInvoiceNumber.Text + "] dated " + dtpInvoiceDate.Value.ToString("dd-MMM-yyyy") + ", net amount " + txtNetAmount.Value.ToString("0.00");
                 var url = "https://wa.me/" + mobile + "?text=" + Uri.EscapeDataString(message);
-                // WhatsApp's click-to-chat link goes to the system's URL handler. Mono 6 on Linux no longer
-                // hands a URL on to xdg-open, so there the link goes to xdg-open itself.
-                if (Environment.OSVersion.Platform == PlatformID.Unix)
-                    System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdg-open", url) { UseShellExecute = false });
-                else
-                    System.Diagnostics.Process.Start(url);
+                // WhatsApp's click-to-chat link goes to the system's URL handler.
+                OpenWithSystem(url);
             }
             catch (Exception ex)
             {

@@ -7,7 +7,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using System;
 using System.Data;
-using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using Telerik.WinControls;
@@ -108,12 +107,8 @@ namespace BellaLix.UI.Controls
             if (string.IsNullOrEmpty(lblReportFile.Text)) return;
             try
             {
-                // The system's PDF viewer opens the file and prints it. Mono 6 hands no file on to
-                // xdg-open, so off Windows the file goes to xdg-open itself.
-                if (Environment.OSVersion.Platform == PlatformID.Unix)
-                    Process.Start(new ProcessStartInfo("xdg-open", "\"" + lblReportFile.Text + "\"") { UseShellExecute = false });
-                else
-                    Process.Start(new ProcessStartInfo(lblReportFile.Text) { UseShellExecute = true });
+                // The system's PDF viewer opens the file and prints it.
+                OpenWithSystem(lblReportFile.Text);
             }
             catch (Exception ex)
             {

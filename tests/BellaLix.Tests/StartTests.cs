@@ -80,7 +80,7 @@ namespace BellaLix.Tests
                 using (MainForm2 mainForm = new MainForm2())
                 {
                     mainForm.Show();
-                    return mainForm.Controls.Find("radStatusStrip2", true).First().Controls.OfType<StatusStrip>().First().Items["lblCompanyName"].Text;
+                    return CompanyLabel(mainForm);
                 }
             });
             Assert.Equal(1, GlobalClass.SelectedCompanyID);
