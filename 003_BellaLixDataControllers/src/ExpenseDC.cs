@@ -309,7 +309,7 @@ namespace BellaLix.Data.Controllers
                 refrecords.Add(new TableField { ColumnName = "Discount", ColumnValue = payment.Discount.ToString() });
                 refrecords.Add(new TableField { ColumnName = "Balance", ColumnValue = payment.Balance.ToString() });
                 refrecords.Add(new TableField { ColumnName = "ChequeNo", ColumnValue = payment.ChequeNo.ToString() });
-                if (payment.PaymentDate != DateTime.MinValue)
+                if (payment.ChequeDate != DateTime.MinValue)
                     refrecords.Add(new TableField { ColumnName = "ChequeDate", ColumnValue = payment.ChequeDate.ToString("dd-MMM-yyyy") });
                 // A bank ID of zero or less is stored as null, meaning no bank.
                 refrecords.Add(new TableField { ColumnName = "BankID", ColumnValue = payment.BankID > 0 ? Common.ToString(payment.BankID) : null });
