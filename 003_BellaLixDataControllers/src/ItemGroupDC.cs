@@ -66,9 +66,9 @@ namespace BellaLix.Data.Controllers
                     else
                         generalDC.InsertModuleItemV2("ItemGroup", moduleElements, null);
                 }
-                // This returns the ID the caller passed in. For a new group that is 0, not the
-                // sequence value assigned to the inserted row.
-                return itemGroup.ItemGroupID;
+                // This returns the ID the caller passed in, or for a new group the sequence
+                // value assigned to the inserted row.
+                return itemGroup.ItemGroupID == 0 ? ItemGroupID : itemGroup.ItemGroupID;
             }
             catch (Exception ex)
             {
