@@ -108,9 +108,9 @@ namespace BellaLix.Data.Controllers
                 refRecordVals.Add(new TableField { ColumnName = "Balance", ColumnValue =payment.Balance.ToString() });
                 refRecordVals.Add(new TableField { ColumnName = "ChequeNo", ColumnValue =payment.ChequeNo.ToString() });
 
-                // The cheque date is guarded by PaymentDate, not by ChequeDate itself, so an unset
-                // ChequeDate is still sent whenever PaymentDate is set.
-                if (payment.PaymentDate!=DateTime.MinValue)
+                // The cheque date is left out entirely when unset (DateTime.MinValue), as with
+                // PaymentDate.
+                if (payment.ChequeDate!=DateTime.MinValue)
                     refRecordVals.Add(new TableField { ColumnName = "ChequeDate", ColumnValue = payment.ChequeDate.ToString("dd-MMM-yyyy") });
 
                 // A BankID of zero or less is sent as a null value so no bank is recorded for
