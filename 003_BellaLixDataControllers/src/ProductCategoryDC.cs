@@ -45,9 +45,8 @@ namespace BellaLix.Data.Controllers
             return GetProductCategoryList(0);
         }
         /// <summary>
-        /// Returns the incoming ProductCategoryID; for a new category that is still 0, because the
-        /// sequence value drawn below is sent in the record but never written back to the object or
-        /// returned.
+        /// Returns the ProductCategoryID; for a new category the sequence value drawn below is
+        /// written back to the object and returned.
         /// </summary>
         public int SaveProductCategory(ProductCategory ProductCategory)
         {
@@ -84,6 +83,8 @@ namespace BellaLix.Data.Controllers
                     else
                         generalDC.InsertModuleItemV2("ProductCategory", refRecord, null);                      
                 }
+                if (nProductCategoryID > 0)
+                    ProductCategory.ProductCategoryID = nProductCategoryID;
                 return ProductCategory.ProductCategoryID;
             }
             catch (Exception ex)
