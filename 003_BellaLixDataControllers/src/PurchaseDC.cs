@@ -186,6 +186,7 @@ namespace BellaLix.Data.Controllers
                 SqlDataReader rdr = SqlHelper.ExecuteReader(ConfigurationReader.ConnectionString, CommandType.StoredProcedure, "usp_GetPurchaseList", parameters);
 
                 // Rows are returned in whatever order the procedure gives them.
+                using (rdr)
                 while (rdr.Read())
                 {
                     PurchaseSearchList.Add(new PurchaseSearch()
