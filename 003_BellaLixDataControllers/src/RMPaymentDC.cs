@@ -174,7 +174,7 @@ namespace BellaLix.Data.Controllers
                     ColumnValue = payment.ChequeNo.ToString()
                 });
 
-                if (payment.PaymentDate != DateTime.MinValue)
+                if (payment.ChequeDate != DateTime.MinValue)
                     lst_SPName.Add(new TableField
                     {
                         ColumnName = "ChequeDate",
