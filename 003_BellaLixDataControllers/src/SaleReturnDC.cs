@@ -289,9 +289,9 @@ namespace BellaLix.Data.Controllers
                 SqlParameter[] paramarray = new SqlParameter[2];
                 paramarray[0] = SQLModHelper.CreateParameter("@CompanyID", SqlDbType.Int, 4, ParameterDirection.Input, CompanyID);
                 paramarray[1] = SQLModHelper.CreateParameter("@PartyID", SqlDbType.Int, 4, ParameterDirection.Input, CustomerID);
-                // This reader is not closed here, so the connection stays with it until it is
-                // collected.
-                SqlDataReader dr = SqlHelper.ExecuteReader(ConfigurationReader.ConnectionString, CommandType.StoredProcedure, "usp_GetSaleReturnList", paramarray);
+                // The reader is disposed when the loop ends or throws, which releases its
+                // connection.
+                using (SqlDataReader dr = SqlHelper.ExecuteReader(ConfigurationReader.ConnectionString, CommandType.StoredProcedure, "usp_GetSaleReturnList", paramarray))
                 while (dr.Read())
                 {
                     SaleReturnSearch SaleReturnSearch = new SaleReturnSearch();
