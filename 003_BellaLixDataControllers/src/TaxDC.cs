@@ -216,8 +216,8 @@ namespace BellaLix.Data.Controllers
                     taxInfo.TaxLimitAmount = Common.ToDouble(reader["TaxLimitAmount"]);
                     taxInfo.TaxLowerLimit = Common.ToDouble(reader["TaxLowerLimit"]);
                     taxInfo.TaxUpperLimit = Common.ToDouble(reader["TaxUpperLimit"]);
-                    taxInfo.TaxStartDate = Common.ToDateTime(reader["TaxStartDate"]).Value;
-                    taxInfo.TaxEndDate = Common.ToDateTime(reader["TaxEndDate"]).Value;
+                    taxInfo.TaxStartDate = Common.ToDateTime(reader["TaxStartDate"]) ?? DateTime.MinValue;
+                    taxInfo.TaxEndDate = Common.ToDateTime(reader["TaxEndDate"]) ?? DateTime.MaxValue;
                     taxInfo.TaxActive = Common.ToBool(reader["TaxActive"]);
                     List.Add(taxInfo);
 
