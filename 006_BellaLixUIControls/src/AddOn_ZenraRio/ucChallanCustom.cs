@@ -140,7 +140,7 @@ namespace BellaLix.UI.Controls.AddOn_ZenraRio
                     // Sizes are stored and shown by their ProductLength text, so the display and
                     // value members are the same field.
                     dds.ValueMember = "ProductLength";
-                    dds.SelectedValue = Common.ToInt(e.Value);
+                    dds.SelectedValue = Common.ToString(e.Value);
                     break;
             }
         }
