@@ -10,8 +10,8 @@ namespace BellaLix.UI.Controls.Controllers
     public sealed class APIController
     {
         /// <summary>
-        /// Posts a login request and returns nothing: failures are only written to the console, so
-        /// callers cannot tell whether the login succeeded.
+        /// Posts a login request and returns nothing: failures are written to the console and then
+        /// rethrown, so callers can tell whether the login succeeded.
         /// </summary>
         public static async Task AuthenticateUser(string Username, string Password)
         {
@@ -51,11 +51,13 @@ namespace BellaLix.UI.Controls.Controllers
                     {
                         Console.WriteLine($"Inner Exception: {ex.InnerException.Message}");
                     }
+                    throw;
                 }
             }
             catch (Exception ex)
             {
                 Console.WriteLine($"Error: {ex.Message}");
+                throw;
             }
         }
     }
