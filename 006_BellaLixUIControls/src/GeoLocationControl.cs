@@ -60,6 +60,11 @@ namespace BellaLix.UI.Controls
                 // cmbState is editable, so its Text may be a typed name. City is read even while
                 // it is hidden for the State group.
                 record.State = cmbState.Text.Trim();
+                if (record.State == "Please Select")
+                {
+                    RadMessageBox.Show("Please select a state.", "", MessageBoxButtons.OK, RadMessageIcon.Error);
+                    return;
+                }
                 record.City = txtCity.Text.Trim();
 
                 geoLocationDC.SaveGeoLocation(record);

@@ -493,6 +493,11 @@ namespace BellaLix.Tests
             using (Screen s = Screen.Open("GeoLocationControl"))
             {
                 s.Click("Add");
+                // The prompt the state list opens on is no state.
+                s.Do(() => s.Get<ComboBox>("cmbGroup").SelectedIndex = 0);
+                s.Click("Save");
+                Assert.Equal(0L, Session.Scalar("SELECT COUNT(*) FROM tblGeoLocation WHERE GeoLocationDescription = 'Please Select'"));
+                Assert.Contains("|Please select a state.", Session.TakeMessages());
                 s.Do(() =>
                 {
                     s.Get<ComboBox>("cmbGroup").SelectedIndex = 0;
