@@ -155,6 +155,9 @@ namespace BellaLix.UI.Controls
                     e.Row.Cells["ProductID"].Value = product.ProductID;
                     e.Row.Cells["ProductNumber"].Value = product.ProductNumber;
                     e.Row.Cells["ProductDescription"].Value = product.ProductDescription;
+                    e.Row.Cells["ProductName"].Value = string.Empty;
+                    e.Row.Cells["ProductColor"].Value = 0;
+                    e.Row.Cells["ProductBarcode"].Value = 0;
                     e.Row.Cells["ProductLength"].Value = 0;
                     e.Row.Cells["ProductPrice"].Value = 0d;
                     e.Row.Cells["ProductWholesalePrice"].Value = 0d;
@@ -190,11 +193,11 @@ namespace BellaLix.UI.Controls
                         e.Row.Cells["ProductDescription"].Value = Common.ToString(rw["ProductDescription"]);
                         e.Row.Cells["ProductColor"].Value = Common.ToInt(rw["ColorID"]);
                         e.Row.Cells["ProductLength"].Value = Common.ToString(rw["ProductLength"]);
-                        // Prices from the barcode lookup go through Common.ToInt, while a size
-                        // change keeps the part's own price values.
-                        e.Row.Cells["ProductPrice"].Value = Common.ToInt(rw["ProductMRP"]);
-                        e.Row.Cells["ProductWholesalePrice"].Value = Common.ToInt(rw["ProductWholesalePrice"]);
-                        e.Row.Cells["ProductSalePrice"].Value = Common.ToInt(rw["ProductSalePrice"]);
+                        // Prices from the barcode lookup keep their decimals, as a size change
+                        // keeps the part's own price values.
+                        e.Row.Cells["ProductPrice"].Value = Common.ToDouble(rw["ProductMRP"]);
+                        e.Row.Cells["ProductWholesalePrice"].Value = Common.ToDouble(rw["ProductWholesalePrice"]);
+                        e.Row.Cells["ProductSalePrice"].Value = Common.ToDouble(rw["ProductSalePrice"]);
                         e.Row.Cells["ProductQty"].Value = 0;
                     }
                 }
