@@ -63,6 +63,10 @@ namespace BellaLix.UI.Controls
             ContactTypeAgent = generalDC.GetReferenceIdByName("ContactTypeAgent");
             ContactTypeSupplier = generalDC.GetReferenceIdByName("ContactTypeSupplier");
 
+            // Runs the handler directly so the broker and agent type drop-downs are reset to match
+            // the first selection.
+            cmbContactType_SelectedIndexChanged(this, null);
+
             // Must use the same module as ValidateForm and ActionRequiredClick, or the configured
             // required fields won't be the ones checked.
             FormValidator.SetRequiredFields(this, BellaLix.Framework.Enums.ModuleName.Contact);
@@ -115,9 +119,6 @@ namespace BellaLix.UI.Controls
             cmbContactType.DataSource = Lists;
             cmbContactType.SelectedIndex = 0;
 
-            // Runs the handler directly so the broker and agent type drop-downs are reset to match
-            // the first selection.
-            cmbContactType_SelectedIndexChanged(this, null);
         }
 
         private void PopulateAgentTypeList()
@@ -363,6 +364,7 @@ namespace BellaLix.UI.Controls
             // the broker and agent type.
             cmbContactType.SelectedIndex = 0; cmbAgentType.SelectedIndex = 0; 
             cmbTransportType.SelectedIndex = 0; cmbTransporter.SelectedIndex = 0; cmbBroker.SelectedIndex = 0;
+            cmbCustomerType.SelectedIndex = 0;
 
             txtCreditDays.Value = 0; txtCreditLimit.Value = 0;
             txtCST.Text = ""; txtBST.Text = ""; txtTIN.Text = ""; txtPAN.Text = "";
