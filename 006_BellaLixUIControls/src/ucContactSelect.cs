@@ -61,15 +61,16 @@ namespace BellaLix.UI.Controls
 
         private void toolStripControl1_ActionClearClick(object sender, EventArgs e)
         {
-            this.contactSearchList = new List<ContactSearch>();
-            this.rgSearch.Rows.Clear();
-
             this.txtFirstName.Text = "";
             this.txtLastName.Text = "";
             this.txtCompanyName.Text = "";
+            this.cmbContactType.SelectedIndex = 0;
             this.cmbState.SelectedIndex = 0;
             this.cmbCity.SelectedIndex = 0;
             this.txtMobile.Text = "";
+
+            this.contactSearchList = new List<ContactSearch>();
+            this.rgSearch.Rows.Clear();
         }
 
         private void toolStripControl1_ActionExportXLSClick(object sender, EventArgs e)
