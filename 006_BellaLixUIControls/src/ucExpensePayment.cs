@@ -139,10 +139,12 @@ namespace BellaLix.UI.Controls
 
             // Reloading rebinds the header and the grid. The lines that follow put the entered
             // values and ticks back on top.
+            string checkedExpenseIDs = ExpenseIDs;
             GetPaymentByID(Common.ToInt(lblPaymentID.Text));
             lblPaymentID.Text = expensePayment.PaymentID.ToString();
 
             cmbSupplier.SelectedValue=  expensePayment.SupplierID;
+            ExpenseIDs = checkedExpenseIDs;
             dtpPaymentDate.Value = expensePayment.PaymentDate;
             txtChequeNo.Text = expensePayment.ChequeNo;
             cmbBankName.SelectedValue = expensePayment.BankID;
@@ -555,6 +557,8 @@ namespace BellaLix.UI.Controls
                     expensePaymentDetail.ExpenseID = Common.ToInt(row.Cells["ExpenseID"].Value);
                     // Rounded to cents like the pools, so equal amounts compare equal.
                     double balance = Math.Round(Common.ToDouble(row.Cells["ExpenseBalance"].Value), 2);
+                    if (balance <= 0)
+                        balance = Math.Round(Common.ToDouble(row.Cells["NetAmount"].Value), 2);
 
                     if (discount != 0)
                     {
