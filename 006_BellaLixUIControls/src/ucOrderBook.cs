@@ -112,11 +112,13 @@ namespace BellaLix.UI.Controls
 
                 Business.Models.Product product = productDC.GetProductDetailsByNumber(Common.ToString(e.Value));             
 
+                ItemQtyList.RemoveAll(x => x.GUID == Common.ToString(e.Row.Cells["ProductGUID"].Value));
                 this.PopulateProductDetails(e.Row, product);
                 // PopulateProductDetails writes a new GUID into the row first. This call reads
                 // that GUID, so it must come second or the new size lines would carry the old or
                 // empty key.
                 PopulateSizeRateDetails(product, 0, Common.ToString(e.Row.Cells["ProductGUID"].Value));
+                CalculateGrossTotal();
              
             }
             else if (e.Column.Name == "ProductColor")
@@ -176,6 +178,8 @@ namespace BellaLix.UI.Controls
                 e.Row.Cells["ProductBrand"].Value = prevRow.Cells["ProductBrand"].Value;
                 e.Row.Cells["ProductModel"].Value = prevRow.Cells["ProductModel"].Value;
                 e.Row.Cells["ProductItemGroupID"].Value = prevRow.Cells["ProductItemGroupID"].Value;
+                e.Row.Cells["ProductGuid"].Value = Guid.NewGuid().ToString();
+                PopulateSizeRateDetails(productDC.GetProductDetailsByNumber(Common.ToString(prevRow.Cells["ProductNumber"].Value)), Common.ToInt(prevRow.Cells["ProductColor"].Value), Common.ToString(e.Row.Cells["ProductGuid"].Value));
             }
         }
         private void rgProduct_SelectionChanged(object sender, EventArgs e)
@@ -581,8 +585,8 @@ namespace BellaLix.UI.Controls
                     // The size line is found by the current product row's GUID plus the size of
                     // the edited row.
                     OrderBookDetailV2 itemQty = ItemQtyList.Find(x => x.GUID == Common.ToString(this.rgProduct.CurrentRow.Cells["ProductGUID"].Value) && x.ProductLength == Common.ToString(e.Row.Cells["ProductLength"].Value));
-                    if (e.Column.Name == "ProductQuantity") itemQty.OrderQuantity = Common.ToInt(e.Value);
-                    else if (e.Column.Name == "ProductSalePrice") itemQty.OrderSalePrice = Common.ToDouble(e.Value);
+                    if (e.Column.Name == "OrderQuantity") itemQty.OrderQuantity = Common.ToInt(e.Value);
+                    else if (e.Column.Name == "OrderSalePrice") itemQty.OrderSalePrice = Common.ToDouble(e.Value);
                     CalculateGrossTotal();
                     rgDetails.EndUpdate();
                     // After the quantity on the last size, focus jumps to the Code cell of the

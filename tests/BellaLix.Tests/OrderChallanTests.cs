@@ -199,6 +199,32 @@ namespace BellaLix.Tests
         }
 
         [Fact]
+        public void OrderRowsRepeatedOrGivenAnotherCodeCountOnlyTheirOwnSizes()
+        {
+            Goods goods = NewGoods();
+            Goods other = NewGoods();
+            int customerID = NewCustomer();
+            using (Screen s = Screen.Open("ucOrderBook"))
+            {
+                s.Click("Add");
+                s.Choose("cmbCustomer", customerID);
+                Grid.Edit(s, "rgProduct", g => g.MasterView.TableAddNewRow.Cells["ProductNumber"], goods.Number);
+                Grid.Edit(s, "rgProduct", g => g.Rows[0].Cells["ProductColor"], goods.ColorID);
+                Grid.Edit(s, "rgDetails", g => g.Rows[0].Cells["OrderQuantity"], "3");
+                // A new row starts as a copy of the row above; a change of colour makes it a row of its own.
+                Grid.Edit(s, "rgProduct", g => g.MasterView.TableAddNewRow.Cells["ProductColor"], goods.ColorID2);
+                Grid.Edit(s, "rgDetails", g => g.Rows[1].Cells["OrderQuantity"], "2");
+                // Another code on the first row leaves its sizes behind.
+                Grid.Edit(s, "rgProduct", g => g.Rows[0].Cells["ProductNumber"], other.Number);
+                Assert.Equal("2", Text(s, "txtTotalQty"));
+                s.Click("Save");
+                int orderID = int.Parse(Text(s, "lblOrderBookID"));
+                Assert.Equal("2|240.00", Lines("SELECT TotalQuantity, GrossAmount FROM tblOrderBook WHERE OrderBookID = @o", "@o", orderID));
+                Assert.Equal(goods.ProductID + "|" + goods.ColorID2 + "|M|2", Lines("SELECT ProductID, ProductColorID, ProductLength, OrderQuantity FROM tblOrderBookDetail WHERE OrderBookID = @o AND OrderQuantity > 0", "@o", orderID));
+            }
+        }
+
+        [Fact]
         public void AnOrderIsFiledUnderTheCompanyChosenAndFoundThere()
         {
             Goods goods = NewGoods();
