@@ -139,6 +139,8 @@ namespace BellaLix.UI.Controls
 
             // The stored details are cleared before the reload. That way the invoice rows, whose
             // InvoiceBalance SavePaymentDetails splits against, are read after the clear.
+            string enteredInvoiceIDs = InvoiceIDs;
+            string enteredSaleReturnIDs = SaleReturnIDs;
             paymentDC.ClearPaymentDetails(Common.ToInt(lblPaymentID.Text));
             GetPaymentByID(Common.ToInt(lblPaymentID.Text));
 
@@ -150,6 +152,8 @@ namespace BellaLix.UI.Controls
             txtBankBranch.Text = entered.BankBranch;
             dtpChequeDate.Value = entered.ChequeDate;
             txtNotes.Text = entered.Notes;
+            InvoiceIDs = enteredInvoiceIDs;
+            SaleReturnIDs = enteredSaleReturnIDs;
 
             // The reload rebinds the grids with ticks only for details still stored, so the user's
             // ticks are put back by ID. An empty ID list splits to a single empty string.
