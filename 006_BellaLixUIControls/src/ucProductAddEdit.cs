@@ -709,20 +709,23 @@ namespace BellaLix.UI.Controls
         }
 
         /// <summary>
-        /// Runs before the row is removed, while CurrentRow is still the row being deleted, so its
-        /// GUID can find the quantity row.
+        /// Runs before the rows are removed, so the GUID of each row being deleted can find its
+        /// quantity row.
         /// </summary>
         private void rgvColor_UserDeletingRow(object sender, GridViewRowCancelEventArgs e)
         {
-            string guid = Common.ToString(rgvColor.CurrentRow.Cells["ProductGuid"].Value);
-            foreach (GridViewRowInfo gvr in rgSizeQuantity.Rows)
+            foreach (GridViewRowInfo row in e.Rows)
             {
-                if (Common.ToString(gvr.Cells["ProductGuid"].Value) == guid)
+                string guid = Common.ToString(row.Cells["ProductGuid"].Value);
+                foreach (GridViewRowInfo gvr in rgSizeQuantity.Rows)
                 {
-                    gvr.Delete();
-                    rgSizeQuantity.EndEdit();
-                    rgSizeQuantity.EndUpdate();
-                    break;
+                    if (Common.ToString(gvr.Cells["ProductGuid"].Value) == guid)
+                    {
+                        gvr.Delete();
+                        rgSizeQuantity.EndEdit();
+                        rgSizeQuantity.EndUpdate();
+                        break;
+                    }
                 }
             }
         }
@@ -731,7 +734,7 @@ namespace BellaLix.UI.Controls
         {
             string pic = "";
             GridViewRowInfo gvi = rgvColor.CurrentRow;
-            if (!string.IsNullOrWhiteSpace(Common.ToString(gvi.Cells["ProductColorImage"].Value))) pic = Common.ToString(gvi.Cells["ProductColorImage"].Value);
+            if (gvi != null && !string.IsNullOrWhiteSpace(Common.ToString(gvi.Cells["ProductColorImage"].Value))) pic = Common.ToString(gvi.Cells["ProductColorImage"].Value);
 
             // Only a path to an existing file is previewed. Anything else clears the picture.
             if (!string.IsNullOrWhiteSpace(pic) && File.Exists(pic)) picImage2.ImageLocation = pic;
