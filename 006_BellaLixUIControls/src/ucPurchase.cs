@@ -148,10 +148,13 @@ namespace BellaLix.UI.Controls
             if (e.Column.FieldName == "ProductNumber")
             {
                 var product = productDC.GetProductDetailsByNumber(Common.ToString(e.Value));
+                string previousGuid = Common.ToString(e.Row.Cells["ProductGUID"].Value);
+                ItemQtyList.RemoveAll(x => x.GUID == previousGuid);
                 // Must run before PopulateSizeRateDetails, since it writes the new row GUID that
                 // the size lines are keyed on.
                 PopulateProductDetails(e.Row, product);
                 PopulateSizeRateDetails(product, 0, Common.ToString(e.Row.Cells["ProductGUID"].Value));
+                CalculateTotals();
             }
             else if (e.Column.FieldName == "ProductColorID")
             {
