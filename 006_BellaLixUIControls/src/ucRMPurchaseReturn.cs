@@ -692,8 +692,12 @@ namespace BellaLix.UI.Controls
                     rgProduct.Rows.Clear();
                 }
             }
-            catch (Exception)
+            catch (Exception exc)
             {
+                rgProduct.DataSource = null;
+                rgProduct.Rows.Clear();
+                CalculateTotals();
+                RadMessageBox.Show(exc.Message, "Error", MessageBoxButtons.OK, RadMessageIcon.Error);
             }
         }
 
