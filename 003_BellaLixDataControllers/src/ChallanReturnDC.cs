@@ -249,7 +249,7 @@ namespace BellaLix.Data.Controllers
 
                 sqlParameters[0] = SQLModHelper.CreateParameter("@CompanyID", SqlDbType.Int, 4, ParameterDirection.Input, CompanyID);
                 sqlParameters[1] = SQLModHelper.CreateParameter("@PartyID", SqlDbType.Int, 4, ParameterDirection.Input, CustomerID);
-                SqlDataReader dr = SqlHelper.ExecuteReader(ConfigurationReader.ConnectionString, CommandType.StoredProcedure, "usp_GetChallanReturnList", sqlParameters);
+                using (SqlDataReader dr = SqlHelper.ExecuteReader(ConfigurationReader.ConnectionString, CommandType.StoredProcedure, "usp_GetChallanReturnList", sqlParameters))
                 while (dr.Read())
                 {
                     ChallanReturnSearch challanReturn = new ChallanReturnSearch();

@@ -228,7 +228,7 @@ namespace BellaLix.Data.Controllers
                 objSqlParam[0] = SQLModHelper.CreateParameter("@CompanyID", SqlDbType.Int, 4, ParameterDirection.Input, CompanyID);
                 objSqlParam[1] = SQLModHelper.CreateParameter("@SupplierID", SqlDbType.Int, 4, ParameterDirection.Input, SupplierID);
 
-                oReader = SqlHelper.ExecuteReader(ConfigurationReader.ConnectionString, CommandType.StoredProcedure, "usp_GetPurchaseReturnList", objSqlParam);
+                using (oReader = SqlHelper.ExecuteReader(ConfigurationReader.ConnectionString, CommandType.StoredProcedure, "usp_GetPurchaseReturnList", objSqlParam))
                 while (oReader.Read())
                 {
                     // A new object is created for each row so that list entries do not share one

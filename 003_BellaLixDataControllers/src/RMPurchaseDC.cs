@@ -269,7 +269,7 @@ namespace BellaLix.Data.Controllers
                 parms[0] = SQLModHelper.CreateParameter("@CompanyID", SqlDbType.Int, 4, ParameterDirection.Input, CompanyID);
                 parms[1] = SQLModHelper.CreateParameter("@SupplierID", SqlDbType.Int, 4, ParameterDirection.Input, SupplierID);
 
-                SqlDataReader dr = SqlHelper.ExecuteReader(ConfigurationReader.ConnectionString, CommandType.StoredProcedure, "usp_GetRMPurchaseList", parms);
+                using (SqlDataReader dr = SqlHelper.ExecuteReader(ConfigurationReader.ConnectionString, CommandType.StoredProcedure, "usp_GetRMPurchaseList", parms))
                 while (dr.Read())
                 {
                     refRecords.Add(new RMPurchaseSearch()

@@ -292,7 +292,7 @@ namespace BellaLix.Data.Controllers
                 parameters[0] = SQLModHelper.CreateParameter("@CompanyID", SqlDbType.Int, 4, ParameterDirection.Input, CompanyID);
                 parameters[1] = SQLModHelper.CreateParameter("@SupplierID", SqlDbType.Int, 4, ParameterDirection.Input, SupplierID);
 
-                SqlDataReader dr = SqlHelper.ExecuteReader(ConfigurationReader.ConnectionString, CommandType.StoredProcedure, "usp_GetRMPurchaseReturnList", parameters);
+                using (SqlDataReader dr = SqlHelper.ExecuteReader(ConfigurationReader.ConnectionString, CommandType.StoredProcedure, "usp_GetRMPurchaseReturnList", parameters))
                 while (dr.Read())
                 {
                     rmpurchasereturn = new RMPurchaseReturnSearch();
