@@ -151,11 +151,15 @@ namespace BellaLix.UI.Controls
 
             // Reloading the stored record resets the grids and the amount boxes. The lines below
             // put the user's ticks and amounts back on top of the reloaded rows.
+            string checkedRMPurchaseIDs = RMPurchaseIDs;
+            string checkedRMPurchaseReturnIDs = RMPurchaseReturnIDs;
             GetPaymentByID(Common.ToInt(lblPaymentID.Text));
 
             //binding fields
             this.lblPaymentID.Text = payment.PaymentID.ToString();
             this.cmbSupplier.SelectedValue = payment.CustomerID;
+            RMPurchaseIDs = checkedRMPurchaseIDs;
+            RMPurchaseReturnIDs = checkedRMPurchaseReturnIDs;
             this.dtpPaymentDate.Value = payment.PaymentDate;
             this.txtChequeNo.Text = payment.ChequeNo;
             this.cmbBankName.SelectedValue = payment.BankID;
