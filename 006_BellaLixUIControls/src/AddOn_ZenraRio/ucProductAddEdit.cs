@@ -603,17 +603,20 @@ namespace BellaLix.UI.Controls.AddOn_ZenraRio
 
         private void rgvColor_UserDeletingRow(object sender, GridViewRowCancelEventArgs e)
         {
-            int currentColorID = Common.ToInt(rgvColor.CurrentRow.Cells["ColorID"].Value);
-            // The twin quantity row is found by display name, and only the first match is removed.
-            foreach (GridViewRowInfo row in rgSizeQuantity.Rows)
+            foreach (GridViewRowInfo deletedRow in e.Rows)
             {
-                Color color = new ColorDC().GetColorList().Find(x => x.ColorID == currentColorID);
-                if (Common.ToString(row.Cells["Title"].Value) == color.ColorDisplayName)
+                int currentColorID = Common.ToInt(deletedRow.Cells["ColorID"].Value);
+                // The twin quantity row is found by display name, and only the first match is removed.
+                foreach (GridViewRowInfo row in rgSizeQuantity.Rows)
                 {
-                    row.Delete();
-                    rgSizeQuantity.EndEdit();
-                    rgSizeQuantity.EndUpdate();
-                    break;
+                    Color color = new ColorDC().GetColorList().Find(x => x.ColorID == currentColorID);
+                    if (Common.ToString(row.Cells["Title"].Value) == color.ColorDisplayName)
+                    {
+                        row.Delete();
+                        rgSizeQuantity.EndEdit();
+                        rgSizeQuantity.EndUpdate();
+                        break;
+                    }
                 }
             }
         }
@@ -623,7 +626,7 @@ namespace BellaLix.UI.Controls.AddOn_ZenraRio
             string filePath = "";
 
             GridViewRowInfo currentRowInfo = this.rgvColor.CurrentRow;
-            if (!string.IsNullOrWhiteSpace(Common.ToString(currentRowInfo.Cells["ProductColorImage"].Value)))
+            if (currentRowInfo != null && !string.IsNullOrWhiteSpace(Common.ToString(currentRowInfo.Cells["ProductColorImage"].Value)))
                 filePath = Common.ToString(currentRowInfo.Cells["ProductColorImage"].Value);
             // The preview shows only files that exist on disk. Any other path clears it.
             if(!string.IsNullOrWhiteSpace(filePath) && File.Exists(filePath))
