@@ -182,9 +182,11 @@ namespace BellaLix.UI.Controls
             {
                 Product m_Product = productDC.GetProductDetailsByNumber(Common.ToString(e.Value));
 
+                ItemQtyList.RemoveAll(x => x.GUID == Common.ToString(e.Row.Cells["ProductGuid"].Value));
                 PopulateProductDetails(e.Row, m_Product);
 
                 OnSizeChanged(m_Product, Common.ToString(e.Row.Cells["ProductGuid"].Value));
+                CalculateGrossTotal();
             }
         }
 

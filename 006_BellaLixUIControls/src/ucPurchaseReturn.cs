@@ -443,8 +443,10 @@ namespace BellaLix.UI.Controls
                 Product productData = productDC.GetProductDetailsByNumber(Common.ToString(e.Value));
                 // PopulateProductDetails gives the row a new GUID. OnSizeChanged then stamps that
                 // GUID into the size and rate grids, so the two calls must stay in this order.
+                ItemQtyList.RemoveAll(x => x.GUID == Common.ToString(e.Row.Cells["ProductGuid"].Value));
                 PopulateProductDetails(e.Row, productData);
                 OnSizeChanged(productData, Common.ToString(e.Row.Cells["ProductGuid"].Value));
+                CalculateGrossTotal();
             } else if(e.Column.FieldName == "PurchaseID")
             {
                 string guid = Common.ToString(e.Row.Cells["ProductGuid"].Value);
