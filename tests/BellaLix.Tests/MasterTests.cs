@@ -15,7 +15,7 @@ using Xunit;
 namespace BellaLix.Tests
 {
     /// <summary>
-    /// The master lists (issue 7): banks, brands, colours, sizes, item groups, categories, tax
+    /// The master lists: banks, brands, colours, sizes, item groups, categories, tax
     /// rates, raw-material masters, processes, required fields, states and cities.
     /// </summary>
     public class MasterTests
