@@ -183,10 +183,8 @@ namespace BellaLix.Data.Controllers
                 // The product number is sent as VarChar(50).
                 parameters[2] = SQLModHelper.CreateParameter("@ProductNumber", SqlDbType.VarChar, 50, ParameterDirection.Input, ProductNumber);
 
-                SqlDataReader rdr = SqlHelper.ExecuteReader(ConfigurationReader.ConnectionString, CommandType.StoredProcedure, "usp_GetPurchaseList", parameters);
-
                 // Rows are returned in whatever order the procedure gives them.
-                using (rdr)
+                using (SqlDataReader rdr = SqlHelper.ExecuteReader(ConfigurationReader.ConnectionString, CommandType.StoredProcedure, "usp_GetPurchaseList", parameters))
                 while (rdr.Read())
                 {
                     PurchaseSearchList.Add(new PurchaseSearch()
