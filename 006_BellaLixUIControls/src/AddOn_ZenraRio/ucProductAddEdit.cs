@@ -606,10 +606,10 @@ namespace BellaLix.UI.Controls.AddOn_ZenraRio
             foreach (GridViewRowInfo deletedRow in e.Rows)
             {
                 int currentColorID = Common.ToInt(deletedRow.Cells["ColorID"].Value);
+                Color color = new ColorDC().GetColorList().Find(x => x.ColorID == currentColorID);
                 // The twin quantity row is found by display name, and only the first match is removed.
                 foreach (GridViewRowInfo row in rgSizeQuantity.Rows)
                 {
-                    Color color = new ColorDC().GetColorList().Find(x => x.ColorID == currentColorID);
                     if (Common.ToString(row.Cells["Title"].Value) == color.ColorDisplayName)
                     {
                         row.Delete();
