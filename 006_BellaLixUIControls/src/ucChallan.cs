@@ -188,6 +188,12 @@ namespace BellaLix.UI.Controls
                 OnSizeChanged(m_Product, Common.ToString(e.Row.Cells["ProductGuid"].Value));
                 CalculateGrossTotal();
             }
+            else if (e.Column.FieldName == "ProductColor")
+            {
+                // A colour change is copied to every size entry of this product row.
+                string guid = Common.ToString(e.Row.Cells["ProductGuid"].Value);
+                foreach (ChallanDetailV2 detail in ItemQtyList.FindAll(x => x.GUID == guid)) detail.ProductColorID = Common.ToInt(e.Value);
+            }
         }
 
         private void rgProduct_DefaultValuesNeeded(object sender, GridViewRowEventArgs e)
@@ -223,6 +229,8 @@ namespace BellaLix.UI.Controls
         private void rgProduct_SelectionChanged(object sender, EventArgs e)
         {
             GridViewRowInfo row = rgProduct.CurrentRow;
+            // None when a challan without lines is opened.
+            if (row == null) return;
 
             Product m_Product = productDC.GetProductDetailsByNumber(Common.ToString(row.Cells["ProductNumber"].Value));
 
@@ -684,7 +692,9 @@ namespace BellaLix.UI.Controls
                                 m_ChallanDetail.SGSTAmount = 0;
                                 m_ChallanDetail.IGSTPercent = 0;
                                 m_ChallanDetail.IGSTAmount = 0;
-                                m_ChallanDetail.RowIndex = challanDetail.RowIndex;
+                                // The row's place at saving: a row deleted earlier leaves no
+                                // two rows with one RowIndex.
+                                m_ChallanDetail.RowIndex = row.Index + 1;
 
                                 challanDC.SaveChallanDetailsV2(m_ChallanDetail);
                             }

@@ -187,6 +187,8 @@ namespace BellaLix.UI.Controls
             try
             {
                 GridViewRowInfo currentRow = rgProduct.CurrentRow;
+                // None when an order without lines is opened.
+                if (currentRow == null) return;
                 string guid = Common.ToString(currentRow.Cells["ProductGuid"].Value);
                 List<OrderBookDetailV2> details = ItemQtyList.FindAll(x => x.GUID == guid);
                 rgDetails.DataSource = details;

@@ -260,6 +260,7 @@ namespace BellaLix.Tests
             Goods goods = NewGoods();
             int customerID = NewCustomer();
             int first = SavedOrder(customerID, goods, 1, 2), second = SavedOrder(customerID, goods, 3, 4);
+            int otherCustomerID = NewCustomer();
             string file = Path.Combine(Path.GetTempPath(), "orders-" + Unique.Tag() + ".xml");
             Session.TakeMessages();
             using (Screen s = Screen.Open("ucOrderBook"))
@@ -279,6 +280,11 @@ namespace BellaLix.Tests
                 Assert.Equal(first.ToString(), Text(s, "lblOrderBookID"));
                 Assert.Equal("3", Text(s, "txtTotalQty"));
                 Assert.Equal(goods.Number, Ui.Run(() => s.Get<RadGridView>("rgProduct").Rows[0].Cells["ProductNumber"].Value));
+
+                // An order saved without lines opens with no product rows.
+                int emptyID = new OrderBookDC().SaveOrderBook(new OrderBook { CustomerID = otherCustomerID, OrderNo = new GeneralDC().GetNextSequenceNo(ModuleName.OrderBook), OrderDate = DateTime.Today, DispatchDate = DateTime.Today }, GlobalClass.SelectedCompanyID);
+                s.FindAndOpen("ucOrderBookSearch", "cmbCustomer", otherCustomerID);
+                Assert.Equal(emptyID.ToString(), Text(s, "lblOrderBookID"));
             }
 
             using (Screen search = Screen.Open("ucOrderBookSearch"))
@@ -451,6 +457,30 @@ namespace BellaLix.Tests
         }
 
         [Fact]
+        public void ARowRecolouredAfterItsQuantitiesOrLeftAfterADeleteIsSavedAndReopenedAsShown()
+        {
+            Goods goods = NewGoods();
+            int customerID = NewCustomer();
+            using (Screen s = Screen.Open("ucChallan"))
+            {
+                NewChallan(s, customerID, goods, "1", "0");
+                Grid.Edit(s, "rgProduct", g => g.MasterView.TableAddNewRow.Cells["ProductColor"], goods.ColorID2);
+                Grid.Edit(s, "rgSizeQuantity", g => g.Rows[0].Cells["Column2"], "2");
+                RadGridView grid = s.Get<RadGridView>("rgProduct");
+                s.Do(() => { grid.Rows[0].IsCurrent = true; grid.DeleteSelectedRows(); });
+                Grid.Edit(s, "rgProduct", g => g.MasterView.TableAddNewRow.Cells["ProductColor"], goods.ColorID);
+                Grid.Edit(s, "rgSizeQuantity", g => g.Rows[0].Cells["Column1"], "3");
+                Grid.Edit(s, "rgProduct", g => g.Rows[1].Cells["ProductColor"], goods.ColorID2);
+                s.Click("Save");
+                Assert.Equal(goods.ColorID2 + "|M|2 " + goods.ColorID2 + "|S|3", Lines("SELECT ProductColorID, ProductLength, ChallanQuantity FROM tblChallanDetail WHERE ChallanID = @c ORDER BY ChallanDetailID", "@c", int.Parse(Text(s, "lblChallanID"))));
+
+                s.Click("Cancel");
+                s.FindAndOpen("ucChallanSearch", "cmbCustomer", customerID);
+                Assert.Equal(new object[] { goods.ColorID2, goods.ColorID2 }, Ui.Run(() => grid.Rows.Select(r => r.Cells["ProductColor"].Value).ToArray()));
+            }
+        }
+
+        [Fact]
         public void AChallanWithoutACustomerIsNotSaved()
         {
             Goods goods = NewGoods();
@@ -471,6 +501,7 @@ namespace BellaLix.Tests
             Goods goods = NewGoods();
             int customerID = NewCustomer();
             int challanID = SavedChallan(customerID, goods, 3, 2);
+            int otherCustomerID = NewCustomer();
             using (Screen s = Screen.Open("ucChallan"))
             {
                 List<int> paid = null, unpaid = null;
@@ -494,6 +525,17 @@ namespace BellaLix.Tests
                 Assert.Equal("5", Text(s, "txtTotalQty"));
                 Assert.Equal("540.00", Text(s, "txtGrossAmount"));
                 Assert.Equal(new object[] { 3, 2 }, Ui.Run(() => new[] { s.Get<RadGridView>("rgSizeQuantity").Rows[0].Cells["Column1"].Value, s.Get<RadGridView>("rgSizeQuantity").Rows[0].Cells["Column2"].Value }));
+
+                // A challan saved before any product was typed opens with no product rows.
+                s.Click("Add");
+                s.Choose("cmbCustomer", otherCustomerID);
+                s.Click("Save");
+                string emptyID = Text(s, "lblChallanID");
+                Assert.NotEqual("0", emptyID);
+                s.Click("Cancel");
+                s.FindAndOpen("ucChallanSearch", "cmbCustomer", otherCustomerID);
+                Assert.Equal(emptyID, Text(s, "lblChallanID"));
+                Assert.Equal(0, Ui.Run(() => s.Get<RadGridView>("rgProduct").Rows.Count));
             }
         }
 
