@@ -482,6 +482,13 @@ BEGIN
     ORDER BY ExpenseDetailID;
 END$$
 
+DROP PROCEDURE IF EXISTS usp_DeleteExpense$$
+CREATE PROCEDURE usp_DeleteExpense(IN p_ExpenseID INT)
+BEGIN
+    DELETE FROM tblExpenseDetail WHERE ExpenseID = p_ExpenseID;
+    DELETE FROM tblExpense WHERE ExpenseID = p_ExpenseID;
+END$$
+
 -- The supplier's expenses that still have something to pay.
 DROP PROCEDURE IF EXISTS usp_GetExpenseListBySupplier$$
 CREATE PROCEDURE usp_GetExpenseListBySupplier(IN p_CompanyID INT, IN p_SupplierID INT)

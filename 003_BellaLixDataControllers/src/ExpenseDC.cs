@@ -129,6 +129,21 @@ namespace BellaLix.Data.Controllers
         }
 
         /// <summary>
+        /// Deletes the bill and its lines.
+        /// </summary>
+        public void DeleteExpense(int ExpenseID)
+        {
+            SqlParameter[] param = new SqlParameter[] { SQLModHelper.CreateParameter("@ExpenseID", SqlDbType.Int, 4, ParameterDirection.Input, ExpenseID) };
+            SqlHelper.ExecuteNonQuery(ConfigurationReader.ConnectionString, CommandType.StoredProcedure, "usp_DeleteExpense", param);
+        }
+
+        public void DeleteExpenseDetail(int ExpenseDetailID)
+        {
+            SqlParameter[] param = new SqlParameter[] { SQLModHelper.CreateParameter("@ExpenseDetailID", SqlDbType.Int, 4, ParameterDirection.Input, ExpenseDetailID) };
+            SqlHelper.ExecuteNonQuery(ConfigurationReader.ConnectionString, CommandType.Text, "DELETE FROM tblExpenseDetail WHERE ExpenseDetailID = @ExpenseDetailID", param);
+        }
+
+        /// <summary>
         /// A VendorID filter is passed to the procedure. How zero is handled is left to the
         /// procedure.
         /// </summary>

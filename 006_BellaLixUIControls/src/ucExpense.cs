@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using BellaLix.UI.CustomControls;
@@ -273,6 +274,7 @@ namespace BellaLix.UI.Controls
                 DialogResult mResult = Telerik.WinControls.RadMessageBox.Show("Are you sure you wish to delete this Invoice permanently ?", "Confirm Delete", MessageBoxButtons.YesNo, Telerik.WinControls.RadMessageIcon.Question);
                 if (mResult == DialogResult.Yes)
                 {
+                    expenseDC.DeleteExpense(Common.ToInt(lblExpenseID.Text));
                     ClearAllFields();
                     grpVendor.Enabled = false;
                     grpInvoiceDetails.Enabled = false;
@@ -331,6 +333,11 @@ namespace BellaLix.UI.Controls
                 objExpense.ExpenseID = expenseDC.SaveExpense(objExpense);
 
                 // Save the details
+
+                // Stored lines taken off the bill, or left with an amount of zero or less, go.
+                foreach (ExpenseDetail stored in expenseDC.GetExpenseByID(objExpense.ExpenseID).ExpenseDetails)
+                    if (!rgDetails.Rows.Any(x => Common.ToInt(x.Cells["ExpenseDetailID"].Value) == stored.ExpenseDetailID && Common.ToDouble(x.Cells["GrossAmount"].Value) > 0))
+                        expenseDC.DeleteExpenseDetail(stored.ExpenseDetailID);
 
                 foreach (GridViewRowInfo item in rgDetails.Rows)
                 {

@@ -91,6 +91,10 @@ namespace BellaLix.Tests
                     Session.Query("SELECT GrossAmount, TDSAmount, NetAmount FROM tblExpense WHERE ExpenseID = @id", "@id", id).Rows[0].ItemArray);
                 Assert.Equal(new object[] { 3m, 1500m },
                     Session.Query("SELECT Qty, GrossAmount FROM tblExpenseDetail WHERE ExpenseID = @id", "@id", id).Rows.Cast<DataRow>().Single().ItemArray);
+
+                s.Click("Delete");
+                Assert.Equal(new[] { "Confirm Delete|Are you sure you wish to delete this Invoice permanently ?" }, Session.TakeMessages());
+                Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM tblExpense WHERE ExpenseID = @id", id)) + Convert.ToInt64(Scalar("SELECT COUNT(*) FROM tblExpenseDetail WHERE ExpenseID = @id", id)));
             }
         }
 
@@ -110,6 +114,20 @@ namespace BellaLix.Tests
                 s.Click("Save");
                 int id = Convert.ToInt32(Session.Scalar("SELECT ExpenseID FROM tblExpense WHERE InvoiceNumber = @n", "@n", bill));
                 Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM tblExpenseDetail WHERE ExpenseID = @id", id)));
+
+                // A line taken off the bill, or left with no amount, goes from the stored bill too.
+                s.Click("Edit");
+                AddLine(s, "Loading", "2", "50");
+                AddLine(s, "Packing", "1", "80");
+                s.Click("Save");
+                s.Click("Edit");
+                RadGridView grid = s.Get<RadGridView>("rgDetails");
+                s.Do(() => { grid.Rows[0].IsCurrent = true; grid.DeleteSelectedRows(); });
+                Grid.Edit(s, "rgDetails", g => g.Rows[0].Cells["Qty"], "0");
+                s.Click("Save");
+                Assert.Equal(new object[] { "Packing", 80m },
+                    Session.Query("SELECT Particulars, GrossAmount FROM tblExpenseDetail WHERE ExpenseID = @id", "@id", id).Rows.Cast<DataRow>().Single().ItemArray);
+                Assert.Equal(80m, Scalar("SELECT GrossAmount FROM tblExpense WHERE ExpenseID = @id", id));
             }
         }
 
