@@ -776,7 +776,7 @@ END$$
 
 -- p_ChallanID is a comma list of challan IDs that the invoice was made from.
 DROP PROCEDURE IF EXISTS usp_SaveInvoiceIDToChallan$$
-CREATE PROCEDURE usp_SaveInvoiceIDToChallan(IN p_InvoiceID INT, IN p_ChallanID VARCHAR(50))
+CREATE PROCEDURE usp_SaveInvoiceIDToChallan(IN p_InvoiceID INT, IN p_ChallanID TEXT)
 BEGIN
     UPDATE tblChallan SET InvoiceID = p_InvoiceID
     WHERE FIND_IN_SET(ChallanID, REPLACE(COALESCE(p_ChallanID, ''), ' ', ''));

@@ -361,8 +361,7 @@ namespace BellaLix.Data.Controllers
         }
 
         /// <summary>
-        /// ChallanIDs is passed as one string of up to 50 characters, so a longer list of IDs is
-        /// cut short by the parameter size.
+        /// ChallanIDs is passed as one comma-joined string of any length.
         /// </summary>
         public void SaveInvoiceIDToChallan(int InvoiceID, string ChallanIDs)
         {
@@ -371,7 +370,7 @@ namespace BellaLix.Data.Controllers
             try
             {
                 spams[0] = SQLModHelper.CreateParameter("@InvoiceID", SqlDbType.Int, 4, ParameterDirection.Input, InvoiceID);
-                spams[1] = SQLModHelper.CreateParameter("@ChallanID", SqlDbType.VarChar, 50, ParameterDirection.Input, ChallanIDs);
+                spams[1] = SQLModHelper.CreateParameter("@ChallanID", SqlDbType.VarChar, -1, ParameterDirection.Input, ChallanIDs);
 
                 SqlHelper.ExecuteNonQuery(ConfigurationReader.ConnectionString, CommandType.StoredProcedure, "usp_SaveInvoiceIDToChallan", spams);
             }

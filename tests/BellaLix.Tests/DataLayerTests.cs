@@ -98,5 +98,18 @@ namespace BellaLix.Tests
             Assert.Equal(key + 1, dc.GetNextSequenceID(ModuleName.VatInvoice));
             Assert.Equal((first + 2).ToString(), dc.GetNextSequenceNo(ModuleName.VatInvoice));
         }
+
+        [Fact]
+        public void AnInvoiceIsLinkedToEveryChallanOfAListLongerThanFiftyCharacters()
+        {
+            Session.Start();
+            ChallanDC dc = new ChallanDC();
+            int[] challans = new int[20];
+            for (int i = 0; i < challans.Length; i++)
+                challans[i] = dc.SaveChallan(new Challan { ChallanNo = Unique.Name("DL"), ChallanDate = DateTime.Today, ChallanLRDate = DateTime.Today });
+            int invoiceID = UnusedProductID(); // unused among invoices too
+            new InvoiceDC().SaveInvoiceIDToChallan(invoiceID, string.Join(", ", challans));
+            Assert.Equal((long)challans.Length, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM tblChallan WHERE InvoiceID = @id", "@id", invoiceID)));
+        }
     }
 }
