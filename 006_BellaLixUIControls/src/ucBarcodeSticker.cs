@@ -172,11 +172,12 @@ namespace BellaLix.UI.Controls
                     string ProductLength = Common.ToString(e.Row.Cells["ProductLength"].Value);
                     if (!string.IsNullOrWhiteSpace(ProductLength))
                     {
-                        // The size must match a product part's length exactly, text included.
+                        // The size must match a product part's length exactly, text included. A
+                        // size of the item group that the product has no part of has no prices.
                         Business.Models.ProductPart productPart = product.ProductParts.Find(x => x.ProductLength == ProductLength);
-                        e.Row.Cells["ProductPrice"].Value = productPart.ProductMRP;
-                        e.Row.Cells["ProductWholesalePrice"].Value = productPart.ProductCostPrice;
-                        e.Row.Cells["ProductSalePrice"].Value = productPart.ProductSalePrice;
+                        e.Row.Cells["ProductPrice"].Value = productPart != null ? productPart.ProductMRP : 0d;
+                        e.Row.Cells["ProductWholesalePrice"].Value = productPart != null ? productPart.ProductCostPrice : 0d;
+                        e.Row.Cells["ProductSalePrice"].Value = productPart != null ? productPart.ProductSalePrice : 0d;
                     }
                 }
                 else if (e.Column.Name == "ProductBarcode")

@@ -469,7 +469,8 @@ namespace BellaLix.Tests
         [Fact]
         public void StickerRowsTakeTheirPricesFromTheSizeOrTheBarcodeChosenAndEncodeThemInThePriceCode()
         {
-            int groupID = Stock.ItemGroup("", "S", "M");
+            // The group offers L too, which the product has no part of.
+            int groupID = Stock.ItemGroup("", "S", "M", "L");
             Color red = Stock.Color();
             string number = "P" + Unique.Tag();
             Dictionary<string, double[]> rates = new Dictionary<string, double[]> { { "S", new double[] { 125, 300, 450 } }, { "M", new double[] { 130, 320, 475 } } };
@@ -483,6 +484,8 @@ namespace BellaLix.Tests
                 s.Do(() =>
                 {
                     Grid.Edit(grid, grid.MasterView.TableAddNewRow.Cells["ProductNumber"], number);
+                    Grid.Edit(grid, grid.Rows[0].Cells["ProductLength"], "L");
+                    Assert.Equal("0 0 0", string.Join(" ", new[] { "ProductPrice", "ProductWholesalePrice", "ProductSalePrice" }.Select(c => Convert.ToString(grid.Rows[0].Cells[c].Value))));
                     Grid.Edit(grid, grid.Rows[0].Cells["ProductLength"], "M");
                     Grid.Edit(grid, grid.Rows[0].Cells["ProductQty"], "1");
                     Grid.Edit(grid, grid.MasterView.TableAddNewRow.Cells["ProductBarcode"], barcodeID);
